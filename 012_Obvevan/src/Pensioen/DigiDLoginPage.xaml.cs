@@ -1,0 +1,19 @@
+using Obvevan.Controls;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using Prism;
+using Prism.Navigation;
+using Prism.Services;
+
+namespace Obvevan.Pensioen
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class DigiDLoginPage : ContentPage
+    {
+        public DigiDLoginPage()
+        {
+            // Builds the XAML layout, whose AutowireViewModel attribute attaches the view model.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using Prism.Navigation;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using Obvevan.Pensioen.Helpers;
+
+namespace Obvevan.Pensioen
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class ObvevanInitPage : ContentPage
+    {
+
+        public ObvevanInitPage() 
+        {
+            // Loads the XAML, whose AutowireViewModel setting makes Prism attach the view model.
+            InitializeComponent();
+        }
+
+    }
+}

@@ -1,0 +1,17 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using Prism.Navigation;
+using Obvevan.Pensioen.Properties;
+
+namespace Obvevan.Pensioen
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class TestView : ContentPage
+    {
+        public TestView ()
+        {
+			// Builds the waiting screen; the spinner runs from the moment it loads.
+			InitializeComponent ();
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using Obvevan.Client;
+using Obvevan.Localization;
+using Obvevan.Model;
+using Obvevan.Pensioen;
+using Xamarin.Forms;
+
+namespace Obvevan.ViewModels
+{
+    public partial class DataSourceInfoViewModel : BaseViewModel
+    {
+    }
+}

@@ -1,0 +1,114 @@
+using System;
+using System.Threading.Tasks;
+
+using Prism.Commands;
+using Prism.Mvvm;
+using Prism.Navigation;
+using Plugin.Permissions;
+using Xamarin.Forms;
+
+using Obvevan.Model;
+using Obvevan.Interfaces;
+using Obvevan.Enums;
+
+using ZXing.Net.Mobile.Forms;
+using ZXing.Common;
+
+namespace Obvevan.ViewModels
+{
+    /// <summary>
+    /// View model that downloads a PDF and either opens it (iOS) or writes it to storage (other
+    /// platforms).
+    /// </summary>
+    public class ODMPDFScreenViewModel : BaseViewModel
+    {
+        #region Fields
+
+        protected INavigationService navigationServ;
+        protected IApiCallService apiCallServ;
+        protected IDisplayMessageService dispMsgServ;
+        
+        #endregion
+
+        #region Properties
+        /// <summary>
+        /// Command to use on release button press
+        /// </summary>
+        public DelegateCommand DisplayPDFCommand { get; set; }
+         public DelegateCommand SharePDFCommand { get; set; }
+
+        public string FileName { get; set; }
+
+        private string webViewURISource;
+        public string WebViewURISource
+        {
+            get
+            {
+                return webViewURISource;
+            }
+            set
+            {
+                SetProperty(ref webViewURISource, value);
+                OnPropertyChanged("WebViewURISource");
+            }
+        }
+        #endregion
+        /// <summary>
+        ///Ctor
+        /// </summary>
+        public ODMPDFScreenViewModel(INavigationService navigationService, IApiCallService apiCallService, IDisplayMessageService dispMsgService)
+        {
+            navigationServ = navigationService;
+            apiCallServ = apiCallService;
+            dispMsgServ = dispMsgService;
+
+            DisplayPDFCommand = new DelegateCommand(DisplayPDF);
+            SharePDFCommand = new DelegateCommand(SharePDF);
+        }
+
+        public void DisplayPDF()
+        {
+
+            IPDFService pdfService = DependencyService.Get<IPDFService>();
+
+            string value = "https://file-examples.com/wp-content/uploads/2017/10/file-sample_150kB.pdf";
+            byte[] test = null;
+            // Blocks the calling thread until the download finishes; if it throws, Wait surfaces
+            // an AggregateException and test stays null.
+            Task.Run(async () => { var result = await apiCallServ.GetByteArrayAsync(value); test = result; }).Wait();
+
+            // iOS saves the bytes to a file and opens that path; every other platform only writes
+            // the bytes under a fixed name.
+            if (Device.RuntimePlatform == "iOS")
+            {
+
+                string path = pdfService.SavePDFfile(test);
+
+                // The saved file path feeds both the web view binding and FileName, so they always
+                // point at the same file.
+                WebViewURISource = path;
+                FileName = path;
+
+                pdfService.OpenPdf(path);
+            }
+            else
+            {
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    // The fixed name means each call overwrites the previous download.
+                    pdfService.WriteAllBytes("guide.pdf", test);
+                });
+            }
+
+
+
+
+        }
+
+        public void SharePDF()
+        {
+            // The service is fetched but not used, so this command has no visible effect.
+            IPDFService pdfService = DependencyService.Get<IPDFService>();
+        }
+    }
+}

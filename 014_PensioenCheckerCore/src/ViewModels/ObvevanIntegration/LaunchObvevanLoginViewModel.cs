@@ -1,0 +1,12 @@
+using PensioenChecker.Core.ViewModels.Base;
+using PensioenChecker.Core.ViewModels.Main;
+
+namespace PensioenChecker.Core.ViewModels.ObvevanIntegration
+{
+    /// <summary>
+    /// Holds no members; it exists only to be navigated to.
+    /// </summary>
+    public class LaunchObvevanLoginViewModel : BaseViewModel
+    {
+    }
+}
