@@ -1,0 +1,19 @@
+// Stands in for Android's Resources (the bindings only import the namespace) (Mono.Android): plain stand-in, no device behind it.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.Content.Res
+{
+	[Register ("android/content/res/Resources", DoNotGenerateAcw = true)]
+	public partial class Resources : Java.Lang.Object
+	{
+		public Resources ()
+		{
+		}
+
+		protected Resources (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,31 @@
+// Stands in for the Support V4 library's Fragment and FragmentManager (Mono.Android): plain stand-in, no device behind it.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.Support.V4.App
+{
+	[Register ("android/support/v4/app/Fragment", DoNotGenerateAcw = true)]
+	public partial class Fragment : Java.Lang.Object
+	{
+		public Fragment ()
+		{
+		}
+
+		protected Fragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("android/support/v4/app/FragmentManager", DoNotGenerateAcw = true)]
+	public abstract partial class FragmentManager : Java.Lang.Object
+	{
+		public FragmentManager ()
+		{
+		}
+
+		protected FragmentManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

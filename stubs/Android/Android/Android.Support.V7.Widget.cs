@@ -1,0 +1,19 @@
+// Stands in for the AppCompat library's AppCompatTextView (Mono.Android): plain stand-in, no device behind it.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.Support.V7.Widget
+{
+	[Register ("android/support/v7/widget/AppCompatTextView", DoNotGenerateAcw = true)]
+	public partial class AppCompatTextView : Android.Widget.TextView
+	{
+		public AppCompatTextView ()
+		{
+		}
+
+		protected AppCompatTextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
