@@ -1,4 +1,4 @@
-// Stands in for Android's Uri (Mono.Android): plain stand-in, no device behind it.
+// Stands in for Android's Uri (Mono.Android): plain stand-in; the device behaviour is in the partials in stubs/Android/*.cs.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Android.Net
 {
 	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
-	public abstract partial class Uri : Java.Lang.Object
+	public partial class Uri : Java.Lang.Object
 	{
 		public Uri ()
 		{

@@ -1,4 +1,4 @@
-// Stands in for the Support V4 library's Fragment and FragmentManager (Mono.Android): plain stand-in, no device behind it.
+// Stands in for the Support V4 library's Fragment and FragmentManager (Mono.Android): plain stand-in; the device behaviour is in the partials in stubs/Android/*.cs.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -18,7 +18,7 @@ namespace Android.Support.V4.App
 	}
 
 	[Register ("android/support/v4/app/FragmentManager", DoNotGenerateAcw = true)]
-	public abstract partial class FragmentManager : Java.Lang.Object
+	public partial class FragmentManager : Java.Lang.Object
 	{
 		public FragmentManager ()
 		{

@@ -1,4 +1,4 @@
-// Stands in for Android's View, SurfaceView, ISurfaceHolder and ContextThemeWrapper (Mono.Android): plain stand-in, no device behind it.
+// Stands in for Android's View, SurfaceView, ISurfaceHolder and ContextThemeWrapper (Mono.Android): plain stand-in; the device behaviour is in the partials in stubs/Android/*.cs.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -36,7 +36,7 @@ namespace Android.Views
 	}
 
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
-	public abstract partial class ViewGroup : View
+	public partial class ViewGroup : View
 	{
 		public ViewGroup ()
 		{

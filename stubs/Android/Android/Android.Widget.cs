@@ -1,4 +1,4 @@
-// Stands in for Android's TextView, Button, CompoundButton and RelativeLayout (Mono.Android): plain stand-in, no device behind it.
+// Stands in for Android's TextView, Button, CompoundButton and RelativeLayout (Mono.Android): plain stand-in; the device behaviour is in the partials in stubs/Android/*.cs.
 using System;
 using Android.Runtime;
 using Java.Interop;
