@@ -6,6 +6,7 @@ using Obvevan.Controls;
 using Obvevan.Droid;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ResolutionGroupName("Obvevan")]
 [assembly: Xamarin.Forms.ExportEffect(typeof(ShadowFrame), "ShadowFrame")]
 
 namespace Obvevan.Droid

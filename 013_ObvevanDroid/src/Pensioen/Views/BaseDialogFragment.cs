@@ -19,7 +19,7 @@ using AndroidText = Android.Text;
 
 namespace Obvevan.Droid.Pensioen.Views
 {
-    public class BaseDialogFragment<TViewModel> : BaseBottomSheetListDialogFragment<TViewModel>, IButtonCellListener where TViewModel : BaseDialogViewModel
+    public class BaseDialogFragment<TViewModel> : BaseBottomSheetListDialogFragment<TViewModel>, IButtonCellListener, IDialogInterfaceOnShowListener where TViewModel : BaseDialogViewModel
     {
         private AppCompatTextView _lblTitle;
         private AppCompatTextView _lblSubtitle;
@@ -106,6 +106,11 @@ namespace Obvevan.Droid.Pensioen.Views
             // model.
             var position = RecyclerAdapter.RowForPosition(adapterPosition);
             ViewModel.ButtonClicked(position);
+        }
+
+        public void OnShow(IDialogInterface dialog)
+        {
+            ExpandSheet(dialog);
         }
 
         protected void ResetDataModels()

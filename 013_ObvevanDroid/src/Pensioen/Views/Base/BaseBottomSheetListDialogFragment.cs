@@ -1,8 +1,10 @@
 using Android.App;
 using Android.OS;
+using Android.Support.Design.Widget;
 using Android.Support.V7.Widget;
 using Android.Util;
 using Android.Views;
+using Android.Widget;
 using MvvmCross.Binding.BindingContext;
 using MvvmCross.Droid.Support.Design;
 using MvvmCross.Droid.Support.V4;
@@ -47,6 +49,17 @@ namespace Obvevan.Droid.Pensioen.Views.Base
 			return metrics.HeightPixels;
 		}
 		protected MvxPropertyChangedListener PropertyChangedListeners { get; private set; }
+
+		/// <summary>
+		/// Opens the shown sheet fully expanded; the behaviour is handed back for further settings.
+		/// </summary>
+		protected static BottomSheetBehavior ExpandSheet(Android.Content.IDialogInterface dialog)
+		{
+			var bottomSheet = ((Android.App.Dialog) dialog).FindViewById<FrameLayout>(Resource.Id.design_bottom_sheet);
+			var behavior = BottomSheetBehavior.From(bottomSheet);
+			behavior.State = BottomSheetBehavior.StateExpanded;
+			return behavior;
+		}
 		
         /// <summary>
         /// Sealed so every subclass inflates LayoutId with bindings; subclasses adjust the view
