@@ -1,3 +1,4 @@
+using MvvmCross;
 using MvvmCross.IoC;
 using MvvmCross.Navigation;
 using MvvmCross.ViewModels;
@@ -11,6 +12,8 @@ namespace PensioenChecker.Core.Bootstrap
     {
         public override void Initialize()
         {
+            // The service's constructor resolves the preferences.
+            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IAppUserPreferences, AppUserPreferences>();
             // Registered lazily, so the service is built on first resolve and shared afterwards.
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IProcessScrappedDataService, ProcessScrappedDataService>();
             // Startup navigation is handled by AppStart rather than a default first view model.

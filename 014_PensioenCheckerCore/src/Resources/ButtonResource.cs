@@ -13,11 +13,12 @@ namespace PensioenChecker.Core.Resources
         public bool DividerVisible { get; set; }
         public NavTo NavigateTo { get; set; }
 
-        public ButtonResource(string text, bool isDarkButton = false, bool dividerVisible = false, NavTo navigateTo = NavTo.None)
+        // isWhite: white text on the dark button; isGray: the gray divider line.
+        public ButtonResource(string text, bool isWhite = false, bool isGray = false, NavTo navigateTo = NavTo.None)
         {
             Text = text;
-            IsDarkButton = isDarkButton;
-            DividerVisible = dividerVisible;
+            IsDarkButton = isWhite;
+            DividerVisible = isGray;
             NavigateTo = navigateTo;
         }
     }

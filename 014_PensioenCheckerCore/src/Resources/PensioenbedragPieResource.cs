@@ -70,6 +70,21 @@ namespace PensioenChecker.Core.Resources
     {
         MyProjection,
         MyPartnerProjection,
-        AllProjection
+        AllProjection,
+        // The Android cells name Pensioenbedrag "Own" and UwAow "StateOldAgePension".
+        Pensioenbedrag,
+        Own = Pensioenbedrag,
+        UwPensioenfondsen,
+        UwAow,
+        StateOldAgePension = UwAow,
+        PensioenbedragVerhogen,
+        StoppenMetWerken,
+        Pensioenleeftijd,
+        RetireBeforeAOWInfo,
+        BadGoodEconomyInfo,
+        LinkNotSupported,
+        Obvevan,
+        AppSharing,
+        IncomeQuestion
     }
 }

@@ -2,7 +2,6 @@ using MvvmCross;
 using Newtonsoft.Json;
 using PensioenChecker.Core.Common;
 using PensioenChecker.Core.Models;
-using PensioenChecker.Core.Pages;
 using PensioenChecker.Core.ViewModels;
 using PensioenChecker.Core.ViewModels.Tabs;
 using System;
@@ -37,6 +36,12 @@ namespace PensioenChecker.Core.Service
         public List<PensionFundToolingModel> PensionFundToolingList { get; private set; }
         public string SurveyURL { get; private set; }
         public bool ShowUnderAOWAgeModal { get; set; }
+
+        public static class CheckListItemID
+        {
+            // Checklist row 2 "Blijf op de hoogte".
+            public const int NotificationAccess = 2;
+        }
 
         public ProcessScrappedDataService()
         {
@@ -305,8 +310,9 @@ namespace PensioenChecker.Core.Service
 
 
             // Parsed with Dutch formatting, where the comma is the decimal separator: "1234,50"
-            // gives 1234.5. A failed parse leaves the numeric value unchanged.
-            var style = NumberStyles.AllowCurrencySymbol | NumberStyles.AllowDecimalPoint | NumberStyles.AllowThousands;
+            // gives 1234.5, and " 1234,50" (left of "€ 1.234,50") too. A failed parse leaves the
+            // numeric value unchanged.
+            var style = NumberStyles.AllowLeadingWhite | NumberStyles.AllowCurrencySymbol | NumberStyles.AllowDecimalPoint | NumberStyles.AllowThousands;
             var provider = new CultureInfo("nl-NL").NumberFormat;
 
             bool result = Double.TryParse(ScrappedUpo.Expected, style, provider, out var valExpected);

@@ -1,5 +1,6 @@
 using System.Windows.Input;
 using MvvmCross.Commands;
+using PensioenChecker.Core.Service;
 using PensioenChecker.Core.ViewModels.Base;
 
 namespace PensioenChecker.Core.ViewModels

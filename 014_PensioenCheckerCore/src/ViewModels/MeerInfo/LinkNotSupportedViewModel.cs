@@ -1,7 +1,6 @@
 using MvvmCross.Commands;
 using PensioenChecker.Core.Common;
 using PensioenChecker.Core.Resources;
-using PensioenChecker.Core.ViewModels.Main;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Input;

@@ -1,5 +1,4 @@
 using PensioenChecker.Core.ViewModels.Base;
-using PensioenChecker.Core.ViewModels.Main;
 
 namespace PensioenChecker.Core.ViewModels.ObvevanIntegration
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using MvvmCross.Binding.BindingContext;
 using MvvmCross.Commands;
 using PensioenChecker.Core.Common;
 using PensioenChecker.Core.ViewModels.MeerInfo;

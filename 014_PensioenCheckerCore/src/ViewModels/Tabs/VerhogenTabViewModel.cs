@@ -1,8 +1,6 @@
 using MvvmCross.Commands;
 using PensioenChecker.Core.Common;
 using PensioenChecker.Core.ViewModels.MeerInfo;
-using PensioenChecker.Core.ViewModels.Pensioenbedrag;
-using PensioenChecker.Core.ViewModels.Pensioenbedrag.MinOfPlus;
 using System;
 using System.Timers;
 using System.Threading.Tasks;

@@ -1,0 +1,15 @@
+namespace PensioenChecker.Core.Resources
+{
+    /// <summary>
+    /// Where a button row leads.
+    /// </summary>
+    public enum NavTo
+    {
+        None,
+        Website,
+        NAVTO_WEBSITE = Website,
+        PensioenUitvoerders,
+        PensioenChecker,
+        ContactsScreen
+    }
+}

@@ -1,0 +1,51 @@
+namespace PensioenChecker.Core.ViewModels
+{
+    /// <summary>
+    /// Picture of the error pop-up: the first six are set by ErrorPopupViewModel, the others are
+    /// the names the Android error screen shows.
+    /// </summary>
+    public enum ErrorImage
+    {
+        GeenInternetBeschikbaar,
+        ServerNietBeschikbaar,
+        Helaas,
+        OudeTelefoonSoftware,
+        ErGingIetsMis,
+        UwKrijgtAlPensioen,
+        Algemeen,
+        DigiD,
+        Internet,
+        GeenPensioenfonds,
+        Geen_Gegevens,
+        Tijdelijk
+    }
+
+    /// <summary>
+    /// Where an error was raised; it decides what "try again" does.
+    /// </summary>
+    public enum ErrorSource
+    {
+        OnboardingTour,
+        ObvevanDigiD,
+        Obvevan
+    }
+
+    /// <summary>
+    /// Error codes that arrive as Obvevan.Enums.ErrorType numbers.
+    /// </summary>
+    public enum ErrorCode
+    {
+        // ErrorType.LinkNotSupported
+        UnexpectedWebsite = 43
+    }
+
+    /// <summary>
+    /// Loader progress that the scraping flow reports to the loader screen.
+    /// </summary>
+    public interface ILoaderUpdates
+    {
+        System.Threading.Tasks.Task MoveToStage(int stage);
+        System.Threading.Tasks.Task CompleteStages();
+        System.Threading.Tasks.Task DisableStopFetchingButton();
+    }
+}
