@@ -102,6 +102,18 @@ namespace PensioenChecker.Tests
         }
 
         [Fact]
+        public void NoBirthDateSendsNoAge()
+        {
+            string age = null;
+            MessagingCenter.Subscribe<string, string>(this, "AgeCalculated", (sender, value) => age = value);
+
+            Service.SetScrappedInput(Odm.Replace(@"""DateOfBirth"":""1960-03-15"",", ""));
+            MessagingCenter.Unsubscribe<string, string>(this, "AgeCalculated");
+
+            Assert.Null(age);
+        }
+
+        [Fact]
         public void YearsCountsTheBirthdayItself()
         {
             Assert.Equal(63, Service.Years(new DateTime(1960, 3, 15), new DateTime(2024, 3, 14)));

@@ -342,7 +342,7 @@ namespace PensioenChecker.Core.Service
             var now = DateTime.Now;
             // Uses now as a marker for "no birth date", so the age message is sent only when a
             // birth date is present.
-            var birthday = ScrappedOdm?.Person?.DateOfBirthValue ?? now;
+            var birthday = ScrappedOdm?.Person?.DateOfBirth != null ? ScrappedOdm.Person.DateOfBirthValue : now;
 
             if (birthday != now)
             {
