@@ -16,6 +16,7 @@ using PensioenChecker.Core.ViewModels.MeerInfo;
 using PensioenChecker.Core.ViewModels.ObvevanIntegration;
 using PensioenChecker.Core.ViewModels.Onboarding;
 using PensioenChecker.Core.ViewModels.Tabs;
+using PensioenChecker.Core.ViewModels.Base;
 using PensioenChecker.Core.Resources;
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -42,7 +43,8 @@ namespace PensioenChecker.Tests
 
         // UPO future values as 012 serialises them: amounts as text, numbers left at 0.
         private const string Upo = @"{""Pessimistic"":""€ 1.834,56"",""Optimistic"":""€ 2.234,56"",""Expected"":""€ 2.034,56"",""None"":null,""PessimisticValue"":0.0,""OptimisticValue"":0.0,""ExpectedValue"":0.0}";
-        private const string Providers = @"[{""Name"":""Fonds A"",""AddressDetails"":[],""ProviderLinks"":[]}]";
+        private const string Providers = @"[{""Name"":""Fonds A"",""AddressDetails"":[""Straat 1"",""1234 AB Stad""],""ContactNumber"":""020 - 123 45 67"",
+            ""RelatieNumber"":""12345"",""ProviderLinks"":[""info@fonds-a.nl"",""www.fonds-a.nl""],""InloggenLink"":""mijn.fonds-a.nl""}]";
 
         private readonly MvxSetup<App> _setup = new MvxSetup<App>();
 
@@ -210,6 +212,70 @@ namespace PensioenChecker.Tests
             // The app started again on the same device.
             _setup.Initialize();
             Assert.Equal(new[] { true, false, false, true, false }, Service.ChecklistItemsChecked);
+        }
+
+        [Fact]
+        public async Task OnboardingConsentLeadsToThePartnerChoice()
+        {
+            await Navigation.Navigate<OnboardingViewModel>();
+            var onboarding = Shown<OnboardingViewModel>();
+            onboarding.GetSessionComplete(true);
+            Assert.Equal("Inloggen met DigiD", onboarding.LaunchBtnText);
+
+            onboarding.GoToPartnerCommand.Execute(null);
+            var privacy = Shown<DataPrivacyViewModel>();
+            privacy.AgreeAndProceedCommand.Execute(null);
+            Assert.Contains(privacy, Navigation.Closed);
+
+            var partner = Shown<PartnerViewModel>();
+            Assert.False(partner.GoToMainCommand.CanExecute(null));
+            var signals = 0;
+            partner.PropertyChanged += (sender, e) => signals += e.PropertyName == "OpenObvevanLogin" ? 1 : 0;
+            partner.HasPartnerCommand.Execute(false);
+            partner.GoToMainCommand.Execute(null);
+            Assert.Equal((1, false), (signals, Preferences.Get("has_partner", true)));
+        }
+
+        [Fact]
+        public async Task LogoutReturnsToOnboardingSignedOut()
+        {
+            TakeInScrapedData();
+            await Navigation.Navigate<LoaderViewModel>();
+            Shown<LoaderViewModel>().GoToDataPrivacyView();
+            Assert.True(Preferences.Get("user_authenticated", false));
+
+            await Navigation.Navigate<PensioenTabViewModel>();
+            Shown<PensioenTabViewModel>().LogoutPopupCommand.Execute(null);
+            var logout = Shown<LogoutViewModel>();
+            logout.LogoutCommand.Execute(null);
+
+            Assert.NotNull(Shown<OnboardingViewModel>());
+            Assert.Contains(logout, Navigation.Closed);
+            Assert.False(Preferences.Get("user_authenticated", true));
+        }
+
+        [Fact]
+        public async Task ContactsListToolsAndOpenAProvidersDetails()
+        {
+            TakeInScrapedData();
+            Service.SetPensionFundTooling(@"[{""PensionFund"":""Fonds A"",""ToolingName"":""Later"",""Priority"":""2""},
+                {""PensionFund"":""Fonds B"",""ToolingName"":""Other"",""Priority"":""0""},{""PensionFund"":""Fonds A"",""ToolingName"":""First"",""Priority"":""1""}]");
+            await Navigation.Navigate<MainViewModel>();
+            await Shown<MainViewModel>().NavigateToTab(3);
+            var contacts = Shown<ContactsScreenViewModel>();
+            Assert.Equal(new[] { "First", "Later" }, contacts.Items.OfType<PensionFundToolingResource>().Select(t => t.PensionFundTooling.ToolingName));
+            var header = contacts.Items.FindIndex(i => i is ContactsScreenHeaderResource);
+
+            contacts.RowClicked(0, header);
+            Assert.Equal(new[] { typeof(ProviderAddressDetailResource), typeof(ProviderRelatieNumberResource), typeof(ProviderWebsiteLinkResource),
+                typeof(ProviderEmailCallResource), typeof(ProviderWebsiteButtonResource), typeof(ProviderFooterResource) },
+                contacts.Items.Skip(header + 1).Select(i => i.GetType()));
+            Assert.Equal("www.fonds-a.nl", ((ProviderWebsiteLinkResource)contacts.Items[header + 3]).WebsiteUrl);
+            Assert.Equal(PensioenChecker.Core.Common.CellViewType.ProviderDetailsOpen, contacts.GetRowViewType(0, header));
+
+            contacts.RowClicked(0, header);
+            Assert.Equal(header + 1, contacts.ItemCount);
+            Assert.Equal((ListUpdateType.Removed, 6), (contacts.OnListUpdate.Type, contacts.OnListUpdate.AffectedCount));
         }
 
         [Fact]
