@@ -18,11 +18,11 @@ namespace Obvevan.Droid.Pensioen.Views.Base
                 return;
             }
 
-            if (notifyRows.UpdateType == ListUpdateType.Inserted)
+            if (notifyRows.Type == ListUpdateType.Inserted)
             {
                 adapter.NotifyItemRangeInserted(adapter.PositionFor(notifyRows.Section, notifyRows.FirstRow), notifyRows.AffectedCount);
             }
-            else if (notifyRows.UpdateType == ListUpdateType.Removed)
+            else if (notifyRows.Type == ListUpdateType.Removed)
             {
                 adapter.NotifyItemRangeRemoved(adapter.PositionFor(notifyRows.Section, notifyRows.FirstRow), notifyRows.AffectedCount);
             }
