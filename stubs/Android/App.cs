@@ -80,6 +80,29 @@ namespace Android.App
         public virtual void OnCreate() { }
 
         public virtual void OnTerminate() { }
+
+        internal readonly List<IActivityLifecycleCallbacks> LifecycleCallbacks = new List<IActivityLifecycleCallbacks>();
+
+        public void RegisterActivityLifecycleCallbacks(IActivityLifecycleCallbacks callback) => LifecycleCallbacks.Add(callback);
+
+        public void UnregisterActivityLifecycleCallbacks(IActivityLifecycleCallbacks callback) => LifecycleCallbacks.Remove(callback);
+
+        public interface IActivityLifecycleCallbacks
+        {
+            void OnActivityCreated(Activity activity, Bundle savedInstanceState);
+
+            void OnActivityStarted(Activity activity);
+
+            void OnActivityResumed(Activity activity);
+
+            void OnActivityPaused(Activity activity);
+
+            void OnActivityStopped(Activity activity);
+
+            void OnActivitySaveInstanceState(Activity activity, Bundle outState);
+
+            void OnActivityDestroyed(Activity activity);
+        }
     }
 
     /// <summary>An activity; Device runs its lifecycle on the back stack.</summary>
@@ -146,6 +169,15 @@ namespace Android.App
         public virtual bool OnOptionsItemSelected(IMenuItem item) => false;
 
         public virtual void Finish() => Device.Finish(this);
+
+        /// <summary>Finishes this activity and every one below it in the task.</summary>
+        public void FinishAffinity()
+        {
+            foreach (var activity in Device.Activities.Reverse())
+            {
+                activity.Finish();
+            }
+        }
 
         public void SetResult(Result resultCode) => SetResult(resultCode, null);
 

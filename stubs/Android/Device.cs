@@ -60,7 +60,10 @@ namespace Android.StandIn
 
         public static string PackageName { get; private set; } = "app";
 
-        public static Android.App.Application Application { get; private set; }
+        static Android.App.Application _application;
+
+        /// <summary>The app's [Application] class (or a plain one), made and created on first use.</summary>
+        public static Android.App.Application Application => _application ?? StartApplication();
 
         public static IReadOnlyList<Activity> Activities => Stack.ToList();
 
@@ -105,7 +108,7 @@ namespace Android.StandIn
             Unseen.Clear();
             Names.Clear();
             SharedPreferences.Forget();
-            Application = null;
+            _application = null;
             _connectivity = _notifications = null;
 
             Folder = Path.GetFullPath(folder ?? Setting("ANDROID_DEVICE_FOLDER") ?? Path.Combine(Path.GetTempPath(), "android-device-" + Guid.NewGuid().ToString("N")));
@@ -267,6 +270,8 @@ namespace Android.StandIn
                     return _notifications ?? (_notifications = new NotificationManager());
                 case Context.WindowService:
                     return (Java.Lang.Object)WindowManager;
+                case Context.InputMethodService:
+                    return new Android.Views.InputMethods.InputMethodManager();
                 case Context.LayoutInflaterService:
                     return LayoutInflater.From(Application);
                 default:
@@ -397,10 +402,6 @@ namespace Android.StandIn
 
         static void Launch(Type type, Intent intent, Activity caller, int requestCode)
         {
-            if (Application == null)
-            {
-                StartApplication();
-            }
             LastStartedActivityType = type;
             var mode = type.GetCustomAttribute<ActivityAttribute>()?.LaunchMode ?? Android.Content.PM.LaunchMode.Multiple;
             var existing = Stack.LastOrDefault(a => a.GetType() == type);
@@ -445,16 +446,18 @@ namespace Android.StandIn
             }
         }
 
-        static void StartApplication()
+        static Android.App.Application StartApplication()
         {
             var type = AppTypes().FirstOrDefault(t => typeof(Android.App.Application).IsAssignableFrom(t) && t.GetCustomAttribute<ApplicationAttribute>() != null);
-            Application = type != null ? (Android.App.Application)Create(type) : new Android.App.Application();
-            Application.OnCreate();
+            _application = type != null ? (Android.App.Application)Create(type) : new Android.App.Application();
+            _application.OnCreate();
+            return _application;
         }
 
         static void Move(Activity activity, ActivityState state, Action callback)
         {
-            if (state > activity.State)
+            var up = state > activity.State;
+            if (up)
             {
                 activity.State = state;
                 callback();
@@ -465,6 +468,30 @@ namespace Android.StandIn
                 activity.State = state;
             }
             activity.DispatchFragments(state);
+            foreach (var listener in Application.LifecycleCallbacks.ToList())
+            {
+                switch (state)
+                {
+                    case ActivityState.Created when up:
+                        listener.OnActivityCreated(activity, null);
+                        break;
+                    case ActivityState.Created:
+                        listener.OnActivityStopped(activity);
+                        break;
+                    case ActivityState.Started when up:
+                        listener.OnActivityStarted(activity);
+                        break;
+                    case ActivityState.Started:
+                        listener.OnActivityPaused(activity);
+                        break;
+                    case ActivityState.Resumed:
+                        listener.OnActivityResumed(activity);
+                        break;
+                    case ActivityState.None:
+                        listener.OnActivityDestroyed(activity);
+                        break;
+                }
+            }
         }
 
         static void Pause(Activity activity) => Move(activity, ActivityState.Started, activity.OnPause);

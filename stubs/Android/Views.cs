@@ -162,6 +162,8 @@ namespace Android.Views
 
         public bool RequestFocus() => true;
 
+        public Android.OS.IBinder WindowToken => null;
+
         public bool Post(Action action)
         {
             Device.Loop.Post(action);
@@ -542,6 +544,23 @@ namespace Android.Views
         IMenuItem Add(int groupId, int itemId, int order, string title);
 
         void Clear();
+    }
+}
+
+namespace Android.Views.InputMethods
+{
+    [Flags]
+    public enum HideSoftInputFlags { None = 0, ImplicitOnly = 1, NotAlways = 2 }
+
+    [Flags]
+    public enum ShowFlags { Implicit = 1, Forced = 2 }
+
+    /// <summary>The soft keyboard; the stand-in device has none on screen, so hiding it always succeeds.</summary>
+    public partial class InputMethodManager : Java.Lang.Object
+    {
+        public bool HideSoftInputFromWindow(Android.OS.IBinder windowToken, HideSoftInputFlags flags) => true;
+
+        public bool ShowSoftInput(View view, ShowFlags flags) => true;
     }
 }
 
