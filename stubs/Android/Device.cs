@@ -811,17 +811,17 @@ namespace Android.StandIn
                         screen.Append("   (back stack: ").Append(string.Join(" > ", Stack.Select(a => a.GetType().Name))).Append(')');
                     }
                     screen.AppendLine();
-                    if (top.Content != null && top.Content.ChildCount > 0)
+                    foreach (var view in top.Content?.Children ?? new List<View>())
                     {
-                        Render(screen, top.Content, "  ");
+                        Render(screen, view, "  ");
                     }
                     (top as IScreenContent)?.Render(screen, "  ");
                     foreach (var dialog in OpenDialogs.Where(d => d.OwnerActivity == null || d.OwnerActivity == top))
                     {
                         screen.Append("-- dialog ").AppendLine((dialog.Owner ?? dialog).GetType().Name);
-                        if (dialog.Content != null)
+                        foreach (var view in dialog.Content?.Children ?? new List<View>())
                         {
-                            Render(screen, dialog.Content, "  ");
+                            Render(screen, view, "  ");
                         }
                     }
                 }

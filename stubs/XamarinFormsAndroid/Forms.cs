@@ -19,6 +19,7 @@ using Android.StandIn;
 using Xamarin.Forms.Internals;
 
 [assembly: Xamarin.Forms.Dependency(typeof(Xamarin.Forms.Platform.Android.Deserializer))]
+[assembly: Xamarin.Forms.Dependency(typeof(Xamarin.Forms.Platform.Android.ResourcesProvider))]
 
 namespace Xamarin.Forms
 {
@@ -230,6 +231,12 @@ namespace Xamarin.Forms.Platform.Android
             }
             return Task.CompletedTask;
         }
+    }
+
+    /// <summary>The system resources Forms' Application asks for: the device has no styles of its own.</summary>
+    public partial class ResourcesProvider : ISystemResourcesProvider
+    {
+        public IResourceDictionary GetSystemResources() => new ResourceDictionary();
     }
 
     public static partial class ColorExtensions
