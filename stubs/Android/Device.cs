@@ -36,8 +36,6 @@ namespace Android.StandIn
         static readonly Dictionary<int, Notification> Posted = new Dictionary<int, Notification>();
         static readonly Dictionary<string, Dictionary<int, string>> Names = new Dictionary<string, Dictionary<int, string>>();
         static readonly List<string> Unseen = new List<string>();
-        static Dictionary<string, bool> _permissionAnswers = new Dictionary<string, bool>();
-        static bool _permissionDefault = true;
         static Java.Lang.Object _connectivity, _notifications;
         static int _startId;
 
@@ -83,10 +81,13 @@ namespace Android.StandIn
         public static Type LastStartedActivityType { get; private set; }
 
         /// <summary>
-        /// Resets the device and reads its settings: ANDROID_DEVICE_FOLDER (a fresh temp folder when
-        /// unset), ANDROID_HOST_MAP ("host=http://127.0.0.1:5000;…"), ANDROID_NETWORK (on/off),
-        /// ANDROID_PERMISSIONS ("granted", "denied", or "CAMERA=denied,…"), ANDROID_CAMERA_IMAGE and
-        /// ANDROID_LOCALE. The app is the given assembly, or the one named by ANDROID_APP.
+        /// Resets the device and reads its settings: STANDIN_DEVICE_DIR (the device folder; a fresh
+        /// temp folder when unset), STANDIN_DEVICE_NETWORK ("None" turns the network off, as for
+        /// Xamarin.Essentials' stand-in), STANDIN_DEVICE_HOSTS ("host=http://127.0.0.1:5000;…"),
+        /// STANDIN_DEVICE_DENIED_PERMISSIONS ("CAMERA,STORAGE": permissions whose name holds one of
+        /// these are denied, all others granted), STANDIN_DEVICE_CAMERA_IMAGE and
+        /// STANDIN_DEVICE_LOCALE (nl-NL when unset). The app is the given assembly, or the one named
+        /// by STANDIN_DEVICE_APP.
         /// </summary>
         public static void Boot(Assembly app = null, string folder = null)
         {
@@ -111,7 +112,7 @@ namespace Android.StandIn
             _application = null;
             _connectivity = _notifications = null;
 
-            Folder = Path.GetFullPath(folder ?? Setting("ANDROID_DEVICE_FOLDER") ?? Path.Combine(Path.GetTempPath(), "android-device-" + Guid.NewGuid().ToString("N")));
+            Folder = Path.GetFullPath(folder ?? Setting("STANDIN_DEVICE_DIR") ?? Path.Combine(Path.GetTempPath(), "android-device-" + Guid.NewGuid().ToString("N")));
             Directory.CreateDirectory(Folder);
             var files = Dir("files").AbsolutePath;
             System.Environment.SetEnvironmentVariable("HOME", files);
@@ -119,30 +120,18 @@ namespace Android.StandIn
             System.Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(files, ".config"));
 
             HostMap.Clear();
-            foreach (var pair in (Setting("ANDROID_HOST_MAP") ?? "").Split(';', StringSplitOptions.RemoveEmptyEntries))
+            foreach (var pair in (Setting("STANDIN_DEVICE_HOSTS") ?? "").Split(';', StringSplitOptions.RemoveEmptyEntries))
             {
                 var parts = pair.Split('=', 2);
                 HostMap[parts[0].Trim()] = parts[1].Trim().TrimEnd('/');
             }
-            NetworkOn = !string.Equals(Setting("ANDROID_NETWORK"), "off", StringComparison.OrdinalIgnoreCase);
-            _permissionDefault = true;
-            _permissionAnswers = new Dictionary<string, bool>(StringComparer.OrdinalIgnoreCase);
-            foreach (var answer in (Setting("ANDROID_PERMISSIONS") ?? "granted").Split(',', StringSplitOptions.RemoveEmptyEntries))
-            {
-                var parts = answer.Split('=', 2);
-                if (parts.Length == 1)
-                {
-                    _permissionDefault = !parts[0].Trim().Equals("denied", StringComparison.OrdinalIgnoreCase);
-                }
-                else
-                {
-                    _permissionAnswers[parts[0].Trim()] = !parts[1].Trim().Equals("denied", StringComparison.OrdinalIgnoreCase);
-                }
-            }
-            CameraImage = Setting("ANDROID_CAMERA_IMAGE");
-            Locale = Setting("ANDROID_LOCALE") ?? "nl-NL";
+            NetworkOn = !string.Equals(Setting("STANDIN_DEVICE_NETWORK"), "None", StringComparison.OrdinalIgnoreCase);
+            DeniedPermissions.Clear();
+            DeniedPermissions.AddRange((Setting("STANDIN_DEVICE_DENIED_PERMISSIONS") ?? "").Split(',', StringSplitOptions.RemoveEmptyEntries).Select(p => p.Trim()));
+            CameraImage = Setting("STANDIN_DEVICE_CAMERA_IMAGE");
+            Locale = Setting("STANDIN_DEVICE_LOCALE") ?? "nl-NL";
 
-            var appPath = Setting("ANDROID_APP");
+            var appPath = Setting("STANDIN_DEVICE_APP");
             AppAssembly = app ?? (appPath != null ? Assembly.LoadFrom(appPath) : AppAssembly);
             PackageName = AppPackage();
         }
@@ -160,12 +149,14 @@ namespace Android.StandIn
             return named != null ? named.Substring(0, named.LastIndexOf('.')) : AppAssembly?.GetName().Name.ToLowerInvariant() ?? "app";
         }
 
-        public static void SetPermission(string permission, bool granted) => _permissionAnswers[Short(permission)] = granted;
+        /// <summary>Names of denied permissions ("CAMERA", "STORAGE" …): a permission is denied when its name holds one.</summary>
+        public static List<string> DeniedPermissions { get; } = new List<string>();
 
-        public static bool IsGranted(string permission) =>
-            _permissionAnswers.TryGetValue(Short(permission), out var granted) ? granted : _permissionDefault;
-
-        static string Short(string permission) => permission.Substring(permission.LastIndexOf('.') + 1);
+        public static bool IsGranted(string permission)
+        {
+            var name = permission.Substring(permission.LastIndexOf('.') + 1).Replace("_", "");
+            return !DeniedPermissions.Any(denied => name.IndexOf(denied.Replace("_", ""), StringComparison.OrdinalIgnoreCase) >= 0);
+        }
 
         internal static Java.IO.File Dir(string relative)
         {

@@ -632,7 +632,7 @@ namespace Java.IO
 
 namespace Java.Util
 {
-    /// <summary>The device's locale, from the ANDROID_LOCALE setting (nl-NL when unset).</summary>
+    /// <summary>The device's locale, from the STANDIN_DEVICE_LOCALE setting (nl-NL when unset).</summary>
     public partial class Locale : Java.Lang.Object
     {
         public Locale(string language, string country)

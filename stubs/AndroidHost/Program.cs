@@ -29,10 +29,10 @@ namespace AndroidHost
                     appPath = args[++i];
                 }
             }
-            var app = LoadApp(appPath ?? Environment.GetEnvironmentVariable("ANDROID_APP"));
+            var app = LoadApp(appPath ?? Environment.GetEnvironmentVariable("STANDIN_DEVICE_APP"));
             if (app == null)
             {
-                Console.Error.WriteLine("No app: build " + AppName + " or name its assembly with --app PATH or ANDROID_APP.");
+                Console.Error.WriteLine("No app: build " + AppName + " or name its assembly with --app PATH or STANDIN_DEVICE_APP.");
                 return 2;
             }
             Device.Boot(app);
