@@ -287,6 +287,16 @@ namespace Android.Text
     }
 }
 
+namespace Android.Text.Style
+{
+    public partial class URLSpan : Java.Lang.Object
+    {
+        public URLSpan(string url) { URL = url; }
+
+        public string URL { get; }
+    }
+}
+
 namespace Android.Text.Method
 {
     public interface IMovementMethod { }

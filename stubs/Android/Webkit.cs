@@ -1,0 +1,416 @@
+// Stand-in for Android.Webkit (WebView, WebViewClient, WebChromeClient, WebSettings, CookieManager):
+// a plain stand-in of the device's browser. A page is fetched through System.Net.Http (the device's
+// host map, network switch and cookies) and handed on to AngleSharp, whose AngleSharp.Js runs its
+// scripts; interfaces added with AddJavascriptInterface are globals of the page's script engine.
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.IO;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Net;
+using System.Net.Http;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using AngleSharp;
+using AngleSharp.Dom;
+using AngleSharp.Io;
+using AngleSharp.Scripting;
+using Android.Content;
+using Android.StandIn;
+using Android.Util;
+using Android.Views;
+
+namespace Android.Graphics
+{
+    public partial class Bitmap : Java.Lang.Object { }
+}
+
+namespace Android.Webkit
+{
+    public enum CacheModes { Default = -1, NoCache = 2, CacheElseNetwork = 1, CacheOnly = 3 }
+
+    public enum MixedContentHandling { AlwaysAllow = 0, NeverAllow = 1, CompatibilityMode = 2 }
+
+    public partial class WebSettings : Java.Lang.Object
+    {
+        public bool JavaScriptEnabled { get; set; }
+        public bool DomStorageEnabled { get; set; }
+        public bool JavaScriptCanOpenWindowsAutomatically { get; set; }
+        public bool LoadWithOverviewMode { get; set; }
+        public bool UseWideViewPort { get; set; }
+        public bool BuiltInZoomControls { get; set; }
+        public bool DisplayZoomControls { get; set; }
+        public bool AllowFileAccess { get; set; }
+        public bool SavePassword { get; set; }
+        public bool SaveFormData { get; set; }
+        public string UserAgentString { get; set; } = "Mozilla/5.0 (Linux; Android 11; Stand-in device) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/90.0 Mobile Safari/537.36";
+        public CacheModes CacheMode { get; set; } = CacheModes.Default;
+        public MixedContentHandling MixedContentMode { get; set; }
+
+        public void SetSupportZoom(bool support) { }
+
+        public void SetSupportMultipleWindows(bool support) { }
+    }
+
+    public interface IWebResourceRequest
+    {
+        Android.Net.Uri Url { get; }
+
+        bool IsForMainFrame { get; }
+
+        string Method { get; }
+
+        IDictionary<string, string> RequestHeaders { get; }
+    }
+
+    public partial class WebResourceError : Java.Lang.Object
+    {
+        public string Description { get; internal set; }
+
+        public int ErrorCode { get; internal set; }
+    }
+
+    public partial class WebViewClient : Java.Lang.Object
+    {
+        public virtual void OnPageStarted(WebView view, string url, Android.Graphics.Bitmap favicon) { }
+
+        public virtual void OnPageFinished(WebView view, string url) { }
+
+        public virtual bool ShouldOverrideUrlLoading(WebView view, string url) => false;
+
+        public virtual bool ShouldOverrideUrlLoading(WebView view, IWebResourceRequest request) => ShouldOverrideUrlLoading(view, request.Url.ToString());
+
+        public virtual void OnReceivedError(WebView view, IWebResourceRequest request, WebResourceError error) { }
+    }
+
+    public partial class WebChromeClient : Java.Lang.Object
+    {
+        public virtual void OnProgressChanged(WebView view, int newProgress) { }
+
+        public virtual void OnReceivedTitle(WebView view, string title) { }
+    }
+
+    /// <summary>The browser's cookies, shared by every WebView of the app.</summary>
+    public partial class CookieManager : Java.Lang.Object
+    {
+        internal readonly CookieContainer Cookies = new CookieContainer();
+        bool _accept = true;
+
+        public static CookieManager Instance { get; } = new CookieManager();
+
+        public void SetAcceptCookie(bool accept) => _accept = accept;
+
+        public bool AcceptCookie() => _accept;
+
+        public void SetAcceptThirdPartyCookies(WebView webview, bool accept) { }
+
+        public string GetCookie(string url)
+        {
+            var header = Cookies.GetCookieHeader(new System.Uri(url));
+            return header.Length == 0 ? null : header;
+        }
+
+        public void SetCookie(string url, string value)
+        {
+            if (_accept)
+            {
+                Cookies.SetCookies(new System.Uri(url), value);
+            }
+        }
+
+        public void RemoveAllCookies(IValueCallback callback)
+        {
+            var removed = Cookies.Count > 0;
+            foreach (Cookie cookie in Cookies.GetAllCookies())
+            {
+                cookie.Expired = true;
+            }
+            if (callback != null)
+            {
+                Device.Loop.Post(() => callback.OnReceiveValue(new Java.Lang.String(removed ? "true" : "false")));
+            }
+        }
+
+        public void RemoveAllCookie() => RemoveAllCookies(null);
+
+        public void RemoveSessionCookies(IValueCallback callback) => RemoveAllCookies(callback);
+
+        public void Flush() { }
+    }
+
+    /// <summary>A browser view: pages fetched over the device's network and run by AngleSharp.</summary>
+    public partial class WebView : ViewGroup
+    {
+        readonly Dictionary<string, Java.Lang.Object> _interfaces = new Dictionary<string, Java.Lang.Object>();
+        readonly List<string> _history = new List<string>();
+        readonly object _scriptLock = new object();
+        WebViewClient _client = new WebViewClient();
+        WebChromeClient _chrome = new WebChromeClient();
+        IBrowsingContext _browser;
+        IDocument _document;
+        int _load;
+
+        public WebView(Context context) : base(context) { }
+
+        public WebView(Context context, IAttributeSet attrs) : base(context, attrs) { }
+
+        public WebSettings Settings { get; } = new WebSettings();
+
+        public string Url { get; private set; }
+
+        public string Title => _document?.Title;
+
+        public int Progress { get; private set; }
+
+        /// <summary>The page's document, for tests that look into it.</summary>
+        public IDocument Document => _document;
+
+        public void SetWebViewClient(WebViewClient client) => _client = client ?? new WebViewClient();
+
+        public void SetWebChromeClient(WebChromeClient client) => _chrome = client ?? new WebChromeClient();
+
+        public void AddJavascriptInterface(Java.Lang.Object obj, string interfaceName) => _interfaces[interfaceName] = obj;
+
+        public void RemoveJavascriptInterface(string name) => _interfaces.Remove(name);
+
+        public bool CanGoBack() => _history.Count > 1;
+
+        public void GoBack()
+        {
+            if (CanGoBack())
+            {
+                _history.RemoveAt(_history.Count - 1);
+                var previous = _history[_history.Count - 1];
+                _history.RemoveAt(_history.Count - 1);
+                LoadUrl(previous);
+            }
+        }
+
+        public void Reload()
+        {
+            if (Url != null)
+            {
+                _history.RemoveAt(_history.Count - 1);
+                LoadUrl(Url);
+            }
+        }
+
+        public void StopLoading() => _load++;
+
+        public void ClearCache(bool includeDiskFiles) { }
+
+        public void ClearHistory() => _history.Clear();
+
+        public void LoadUrl(string url) => LoadUrl(url, null);
+
+        /// <summary>Loads a page: started and finished are told to the client on the main thread.</summary>
+        public void LoadUrl(string url, IDictionary<string, string> additionalHttpHeaders)
+        {
+            var load = ++_load;
+            Url = url;
+            _history.Add(url);
+            _client.OnPageStarted(this, url, null);
+            Task.Run(async () =>
+            {
+                string failure = null;
+                try
+                {
+                    var document = await Open(url, additionalHttpHeaders);
+                    if (load != _load)
+                    {
+                        return;
+                    }
+                    _document = document;
+                }
+                catch (Exception e)
+                {
+                    failure = e.Message;
+                }
+                Device.Loop.Post(() =>
+                {
+                    if (load != _load)
+                    {
+                        return;
+                    }
+                    if (failure != null)
+                    {
+                        _client.OnReceivedError(this, new Request(url), new WebResourceError { Description = failure, ErrorCode = -2 });
+                    }
+                    else
+                    {
+                        Url = _document?.Url ?? url;
+                        _chrome.OnReceivedTitle(this, Title);
+                    }
+                    Progress = 100;
+                    _chrome.OnProgressChanged(this, 100);
+                    _client.OnPageFinished(this, Url);
+                });
+            });
+        }
+
+        public void LoadData(string data, string mimeType, string encoding) => LoadDataWithBaseURL("about:blank", data, mimeType, encoding, null);
+
+        public void LoadDataWithBaseURL(string baseUrl, string data, string mimeType, string encoding, string historyUrl)
+        {
+            Url = baseUrl;
+            _client.OnPageStarted(this, baseUrl, null);
+            _document = Browser().OpenAsync(r => r.Content(data).Address(baseUrl ?? "about:blank")).Result;
+            Device.Loop.Post(() => _client.OnPageFinished(this, baseUrl));
+        }
+
+        /// <summary>Runs a script in the page; the callback gets its value as JSON, as Android gives it.</summary>
+        public void EvaluateJavascript(string script, IValueCallback resultCallback)
+        {
+            string json;
+            try
+            {
+                lock (_scriptLock)
+                {
+                    if (_document == null || !Settings.JavaScriptEnabled)
+                    {
+                        json = "null";
+                    }
+                    else
+                    {
+                        var engine = Browser().GetService<JsScriptingService>().GetOrCreateJint(_document);
+                        engine.SetValue("__androidResult", engine.Evaluate(script));
+                        var value = engine.Evaluate("JSON.stringify(__androidResult)");
+                        json = value.Type == Jint.Runtime.Types.String ? value.ToString() : "null";
+                    }
+                }
+            }
+            catch (Exception e)
+            {
+                Device.Log("E/chromium: " + e.Message);
+                json = "null";
+            }
+            if (resultCallback != null)
+            {
+                Device.Loop.Post(() => resultCallback.OnReceiveValue(new Java.Lang.String(json)));
+            }
+        }
+
+        IBrowsingContext Browser()
+        {
+            if (_browser == null)
+            {
+                var scripting = new JsScriptingService();
+                var config = Configuration.Default
+                    .With(new DeviceRequester())
+                    .WithDefaultLoader(new LoaderOptions { IsResourceLoadingEnabled = true, IsNavigationDisabled = false })
+                    .With(scripting)
+                    .WithJs()
+                    .WithEventLoop();
+                _browser = BrowsingContext.New(config);
+            }
+            var service = _browser.GetService<JsScriptingService>();
+            foreach (var pair in _interfaces)
+            {
+                service.External[pair.Key] = Bridge(pair.Value);
+            }
+            return _browser;
+        }
+
+        async Task<IDocument> Open(string url, IDictionary<string, string> headers)
+        {
+            var browser = Browser();
+            return await browser.OpenAsync(new Url(url));
+        }
+
+        /// <summary>The script-side object of an interface: its [JavascriptInterface] methods by their Java names.</summary>
+        static object Bridge(Java.Lang.Object target)
+        {
+            IDictionary<string, object> bridge = new ExpandoObject();
+            foreach (var method in target.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public))
+            {
+                if (method.GetCustomAttribute<JavascriptInterfaceAttribute>() == null)
+                {
+                    continue;
+                }
+                var name = method.GetCustomAttribute<Java.Interop.ExportAttribute>()?.Name ?? method.Name;
+                var types = method.GetParameters().Select(p => p.ParameterType).Append(method.ReturnType).ToArray();
+                bridge[name] = Delegate.CreateDelegate(Expression.GetDelegateType(types), target, method);
+            }
+            return bridge;
+        }
+
+        internal override void Describe(StringBuilder line)
+        {
+            base.Describe(line);
+            line.Append(" url=").Append(Url ?? "(none)");
+            if (!string.IsNullOrEmpty(Title))
+            {
+                line.Append(" title=\"").Append(Title).Append('"');
+            }
+        }
+
+        sealed class Request : Java.Lang.Object, IWebResourceRequest
+        {
+            public Request(string url) { Url = Android.Net.Uri.Parse(url); }
+
+            public Android.Net.Uri Url { get; }
+
+            public bool IsForMainFrame => true;
+
+            public string Method => "GET";
+
+            public IDictionary<string, string> RequestHeaders { get; } = new Dictionary<string, string>();
+        }
+
+        /// <summary>AngleSharp's HTTP: System.Net.Http with the device's host map, network switch and cookies.</summary>
+        sealed class DeviceRequester : BaseRequester
+        {
+            static readonly HttpClient Client = new HttpClient(new Xamarin.Android.Net.AndroidClientHandler { UseCookies = false, AllowAutoRedirect = false });
+
+            public override bool SupportsProtocol(string protocol) => protocol == "http" || protocol == "https";
+
+            protected override async Task<IResponse> PerformRequestAsync(AngleSharp.Io.Request request, CancellationToken cancel)
+            {
+                var uri = new System.Uri(request.Address.Href);
+                var message = new HttpRequestMessage(new System.Net.Http.HttpMethod(request.Method.ToString().ToUpperInvariant()), uri);
+                foreach (var header in request.Headers)
+                {
+                    message.Headers.TryAddWithoutValidation(header.Key, header.Value);
+                }
+                if (request.Content != null && request.Method == AngleSharp.Io.HttpMethod.Post)
+                {
+                    var body = new MemoryStream();
+                    await request.Content.CopyToAsync(body, cancel);
+                    message.Content = new ByteArrayContent(body.ToArray());
+                    if (request.Headers.TryGetValue("Content-Type", out var type))
+                    {
+                        message.Content.Headers.TryAddWithoutValidation("Content-Type", type);
+                    }
+                }
+                var cookies = CookieManager.Instance.GetCookie(uri.ToString());
+                if (cookies != null)
+                {
+                    message.Headers.TryAddWithoutValidation("Cookie", cookies);
+                }
+                var response = await Client.SendAsync(message, cancel);
+                var headers = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+                foreach (var header in response.Headers.Concat(response.Content.Headers))
+                {
+                    if (header.Key.Equals("Set-Cookie", StringComparison.OrdinalIgnoreCase))
+                    {
+                        foreach (var cookie in header.Value)
+                        {
+                            CookieManager.Instance.SetCookie(uri.ToString(), cookie);
+                        }
+                    }
+                    headers[header.Key] = string.Join(", ", header.Value);
+                }
+                return new DefaultResponse
+                {
+                    Address = new Url(uri.ToString()),
+                    StatusCode = response.StatusCode,
+                    Headers = headers,
+                    Content = await response.Content.ReadAsStreamAsync(),
+                };
+            }
+        }
+    }
+}
