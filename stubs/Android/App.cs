@@ -378,6 +378,27 @@ namespace Android.App
         public PendingIntent ContentIntent { get; set; }
 
         public bool AutoCancel { get; set; }
+
+        public partial class Builder : Java.Lang.Object
+        {
+            readonly Notification _notification = new Notification();
+
+            public Builder(Context context) { }
+
+            public Builder(Context context, string channelId) { _notification.ChannelId = channelId; }
+
+            public Builder SetContentTitle(string title) { _notification.ContentTitle = title; return this; }
+
+            public Builder SetContentText(string text) { _notification.ContentText = text; return this; }
+
+            public Builder SetContentIntent(PendingIntent intent) { _notification.ContentIntent = intent; return this; }
+
+            public Builder SetAutoCancel(bool autoCancel) { _notification.AutoCancel = autoCancel; return this; }
+
+            public Builder SetSmallIcon(int icon) => this;
+
+            public Notification Build() => _notification;
+        }
     }
 
     public partial class NotificationManager : Java.Lang.Object

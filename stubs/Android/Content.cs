@@ -179,6 +179,10 @@ namespace Android.Content
 
         public Intent PutExtra(string name, int value) { Extras_().PutInt(name, value); return this; }
 
+        public Intent PutExtra(string name, byte[] value) { Extras_().Put(name, value); return this; }
+
+        public byte[] GetByteArrayExtra(string name) => _extras?.Get(name) as byte[];
+
         public Intent PutExtra(string name, long value) { Extras_().Put(name, value); return this; }
 
         public Intent PutExtra(string name, bool value) { Extras_().PutBoolean(name, value); return this; }

@@ -597,8 +597,8 @@ namespace Android.Support.V4.Content
 {
     public static partial class ContextCompat
     {
-        public static int CheckSelfPermission(Context context, string permission) =>
-            (int)(Device.IsGranted(permission) ? Permission.Granted : Permission.Denied);
+        public static Permission CheckSelfPermission(Context context, string permission) =>
+            Device.IsGranted(permission) ? Permission.Granted : Permission.Denied;
 
         public static int GetColor(Context context, int id) => context.GetColor(id);
 

@@ -53,3 +53,14 @@ namespace Android.Runtime
 		public static Delegate CreateDelegate (Delegate dlg) => dlg;
 	}
 }
+
+namespace Android.Runtime
+{
+	// The resource ids of the app's Resource class are its own constants here: there is nothing to update.
+	public static partial class ResourceIdManager
+	{
+		public static void UpdateIdValues ()
+		{
+		}
+	}
+}

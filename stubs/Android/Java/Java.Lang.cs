@@ -97,6 +97,12 @@ namespace Java.Lang
 		internal Class (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		/// <summary>The class a managed type stands for.</summary>
+		public Type Type { get; private set; }
+
+		public static Class FromType (Type type) =>
+			new Class (JniHandles.ClassRef (JNIEnv.GetJniName (type)), JniHandleOwnership.DoNotTransfer) { Type = type };
 	}
 }
 
