@@ -666,7 +666,7 @@ namespace Android.StandIn
             }
             var views = Tree(window).ToList();
             var id = IdOf(target);
-            return (id != null ? views.LastOrDefault(v => v.Id == id) : null)
+            return (id != null ? views.FirstOrDefault(v => v.Id == id && v.IsShown) ?? views.FirstOrDefault(v => v.Id == id) : null)
                 ?? views.FirstOrDefault(v => v.IsShown && v.TapText == target)
                 ?? views.FirstOrDefault(v => v.IsShown && string.Equals(v.TapText?.Trim(), target, StringComparison.OrdinalIgnoreCase))
                 ?? views.FirstOrDefault(v => v.IsShown && (v as TextView)?.Hint == target);
