@@ -36,6 +36,12 @@ namespace Obvevan.Droid.Pensioen.ObvevanIntegration
 
         public override void OnBackPressed() { }
 
+        protected override void OnActivityResult(int requestCode, Result resultCode, Android.Content.Intent data)
+        {
+            base.OnActivityResult(requestCode, resultCode, data);
+            MainActivity.OnCaptureResult(requestCode, resultCode, data);
+        }
+
         /// <summary>
         /// Does nothing, so this activity is not finished through ICloseObvevan.
         /// </summary>

@@ -5,7 +5,6 @@ using MvvmCross;
 using MvvmCross.Binding.BindingContext;
 using MvvmCross.Droid.Support.V7.AppCompat;
 using MvvmCross.ViewModels;
-using Obvevan.Droid.Pensioen.Extensions.BindingExt;
 using PensioenChecker.Core.Service;
 using PensioenChecker.Core.ViewModels.Base;
 

@@ -1,6 +1,5 @@
 using Android.Support.V7.Widget;
 using Android.Views;
-using Obvevan.Droid.Pensioen.Interfaces;
 using PensioenChecker.Core.Common;
 using PensioenChecker.Core.Resources;
 

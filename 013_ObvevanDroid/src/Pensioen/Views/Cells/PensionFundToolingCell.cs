@@ -1,7 +1,6 @@
 using Android.Support.V7.Widget;
 using Android.Views;
 using Android.Widget;
-using Obvevan.Droid.Pensioen.Interfaces;
 using PensioenChecker.Core.Resources;
 
 namespace Obvevan.Droid.Pensioen.Views.Cells

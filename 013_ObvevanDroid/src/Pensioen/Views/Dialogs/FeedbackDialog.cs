@@ -20,7 +20,6 @@ using Com.Google.Android.Play.Core;
 using Com.Google.Android.Play.Core.Review.Testing;
 using Com.Google.Android.Play.Core.Tasks;
 using Android.Util;
-using Pensioen_5.droid;
 using Android.Graphics;
 using Android.Content.Res;
 using Microsoft.AppCenter.Analytics;

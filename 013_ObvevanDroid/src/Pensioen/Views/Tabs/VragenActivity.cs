@@ -11,11 +11,9 @@ using Android.Util;
 using Android.Widget;
 
 
-using MvvmCross.Droid.Support.V7.RecyclerView;
 using MvvmCross.Platforms.Android.Presenters.Attributes;
 
 using Obvevan.Droid.Pensioen.Views.Cells;
-using Obvevan.Droid.Pensioen.Views.Tabs.ListCells;
 using Obvevan.Droid.Pensioen.Views.Base;
 
 using PensioenChecker.Core.Resources;

@@ -1,0 +1,36 @@
+using System;
+using System.IO;
+using Android.App;
+using Android.Content;
+using Android.OS;
+
+namespace Obvevan.Droid
+{
+    /// <summary>
+    /// Plain stand-in of the PelveLix document-capture workflow (the SDK has no Java side here): the
+    /// photo is the device camera's image (OBVEVAN_CAMERA_IMAGE), handed back as the SDK's picture
+    /// extra; without a camera image the capture is cancelled.
+    /// </summary>
+    [Activity(ScreenOrientation = Android.Content.PM.ScreenOrientation.Portrait)]
+    public class PelveLixWorkflowObvevanActivity_UX2 : Activity
+    {
+        public const string PictureData = "com.brivomex.pelvelix.PICTURE";
+
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+            var image = System.Environment.GetEnvironmentVariable("OBVEVAN_CAMERA_IMAGE");
+            if (string.IsNullOrEmpty(image) || !File.Exists(image))
+            {
+                SetResult(Result.Canceled);
+            }
+            else
+            {
+                var data = new Intent();
+                data.PutExtra(PictureData, File.ReadAllBytes(image));
+                SetResult(Result.Ok, data);
+            }
+            Finish();
+        }
+    }
+}

@@ -1,0 +1,251 @@
+// Stands in for MvvmCross' Android view presenter, its presentation attributes and the AppCompat
+// setup. Working replacement: a view model's view is found by its base type among the app's
+// classes and shown by its attribute: an activity is started, a fragment goes into its host
+// activity's container, a dialog fragment is shown over the top activity; closing finishes,
+// removes or dismisses it again. The setup posts main-thread work to the device's main looper.
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Support.V4.App;
+using MvvmCross.Base;
+using MvvmCross.Core;
+using MvvmCross.Platforms.Android.Presenters.Attributes;
+using MvvmCross.Platforms.Android.Views;
+using MvvmCross.Presenters;
+using MvvmCross.Presenters.Hints;
+using MvvmCross.ViewModels;
+using MvvmCross.Views;
+using Fragment = Android.Support.V4.App.Fragment;
+using DialogFragment = Android.Support.V4.App.DialogFragment;
+
+namespace MvvmCross.Platforms.Android.Presenters.Attributes
+{
+    public enum MvxPopBackStack
+    {
+        None,
+        Inclusive,
+        PopRoot
+    }
+
+    [AttributeUsage(AttributeTargets.Class)]
+    public class MvxActivityPresentationAttribute : Attribute
+    {
+    }
+
+    [AttributeUsage(AttributeTargets.Class)]
+    public class MvxFragmentPresentationAttribute : Attribute
+    {
+        public MvxFragmentPresentationAttribute(Type activityHostViewModelType = null, int fragmentContentId = 0,
+            bool addToBackStack = false, MvxPopBackStack popBackStack = MvxPopBackStack.None,
+            MvxPopBackStack popBackStackImmediateFlag = MvxPopBackStack.None)
+        {
+            ActivityHostViewModelType = activityHostViewModelType;
+            FragmentContentId = fragmentContentId;
+            AddToBackStack = addToBackStack;
+            PopBackStack = popBackStack;
+            PopBackStackImmediateFlag = popBackStackImmediateFlag;
+        }
+
+        public Type ActivityHostViewModelType { get; }
+        public int FragmentContentId { get; }
+        public bool AddToBackStack { get; }
+        public MvxPopBackStack PopBackStack { get; }
+        public MvxPopBackStack PopBackStackImmediateFlag { get; }
+    }
+
+    [AttributeUsage(AttributeTargets.Class)]
+    public class MvxDialogFragmentPresentationAttribute : Attribute
+    {
+        public bool Cancelable { get; set; } = true;
+    }
+}
+
+namespace MvvmCross.Platforms.Android.Presenters
+{
+    public class MvxAndroidViewPresenter : IMvxViewPresenter
+    {
+        readonly Assembly[] _viewAssemblies;
+
+        public MvxAndroidViewPresenter(params Assembly[] viewAssemblies)
+        {
+            _viewAssemblies = viewAssemblies;
+        }
+
+        /// <summary>The activity on top of the device, kept by the activity lifecycle callbacks.</summary>
+        public static Activity CurrentActivity { get; internal set; }
+
+        /// <summary>The view class whose base type is made for the view model's type.</summary>
+        protected virtual Type ViewTypeFor(Type viewModelType)
+        {
+            return _viewAssemblies.SelectMany(a => a.GetTypes())
+                .Where(t => !t.IsAbstract && typeof(IMvxView).IsAssignableFrom(t))
+                .FirstOrDefault(t => ViewModelTypeOf(t) == viewModelType);
+        }
+
+        static Type ViewModelTypeOf(Type viewType)
+        {
+            for (var type = viewType; type != null; type = type.BaseType)
+            {
+                if (type.IsGenericType && type.GetGenericArguments().Length == 1
+                    && typeof(IMvxViewModel).IsAssignableFrom(type.GetGenericArguments()[0]))
+                    return type.GetGenericArguments()[0];
+            }
+            return null;
+        }
+
+        public Task<bool> Show(MvxViewModelRequest request)
+        {
+            var viewModel = ((MvxViewModelInstanceRequest)request).ViewModelInstance;
+            var viewType = ViewTypeFor(request.ViewModelType)
+                ?? throw new InvalidOperationException("No view for " + request.ViewModelType.Name);
+            Run(() =>
+            {
+                if (typeof(Activity).IsAssignableFrom(viewType))
+                    ShowActivity(viewType, viewModel);
+                else if (typeof(DialogFragment).IsAssignableFrom(viewType))
+                    ShowDialogFragment(viewType, viewModel);
+                else
+                    ShowFragment(viewType, viewModel);
+            });
+            return Task.FromResult(true);
+        }
+
+        protected virtual void ShowActivity(Type viewType, IMvxViewModel viewModel)
+        {
+            var context = (Context)CurrentActivity ?? Application.Context;
+            var intent = new Intent(context, viewType);
+            intent.PutExtra(MvxViewModelHolder.ExtraKey, MvxViewModelHolder.Keep(viewModel));
+            if (CurrentActivity == null)
+                intent.AddFlags(ActivityFlags.NewTask);
+            context.StartActivity(intent);
+        }
+
+        protected virtual void ShowDialogFragment(Type viewType, IMvxViewModel viewModel)
+        {
+            var attribute = viewType.GetCustomAttribute<MvxDialogFragmentPresentationAttribute>();
+            var dialog = (DialogFragment)Activator.CreateInstance(viewType);
+            ((IMvxView)dialog).ViewModel = viewModel;
+            dialog.Cancelable = attribute?.Cancelable ?? true;
+            dialog.Show(((FragmentActivity)CurrentActivity).SupportFragmentManager, viewType.Name);
+        }
+
+        protected virtual void ShowFragment(Type viewType, IMvxViewModel viewModel)
+        {
+            var attribute = viewType.GetCustomAttribute<MvxFragmentPresentationAttribute>();
+            var host = (FragmentActivity)CurrentActivity;
+            if (attribute?.ActivityHostViewModelType != null
+                && (host as IMvxView)?.ViewModel?.GetType() != attribute.ActivityHostViewModelType)
+                throw new InvalidOperationException(viewType.Name + " needs its host " + attribute.ActivityHostViewModelType.Name + " on top");
+            var fragment = (Fragment)Activator.CreateInstance(viewType);
+            ((IMvxView)fragment).ViewModel = viewModel;
+            var manager = host.SupportFragmentManager;
+            if (attribute?.PopBackStack == MvxPopBackStack.PopRoot)
+                manager.PopBackStackImmediate(null, FragmentManager.PopBackStackInclusive);
+            var transaction = manager.BeginTransaction().Replace(attribute?.FragmentContentId ?? global::Android.Resource.Id.Content, fragment, viewType.Name);
+            if (attribute?.AddToBackStack == true)
+                transaction.AddToBackStack(viewType.Name);
+            transaction.Commit();
+        }
+
+        public Task<bool> Close(IMvxViewModel viewModel)
+        {
+            Run(() =>
+            {
+                switch (MvxViewModelHolder.ViewOf(viewModel))
+                {
+                    case Activity activity:
+                        activity.Finish();
+                        break;
+                    case DialogFragment dialog:
+                        dialog.Dismiss();
+                        break;
+                    case Fragment fragment:
+                        fragment.FragmentManager?.BeginTransaction().Remove(fragment).Commit();
+                        break;
+                }
+            });
+            return Task.FromResult(true);
+        }
+
+        public Task<bool> ChangePresentation(MvxPresentationHint hint) => Task.FromResult(true);
+
+        static void Run(Action action)
+        {
+            if (Looper.MyLooper() == Looper.MainLooper)
+                action();
+            else
+                new Handler(Looper.MainLooper).Post(action);
+        }
+    }
+}
+
+namespace MvvmCross.Droid.Support.V7.AppCompat
+{
+    using MvvmCross.Platforms.Android.Presenters;
+
+    public class MvxAndroidMainThreadDispatcher : IMvxMainThreadAsyncDispatcher
+    {
+        public Task ExecuteOnMainThreadAsync(Action action, bool maskExceptions = true)
+        {
+            if (Looper.MyLooper() == Looper.MainLooper)
+            {
+                action();
+                return Task.CompletedTask;
+            }
+            var done = new TaskCompletionSource<bool>();
+            new Handler(Looper.MainLooper).Post(() =>
+            {
+                try
+                {
+                    action();
+                }
+                catch (Exception) when (maskExceptions)
+                {
+                }
+                done.SetResult(true);
+            });
+            return done.Task;
+        }
+    }
+
+    /// <summary>Tracks the top activity for the presenter.</summary>
+    class MvxActivityLifetimeListener : Java.Lang.Object, Application.IActivityLifecycleCallbacks
+    {
+        public void OnActivityCreated(Activity activity, Bundle savedInstanceState) => MvxAndroidViewPresenter.CurrentActivity = activity;
+        public void OnActivityStarted(Activity activity) { }
+        public void OnActivityResumed(Activity activity) => MvxAndroidViewPresenter.CurrentActivity = activity;
+        public void OnActivityPaused(Activity activity) { }
+        public void OnActivityStopped(Activity activity) { }
+        public void OnActivitySaveInstanceState(Activity activity, Bundle outState) { }
+
+        public void OnActivityDestroyed(Activity activity)
+        {
+            if (MvxAndroidViewPresenter.CurrentActivity == activity)
+                MvxAndroidViewPresenter.CurrentActivity = null;
+        }
+    }
+
+    /// <summary>The setup of an AppCompat app: its views are looked up in the setup's own assembly.</summary>
+    public class MvxAppCompatSetup<TApplication> : MvxSetup<TApplication> where TApplication : class, IMvxApplication, new()
+    {
+        static bool _listening;
+
+        protected override IMvxMainThreadAsyncDispatcher CreateMainThreadDispatcher() => new MvxAndroidMainThreadDispatcher();
+
+        protected override IMvxViewPresenter CreateViewPresenter() => new MvxAndroidViewPresenter(GetType().Assembly);
+
+        public override void Initialize()
+        {
+            if (!_listening)
+            {
+                ((Application)global::Android.App.Application.Context).RegisterActivityLifecycleCallbacks(new MvxActivityLifetimeListener());
+                _listening = true;
+            }
+            base.Initialize();
+        }
+    }
+}
