@@ -3,6 +3,7 @@
 // classes and shown by its attribute: an activity is started, a fragment goes into its host
 // activity's container, a dialog fragment is shown over the top activity; closing finishes,
 // removes or dismisses it again. The setup posts main-thread work to the device's main looper.
+// The top activity is read from the stand-in device's back stack.
 using System;
 using System.Linq;
 using System.Reflection;
@@ -75,8 +76,8 @@ namespace MvvmCross.Platforms.Android.Presenters
             _viewAssemblies = viewAssemblies;
         }
 
-        /// <summary>The activity on top of the device, kept by the activity lifecycle callbacks.</summary>
-        public static Activity CurrentActivity { get; internal set; }
+        /// <summary>The activity on top of the stand-in device's back stack.</summary>
+        static Activity CurrentActivity => global::Android.StandIn.Device.TopActivity;
 
         /// <summary>The view class whose base type is made for the view model's type.</summary>
         protected virtual Type ViewTypeFor(Type viewModelType)
@@ -212,40 +213,11 @@ namespace MvvmCross.Droid.Support.V7.AppCompat
         }
     }
 
-    /// <summary>Tracks the top activity for the presenter.</summary>
-    class MvxActivityLifetimeListener : Java.Lang.Object, Application.IActivityLifecycleCallbacks
-    {
-        public void OnActivityCreated(Activity activity, Bundle savedInstanceState) => MvxAndroidViewPresenter.CurrentActivity = activity;
-        public void OnActivityStarted(Activity activity) { }
-        public void OnActivityResumed(Activity activity) => MvxAndroidViewPresenter.CurrentActivity = activity;
-        public void OnActivityPaused(Activity activity) { }
-        public void OnActivityStopped(Activity activity) { }
-        public void OnActivitySaveInstanceState(Activity activity, Bundle outState) { }
-
-        public void OnActivityDestroyed(Activity activity)
-        {
-            if (MvxAndroidViewPresenter.CurrentActivity == activity)
-                MvxAndroidViewPresenter.CurrentActivity = null;
-        }
-    }
-
     /// <summary>The setup of an AppCompat app: its views are looked up in the setup's own assembly.</summary>
     public class MvxAppCompatSetup<TApplication> : MvxSetup<TApplication> where TApplication : class, IMvxApplication, new()
     {
-        static bool _listening;
-
         protected override IMvxMainThreadAsyncDispatcher CreateMainThreadDispatcher() => new MvxAndroidMainThreadDispatcher();
 
         protected override IMvxViewPresenter CreateViewPresenter() => new MvxAndroidViewPresenter(GetType().Assembly);
-
-        public override void Initialize()
-        {
-            if (!_listening)
-            {
-                ((Application)global::Android.App.Application.Context).RegisterActivityLifecycleCallbacks(new MvxActivityLifetimeListener());
-                _listening = true;
-            }
-            base.Initialize();
-        }
     }
 }
