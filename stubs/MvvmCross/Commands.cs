@@ -1,5 +1,5 @@
 // Stands in for MvvmCross' commands. Working replacement: Execute runs the action only when
-// CanExecute allows it; async commands run their task.
+// CanExecute allows it; async commands run their task. Nothing here raises CanExecuteChanged.
 using System;
 using System.Threading.Tasks;
 using System.Windows.Input;
@@ -17,7 +17,7 @@ namespace MvvmCross.Commands
             _canExecute = canExecute;
         }
 
-        public event EventHandler CanExecuteChanged;
+        public event EventHandler CanExecuteChanged { add { } remove { } }
 
         public bool CanExecute(object parameter) => _canExecute == null || _canExecute();
 
@@ -37,7 +37,7 @@ namespace MvvmCross.Commands
             _execute = execute;
         }
 
-        public event EventHandler CanExecuteChanged;
+        public event EventHandler CanExecuteChanged { add { } remove { } }
 
         public bool CanExecute(object parameter) => true;
 
@@ -53,7 +53,7 @@ namespace MvvmCross.Commands
             _execute = execute;
         }
 
-        public event EventHandler CanExecuteChanged;
+        public event EventHandler CanExecuteChanged { add { } remove { } }
 
         public bool CanExecute(object parameter) => true;
 
@@ -71,7 +71,7 @@ namespace MvvmCross.Commands
             _execute = execute;
         }
 
-        public event EventHandler CanExecuteChanged;
+        public event EventHandler CanExecuteChanged { add { } remove { } }
 
         public bool CanExecute(object parameter) => true;
 
