@@ -1,5 +1,6 @@
 using Android.App;
 using Android.Content;
+using Android.Support.V4.App;
 using Firebase.Messaging;
 
 namespace Obvevan.Droid
@@ -28,14 +29,13 @@ namespace Obvevan.Droid
                 }
             }
 
-            var notification = new Notification.Builder(this, CHANNEL_ID)
+            var notification = new NotificationCompat.Builder(this, CHANNEL_ID)
                 .SetContentTitle(intent.GetStringExtra("titleMessage"))
                 .SetContentText(intent.GetStringExtra("bodyMessage"))
                 .SetAutoCancel(true)
                 .SetContentIntent(PendingIntent.GetActivity(this, 0, intent, PendingIntentFlags.OneShot))
                 .Build();
-            var notificationManager = (NotificationManager) GetSystemService(NotificationService);
-            notificationManager.Notify(0, notification);
+            NotificationManagerCompat.From(this).Notify(0, notification);
         }
     }
 }

@@ -346,8 +346,8 @@ namespace Obvevan.Droid.Plugins
                 if (!obsDataModel.CardInformations.Equals(null) && (!obsDataModel.Datasources.Equals(null)) && (!obsDataModel.PersonDatas.Equals(null)))
                 {
                     conn.Insert(obsDataModel.CardInformations);
-                    conn.InsertAll(obsDataModel.Datasources, replace: true);
-                    conn.InsertAll(obsDataModel.PersonDatas, replace: true);
+                    conn.InsertAll(obsDataModel.Datasources, "OR REPLACE");
+                    conn.InsertAll(obsDataModel.PersonDatas, "OR REPLACE");
                 }
 
                 conn.Close();

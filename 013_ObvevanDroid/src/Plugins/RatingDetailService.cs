@@ -1,3 +1,4 @@
+using Android.Content;
 using Android.Preferences;
 using Obvevan.Enums;
 using Obvevan.Interfaces;

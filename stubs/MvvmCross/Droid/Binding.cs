@@ -67,17 +67,13 @@ namespace MvvmCross.Converters
 
 namespace MvvmCross.Binding.BindingContext
 {
-    /// <summary>A view or view holder whose bindings read from its DataContext (the view model).</summary>
+    /// <summary>
+    /// A view whose bindings read from its DataContext (the view model); the views make their
+    /// binding sets with CreateBindingSet.
+    /// </summary>
     public interface IMvxBindingContextOwner
     {
         object DataContext { get; }
-    }
-
-    public static class MvxBindingContextOwnerExtensions
-    {
-        public static MvxFluentBindingDescriptionSet<TOwner, TSource> CreateBindingSet<TOwner, TSource>(this TOwner owner)
-            where TOwner : class, IMvxBindingContextOwner
-            => new MvxFluentBindingDescriptionSet<TOwner, TSource>(owner);
     }
 
     public abstract class MvxFluentBindingDescription
@@ -188,7 +184,7 @@ namespace MvvmCross.Binding.BindingContext
         readonly TOwner _owner;
         readonly List<MvxFluentBindingDescription> _descriptions = new List<MvxFluentBindingDescription>();
 
-        internal MvxFluentBindingDescriptionSet(TOwner owner) { _owner = owner; }
+        public MvxFluentBindingDescriptionSet(TOwner owner) { _owner = owner; }
 
         public MvxFluentBindingDescription<TTarget, TSource> Bind<TTarget>(TTarget target) where TTarget : class
         {

@@ -87,6 +87,9 @@ namespace MvvmCross.Droid.Support.V7.AppCompat
 
         public object DataContext => ViewModel;
 
+        public MvxFluentBindingDescriptionSet<TOwner, TSource> CreateBindingSet<TOwner, TSource>() where TOwner : class, IMvxBindingContextOwner
+            => new MvxFluentBindingDescriptionSet<TOwner, TSource>((TOwner)(object)this);
+
         protected abstract Type ViewModelType { get; }
 
         protected override void OnCreate(Bundle bundle)
@@ -172,6 +175,9 @@ namespace MvvmCross.Droid.Support.V4
         }
 
         public object DataContext => ViewModel;
+
+        public MvxFluentBindingDescriptionSet<TOwner, TSource> CreateBindingSet<TOwner, TSource>() where TOwner : class, IMvxBindingContextOwner
+            => new MvxFluentBindingDescriptionSet<TOwner, TSource>((TOwner)(object)this);
 
         public override void OnCreate(Bundle savedInstanceState)
         {
@@ -277,6 +283,9 @@ namespace MvvmCross.Droid.Support.Design
         }
 
         public object DataContext => ViewModel;
+
+        public MvxFluentBindingDescriptionSet<TOwner, TSource> CreateBindingSet<TOwner, TSource>() where TOwner : class, IMvxBindingContextOwner
+            => new MvxFluentBindingDescriptionSet<TOwner, TSource>((TOwner)(object)this);
 
         public override void OnCreate(Bundle savedInstanceState)
         {

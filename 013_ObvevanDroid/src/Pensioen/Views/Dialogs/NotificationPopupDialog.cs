@@ -14,7 +14,6 @@ using MvvmCross.Platforms.Android.Presenters.Attributes;
 using static Android.Content.Res.Resources;
 using Android.Text;
 using Android.Util;
-using Android.Text.Style;
 using Android.Content;
 
 namespace Obvevan.Droid.Pensioen.Views.Dialogs

@@ -29,7 +29,7 @@ namespace Obvevan.Droid.Pensioen.Views.MeerInfo
 
             // The default action bar title is hidden because the title is shown in a custom
             // toolbar label bound to TitleText.
-            SetupToolbar(showSeparator: true);
+            SetupToolbar(true);
             SupportActionBar.SetDisplayShowTitleEnabled(false);
         }
         
