@@ -287,6 +287,16 @@ namespace Android.Text
     }
 }
 
+namespace Android.Text.Style
+{
+    public partial class URLSpan : Java.Lang.Object
+    {
+        public URLSpan(string url) { URL = url; }
+
+        public string URL { get; }
+    }
+}
+
 namespace Android.Text.Method
 {
     public interface IMovementMethod { }
@@ -632,7 +642,7 @@ namespace Java.IO
 
 namespace Java.Util
 {
-    /// <summary>The device's locale, from the ANDROID_LOCALE setting (nl-NL when unset).</summary>
+    /// <summary>The device's locale, from the STANDIN_DEVICE_LOCALE setting (nl-NL when unset).</summary>
     public partial class Locale : Java.Lang.Object
     {
         public Locale(string language, string country)
