@@ -1,9 +1,6 @@
-using Obvevan.Helpers;
 using Prism.Unity;
 using Obvevan.Views;
-using Microsoft.Practices.Unity;
 using Xamarin.Forms;
-using SQLite;
 using Microsoft.AppCenter;
 using Microsoft.AppCenter.Analytics;
 using Microsoft.AppCenter.Crashes;
@@ -18,7 +15,7 @@ namespace Obvevan
         /// </summary>
         static App()
         {
-            AppCenter.Start(Constants.MSAppSecret,
+            AppCenter.Start(Constants.Constant.MS_APP_CENTER,
                    typeof(Analytics), typeof(Crashes));
         }
     }

@@ -2,11 +2,9 @@ using Microsoft.AppCenter;
 using Microsoft.AppCenter.Analytics;
 using Microsoft.AppCenter.Crashes;
 using Newtonsoft.Json;
-using Obvevan.CheckEmail;
 using Obvevan.Common;
 using Obvevan.Constants;
 using Obvevan.Enums;
-using Obvevan.Helper;
 using Obvevan.Interfaces;
 using Obvevan.Localization;
 using Obvevan.Model;
@@ -15,10 +13,11 @@ using Obvevan.Views;
 using Prism;
 using Prism.Ioc;
 using Prism.Unity;
-using Prism.Unity.Ioc;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+
+[assembly: XamlCompilation(XamlCompilationOptions.Compile)]
 
 namespace Obvevan
 {
@@ -33,7 +32,6 @@ namespace Obvevan
         public App(ViewToShow viewToShow,  IPlatformInitializer initializer = null) : base(initializer)
         {
             _viewToShow = viewToShow;
-            AppCenter.Start("android={AndroidAppSecret};ios={IosAppSecret}", typeof(Analytics), typeof(Crashes));
             // This runs in the constructor, so MainPage is already set when the platform starts
             // the app and before OnInitialized runs.
             CompleteInitialization();
@@ -56,7 +54,7 @@ namespace Obvevan
         {
             switch (viewToShow)
             {
-                case ViewToShow.Main:
+                case ViewToShow.MainPage:
                     _pageToShow = new NavigationPage(new MainPage()) { BarBackgroundColor = Xamarin.Forms.Color.FromHex("#006666"), BarTextColor = Xamarin.Forms.Color.White };
                     break;
                 case ViewToShow.DigiD:
@@ -72,6 +70,15 @@ namespace Obvevan
         {
             ComputeViewToShow(_viewToShow);            
             MainPage =  _pageToShow;
+        }
+
+        protected override void RegisterTypes(IContainerRegistry containerRegistry)
+        {
+            containerRegistry.RegisterForNavigation<MainPage>();
+            containerRegistry.RegisterForNavigation<CollectionScreen>();
+            containerRegistry.RegisterForNavigation<QRCodeScanningPage>();
+            containerRegistry.Register<IApiCallService, Services.ApiCallService>();
+            containerRegistry.Register<IDisplayMessageService, Services.DisplayMessageService>();
         }
 
         protected override void OnInitialized()

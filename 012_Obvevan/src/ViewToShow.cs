@@ -7,6 +7,9 @@ namespace Obvevan
     {
         MainPage,
         Initializing,
-        DigiD
+        DigiD,
+        // The names the Android head passes.
+        ObvevanInitializer = Initializing,
+        Digid = DigiD
     }
 }

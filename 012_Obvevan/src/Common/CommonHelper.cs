@@ -16,7 +16,6 @@ using Obvevan.Interfaces;
 using Obvevan.Localization;
 using Obvevan.Model;
 using Obvevan.Model.NavigationControlModel;
-using Obvevan.Model.PartnerConfigJson;
 using Obvevan.Model.SessionJson;
 using Obvevan.Model.TokenJson;
 using Obvevan.Services;

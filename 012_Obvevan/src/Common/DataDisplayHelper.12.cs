@@ -17,10 +17,10 @@ namespace Obvevan.Common
         /// <summary>
         /// Builds the "Schuld" header, adding one section per loan in list order.
         /// </summary>
-        private InterpretDataSourceModel.AccordianHeader SetLoansValueDetail(dynamic loanslist)
+        private Model.InterpretDataSourceModel.AccordianHeader SetLoansValueDetail(dynamic loanslist)
         {
             var hdata = SetAccorianHeaderObject("Schuld", AccordianType.Values, ChildAccordion.None, loanslist.Count);
-            InterpretDataSourceModel.Accordian accord = new InterpretDataSourceModel.Accordian();
+            Model.InterpretDataSourceModel.Accordian accord = new Model.InterpretDataSourceModel.Accordian();
 
             foreach (var item in loanslist)
             {

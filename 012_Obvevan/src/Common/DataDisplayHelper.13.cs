@@ -1,15 +1,9 @@
 using System;
 using System.Globalization;
 using System.Linq;
-using Obvevan.Constant;
-using Obvevan.Constant.HardCodedStringValues;
-using Obvevan.Constant.LanguageValues;
 using Obvevan.Enums;
 using Obvevan.Model;
-using Obvevan.Model.DomainModel;
 using Obvevan.Model.InterpretDataSourceModel;
-using Obvevan.ViewModel;
-using Obvevan.Views.Interpret;
 using Xamarin.Forms;
 
 namespace Obvevan.Common

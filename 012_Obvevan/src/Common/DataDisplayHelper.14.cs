@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using Obvevan.CustomControl;
 using Obvevan.Enums;
 using Obvevan.Model;
 using Obvevan.Model.InterpretDataSourceModel;

@@ -1,5 +1,4 @@
 using Obvevan.Enums;
-using Obvevan.Helper;
 using Obvevan.Model.InterpretDataSourceModel;
 using System;
 using System.Collections.Generic;

@@ -5,8 +5,6 @@ using Obvevan.Model;
 using Obvevan.Enums;
 using Obvevan.Model.InterpretDataSourceModel;
 using System.Net.Http;
-using Obvevan.Model.PostalcodeModel;
-using Obvevan.Model.WebserviceModel;
 using Newtonsoft.Json;
 
 

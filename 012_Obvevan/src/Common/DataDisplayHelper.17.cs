@@ -7,7 +7,7 @@ using Xamarin.Forms;
 
 namespace Obvevan.Common
 {
-    public class DataDisplayHelper
+    public partial class DataDisplayHelper
     {
         /// <summary>
         /// The list is dynamic, so the property names on each item are resolved only at runtime; a

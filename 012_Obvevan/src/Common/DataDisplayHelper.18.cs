@@ -4,7 +4,6 @@ using Obvevan.Enums;
 using Obvevan.Model;
 using Obvevan.Model.InterpretDataSourceModel;
 using Xamarin.Forms;
-using Obvevan.ViewModel;
 
 namespace Obvevan.Common
 {

@@ -6,19 +6,19 @@ using Xamarin.Forms;
 
 namespace Obvevan.Common
 {
-    public class DataDisplayHelper
+    public partial class DataDisplayHelper
     {
         #region SetLabel
         /// <summary>
         /// Members of the label are bound at runtime through dynamic, so a misspelled or absent
         /// field fails only when this method runs, never at compile time.
         /// </summary>
-        private void SetLabel(dynamic label, InterpretDataSourceModel.AccordianLabelList accordianLabelList, string subType = "")
+        private void SetLabel(dynamic label, Model.InterpretDataSourceModel.AccordianLabelList accordianLabelList, string subType = "")
         {
             // Skips the default pair and entries without a value, so empty entries add no label.
             if (!label.Equals(default(KeyValuePair<string, JToken>)) && label.Value != null)
             {
-                InterpretDataSourceModel.AccordianLabel accordianLabel = new InterpretDataSourceModel.AccordianLabel();
+                Model.InterpretDataSourceModel.AccordianLabel accordianLabel = new Model.InterpretDataSourceModel.AccordianLabel();
                 accordianLabel.Name = label.Name;
                 accordianLabel.DataType = label.dataType.Value;
                 accordianLabel.Title = label.title.Value;

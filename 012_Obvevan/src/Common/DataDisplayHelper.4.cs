@@ -5,7 +5,6 @@ using Obvevan.Enums;
 using Obvevan.Model.InterpretDataSourceModel;
 using Plugin.Permissions;
 using Plugin.Permissions.Abstractions;
-using Obvevan.Messaging;
 
 namespace Obvevan.Common
 {

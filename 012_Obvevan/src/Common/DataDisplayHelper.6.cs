@@ -1,5 +1,4 @@
 using Obvevan.Enums;
-using Obvevan.Helpers;
 using Obvevan.Model.InterpretDataSourceModel;
 using Obvevan.Services;
 using System;

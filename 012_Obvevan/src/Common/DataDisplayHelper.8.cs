@@ -1,10 +1,5 @@
-using Obvevan.Common.Models;
-using Obvevan.Common.Models.BankGegevensModels;
-using Obvevan.Common.Models.Dossier;
-using Obvevan.Model.FiscalPartner;
 using Obvevan.Model.InterpretDataSourceModel;
 using Obvevan.Services;
-using Obvevan.ViewModel;
 
 namespace Obvevan.Common {
 	/// <summary>

@@ -1,7 +1,5 @@
 using Obvevan.Enums;
-using Obvevan.Extensions;
 using Obvevan.Model.InterpretDataSourceModel;
-using Obvevan.Model.IRepoModels;
 using System;
 using System.Globalization;
 using System.Linq;

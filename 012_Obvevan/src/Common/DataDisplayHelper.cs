@@ -1,11 +1,10 @@
 using Obvevan.Model;
 
 using Xamarin.Forms;
-using Obvevan.ViewModel;
 
 namespace Obvevan.Common
 {
-    public class DataDisplayHelper
+    public partial class DataDisplayHelper
     {
         private string GetEnumValue(string enumValue, string property)
         {

@@ -15,5 +15,14 @@ namespace Obvevan.Controls
         public double WindowWidth { get; set; } = Nothing;
         public double WindowHeight { get; set; } = Nothing;
         public double MarginLeft { get; set; } = Nothing;
+
+        /// <summary>
+        /// The spacing between letters, as Forms' CharacterSpacing.
+        /// </summary>
+        public double LetterSpacing
+        {
+            get { return CharacterSpacing; }
+            set { CharacterSpacing = value; }
+        }
     }
 }

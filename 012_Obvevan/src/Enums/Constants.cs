@@ -77,7 +77,13 @@ namespace Obvevan.Enums
         AggregatedIncome = -14,
         Educations = -15,
         Diplomas = -16,
-        Values = -17
+        Values = -17,
+        // Headers without child accordions, and the yearly income header that has them.
+        None = 0,
+        NoParent = 0,
+        NoChild = 0,
+        No = 0,
+        Yes = 1
     }
 
     public enum AccordianType

@@ -17,6 +17,10 @@ namespace Obvevan.Exceptions
             // Store user friendly error
             ExceptionMessage = message;
         }
+
+        public ObvevanException(string message) : this(message, null)
+        {
+        }
         #endregion
     }
 }

@@ -184,6 +184,6 @@ namespace Obvevan.Common
     {
         bool IsDefault { get; set; }
         DataTemplate WrappedTemplate { get; set; }
-        Type Type { get; }
+        System.Type Type { get; }
     }
 }

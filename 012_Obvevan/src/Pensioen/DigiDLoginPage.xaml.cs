@@ -3,7 +3,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Prism;
 using Prism.Navigation;
-using Prism.Services;
 
 namespace Obvevan.Pensioen
 {

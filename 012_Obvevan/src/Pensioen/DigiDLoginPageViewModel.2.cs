@@ -8,20 +8,14 @@ namespace Obvevan.Pensioen
     using Model.SessionJson;
     using Newtonsoft.Json;
     using Prism.Navigation;
-    using Prism.Services;
     using Services;
-    using Services.DataCollection;
-    using Services.Logging;
-    using Services.SessionRequest;
     using Xamarin.Forms;
     using Constants = Obvevan.Constants.Constant;
     using PrismApplicationBase = global::Prism.PrismApplicationBase;
-    using Obvevan.Services.LayoutConverter;
     using Obvevan.Enums;
     using Obvevan.ViewModels;
     using Obvevan.Localization;
     using static Obvevan.Localization.AppResources;
-    using Page = Models.OAuth2Models.Page;
 
     public partial class DigiDLoginPageViewModel : BaseViewModel
     {
@@ -280,7 +274,7 @@ namespace Obvevan.Pensioen
         /// </summary>
         public async Task ConfigureObvevanSessionData(bool isClient = true)
         {
-            var scrappingoption = isClient ? ScrappingOption.Client : ScrappingOption.Provider;
+            var scrappingoption = isClient ? ScrappingOption.Client : ScrappingOption.Partner;
             ScrappedPerson scrappedPerson = new ScrappedPerson(scrappingoption);
             UpoScrapedPerson upoScrappedPerson = new UpoScrapedPerson();
 

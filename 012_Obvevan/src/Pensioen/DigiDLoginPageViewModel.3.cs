@@ -150,7 +150,7 @@ namespace Obvevan.Pensioen
                 // With the AllDataSource option the block runs even when nothing is left, so the
                 // accordion title and the popup check still happen at the end of the list.
                 if ((nextDataSourceToScrap != null) ||
-                    (nextDataSourceToScrap == null && CurrentScrappedPerson.ScrappingOption == ScrappingOption.AllDataSource))
+                    (nextDataSourceToScrap == null && CurrentScrappedPerson.ScrappingOption == ScrappingOption.ClientAndPartner))
                 {
                     if (nextDataSourceToScrap != null)
                     {
@@ -287,7 +287,7 @@ namespace Obvevan.Pensioen
                 });
                 ShowDisplayCredentialPopUp();
             }
-            else if (CurrentScrappedPerson.ScrappingOption == ScrappingOption.AllDataSource &&
+            else if (CurrentScrappedPerson.ScrappingOption == ScrappingOption.ClientAndPartner &&
                      DataModels.Instance.QRCode != null &&
                      !DataModels.Instance.QRCode.DisablePartner)
             {

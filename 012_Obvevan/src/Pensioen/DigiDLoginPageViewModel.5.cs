@@ -160,7 +160,7 @@ namespace Obvevan.Pensioen
             string upoProviderList = Newtonsoft.Json.JsonConvert.SerializeObject((DataModels.Instance.UpoScrapedPerson[0].UpoProviderContactDetails));
             _obvevanToNativeCallback.ParseUpoFutureValuesObject(upoFutureJson,upoProviderList);
 
-            return await apiCallServ.InterpretDataSourceAsync(dataSubmission, DataModels.Instance.TokenModel.AccessToken);
+            return (InterpretDataSourceResponse)await apiCallServ.InterpretDataSourceAsync(dataSubmission, DataModels.Instance.TokenModel.AccessToken);
         }
         async void OnNavigatingExecution(object obj)
         {

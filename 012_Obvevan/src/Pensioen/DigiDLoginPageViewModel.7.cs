@@ -6,13 +6,11 @@ using Obvevan.Enums;
 using Obvevan.Model;
 using Obvevan.Model.InterpretDataSourceModel;
 using Obvevan.Model.SessionJson;
-using Obvevan.Model.Storage;
 using Obvevan.ViewModels;
 using Xamarin.Forms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using ZXing;
-using Position = Obvevan.View.Templates.XAML.Position;
 
 namespace Obvevan.Pensioen
 {

@@ -1,6 +1,5 @@
 using Obvevan.Constants;
 using Obvevan.Enums;
-using Obvevan.Helper;
 using Obvevan.Interfaces;
 using Obvevan.Localization;
 using Obvevan.Model;
@@ -14,8 +13,6 @@ using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Newtonsoft.Json;
-using Prism.Logging;
-using Obvevan.Model.Digid;
 using Prism.Unity;
 using Plugin.Permissions.Abstractions;
 using Plugin.Permissions;
@@ -112,7 +109,7 @@ namespace Obvevan.Pensioen
                 LinkeNotSupportedMessage = Constant.ErrorList.Where(x => x.ErrorType == ErrorType.LinkNotSupported).FirstOrDefault()?.Content;
                 MessagingCenter.Subscribe<string, string>("App", "StopFetchingAge", (sender, arg) =>
                 {
-                    DependencyService.Get<IObvevanToNative>().ShowErrorPopup(56);
+                    _obvevanToNativeCallback.ShowErrorPopup(56);
                 });
                 MessagingCenter.Subscribe<string, string>("App", "StopFetching", (sender, arg) =>
                 {
@@ -219,7 +216,7 @@ namespace Obvevan.Pensioen
             Device.BeginInvokeOnMainThread(() =>
             {
                 ShowOverlay = false;
-                DataModels/*DataModels*/.Instance.TriggerNavigationEvent = Constant.HideOverlay;
+                DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "HideOverlay";
             });
 
             // Journey logging runs on a background task and is not awaited, so a slow or failing
@@ -246,10 +243,10 @@ namespace Obvevan.Pensioen
                         Device.BeginInvokeOnMainThread(() =>
                         {
                             ShowOverlay = false;
-                            DataModels/*DataModels*/.Instance.TriggerNavigationEvent = Constant.HideOverlay;
+                            DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "HideOverlay";
                             DisplayProgress = false;
                             ShowOverlay = true;
-                            DataModels/*DataModels*/.Instance.TriggerNavigationEvent = Constant.ShowOverlay;
+                            DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "ShowOverlay";
                         });
                     }
                     else if (ScrapingResult.Type != ScrappingType.VIAWithNoData)
@@ -258,7 +255,7 @@ namespace Obvevan.Pensioen
                         {
                             DisplayCredentialProgress = false;
                             ShowOverlay = false;
-                            DataModels/*DataModels*/.Instance.TriggerNavigationEvent = Constant.HideOverlay;
+                            DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "HideOverlay";
                         });
                         StartNextDataSourceOrDisplayResult();
                     }
@@ -271,7 +268,7 @@ namespace Obvevan.Pensioen
                         {
                             DisplayCredentialProgress = false;
                             ShowOverlay = false;
-                            DataModels/*DataModels*/.Instance.TriggerNavigationEvent = Constant.HideOverlay;
+                            DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "HideOverlay";
                         });
                         StartNextDataSourceOrDisplayResult();
                     }
@@ -312,7 +309,7 @@ namespace Obvevan.Pensioen
                         Device.BeginInvokeOnMainThread(() =>
                         {
                             ShowOverlay = true;
-                            DataModels/*DataModels*/.Instance.TriggerNavigationEvent = Constant.ShowOverlay;
+                            DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "ShowOverlay";
                         });
                         DisplayProgress = true;
                         ErrorMsgPopup = false;
@@ -359,7 +356,7 @@ namespace Obvevan.Pensioen
         private void ExecutePartnerBtnClickCommand()
         {
             // For MOH sources the collected PDFs are discarded before the partner run begins.
-            if (ScrapingLogic != null && ScrapingLogic.datasource.Contains(Constant.MOH))
+            if (ScrapingLogic != null && ScrapingLogic.datasource.Contains("MOH"))
             {
                 if (DataModels/*DataModels*/.Instance.PDFs?.Count > 0)
                 {
@@ -373,7 +370,7 @@ namespace Obvevan.Pensioen
             Device.BeginInvokeOnMainThread(() =>
             {
                 ShowOverlay = false;
-                DataModels/*DataModels*/.Instance.TriggerNavigationEvent = Constant.HideOverlay;
+                DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "HideOverlay";
             });
             DisplayPopUp = false;
             ExecuteScrappingLogic = true;
@@ -397,7 +394,7 @@ namespace Obvevan.Pensioen
             Device.BeginInvokeOnMainThread(() =>
             {
                 ShowOverlay = false;
-                DataModels/*DataModels*/.Instance.TriggerNavigationEvent = Constant.HideOverlay;
+                DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "HideOverlay";
             });
             StartNextDataSourceOrDisplayResult();
         }
@@ -422,7 +419,7 @@ namespace Obvevan.Pensioen
             Device.BeginInvokeOnMainThread(() =>
             {
                 ShowOverlay = false;
-                DataModels/*DataModels*/.Instance.TriggerNavigationEvent = Constant.HideOverlay;
+                DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "HideOverlay";
             });
         }
         private void SkipDataSourceCommand()
@@ -468,8 +465,8 @@ namespace Obvevan.Pensioen
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     ShowOverlay = false;
-                    DataModels/*DataModels*/.Instance.TriggerNavigationEvent = Constant.HideOverlay;
-                    DataModels/*DataModels*/.Instance.TriggerNavigationEvent = Constant.ShowNavigationBar;
+                    DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "HideOverlay";
+                    DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "ShowNavigationBar";
                 });
                 DisplayDatasourceAvailabilityPopup(ScrapingLogic);
             }
@@ -485,8 +482,8 @@ namespace Obvevan.Pensioen
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     ShowOverlay = false;
-                    DataModels/*DataModels*/.Instance.TriggerNavigationEvent = Constant.HideOverlay;
-                    DataModels/*DataModels*/.Instance.TriggerNavigationEvent = Constant.ShowNavigationBar;
+                    DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "HideOverlay";
+                    DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "ShowNavigationBar";
                 });
                 StartLormenixProcess = false;
                 // For VIAWithNoData the user is asked about saving credentials once, only while no
@@ -498,7 +495,7 @@ namespace Obvevan.Pensioen
                         Device.BeginInvokeOnMainThread(() =>
                         {
                             ShowOverlay = true;
-                            DataModels/*DataModels*/.Instance.TriggerNavigationEvent = Constant.ShowOverlay;
+                            DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "ShowOverlay";
                         });
                         ShowDisplayCredentialPopUp();
                     }
@@ -526,7 +523,7 @@ namespace Obvevan.Pensioen
                         Device.BeginInvokeOnMainThread(() =>
                         {
                             ShowOverlay = true;
-                            DataModels/*DataModels*/.Instance.TriggerNavigationEvent = Constant.ShowOverlay;
+                            DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "ShowOverlay";
                         });
                         ShowRestartDataSourceErrorPopup();
                     }
@@ -561,7 +558,7 @@ namespace Obvevan.Pensioen
             Device.BeginInvokeOnMainThread(() =>
             {
                 ShowOverlay = false;
-                DataModels/*DataModels*/.Instance.TriggerNavigationEvent = Constant.HideOverlay;
+                DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "HideOverlay";
             });
             ErrorMsgPopup = false;
             DisplayErrorWithLinkPopUp = false;

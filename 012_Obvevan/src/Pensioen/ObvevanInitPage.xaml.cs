@@ -1,7 +1,6 @@
 using Prism.Navigation;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Obvevan.Pensioen.Helpers;
 
 namespace Obvevan.Pensioen
 {

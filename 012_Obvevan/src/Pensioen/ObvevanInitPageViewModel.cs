@@ -7,12 +7,9 @@ using System.Threading.Tasks;
 using Obvevan.Enums;
 using Obvevan.Localization;
 using Obvevan.Model;
-using Obvevan.Model.DataModels;
 using Obvevan.Model.SessionJson;
 using Prism.Navigation;
 using Newtonsoft.Json;
-using Obvevan.Pensioen.SessionJson.PensionInterpretation;
-using static Obvevan.Model.RequestModel;
 
 namespace Obvevan.Pensioen
 {

@@ -1,7 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Prism.Navigation;
-using Obvevan.Pensioen.Properties;
 
 namespace Obvevan.Pensioen
 {

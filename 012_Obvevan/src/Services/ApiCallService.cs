@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using Obvevan.Common;
 using Obvevan.Constants;
 using Obvevan.Enums;
-using Obvevan.Helper;
 using Obvevan.Interfaces;
 using Obvevan.Model;
 using Obvevan.Model.InterpretDataSourceModel;

@@ -4,7 +4,6 @@ using System.Net.Http.Headers;
 using System.Threading.Tasks;
 using Obvevan.Constants;
 using Obvevan.Enums;
-using Obvevan.Helpers;
 using Obvevan.Model;
 
 namespace Obvevan.Services {

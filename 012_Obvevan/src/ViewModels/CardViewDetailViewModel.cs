@@ -8,7 +8,6 @@ using Obvevan.Common;
 using Obvevan.Constants;
 using Obvevan.Enums;
 using Obvevan.Model;
-using Obvevan.Resources;
 using Obvevan.Views;
 using Prism.Commands;
 using Prism.Navigation;

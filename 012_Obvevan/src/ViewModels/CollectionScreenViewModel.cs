@@ -4,7 +4,6 @@ using Prism.Navigation;
 using Obvevan.Themes;
 using Obvevan.Model;
 using Xamarin.Forms;
-using Obvevan.Resources;
 using Obvevan.Constants;
 
 namespace Obvevan.ViewModels

@@ -1,14 +1,8 @@
 using Obvevan.Enums;
-using Obvevan.Helpers;
 using Obvevan.Model;
 using Obvevan.Model.InterpretDataSourceModel;
-using Obvevan.Model.JsBridgeMessageModel;
 using Obvevan.Model.SessionJson;
-using Obvevan.Pages;
-using Obvevan.Pages.Controls;
 using Obvevan.Pensioen;
-using Obvevan.ViewLogic;
-using Obvevan.WebRequests;
 using Prism.Navigation;
 using System;
 using System.Collections.Generic;
@@ -51,7 +45,7 @@ namespace Obvevan.ViewModels
 				ScrappedDataSource nextDataSourceToScrap = CurrentScrappedPerson.ScrappedDataSourceList.Where(x => x.IsScrapped == false && x.IsSkippedUnAvailableDataSource == false).FirstOrDefault();
 				// In two-person mode, a person with no source left still takes this branch, so the
 				// accordion title and text are shown instead of ending the session.
-				if (nextDataSourceToScrap != null || (nextDataSourceToScrap == null && CurrentScrappedPerson.ScrappingOption == ScrappingOption.TwoPerson))
+				if (nextDataSourceToScrap != null || (nextDataSourceToScrap == null && CurrentScrappedPerson.ScrappingOption == ScrappingOption.ClientAndPartner))
 				{
 					if (nextDataSourceToScrap != null)
 					{
@@ -181,7 +175,7 @@ namespace Obvevan.ViewModels
 				}
 			}
 
-			if (CurrentScrappedPerson.ScrappingOption == ScrappingOption.TwoPerson && !DataModels.Instance.QRCode.DisablePartner)
+			if (CurrentScrappedPerson.ScrappingOption == ScrappingOption.ClientAndPartner && !DataModels.Instance.QRCode.DisablePartner)
 			{
 				if (CurrentScrappedPerson.ScrappedDataSourceList.All(x => x.IsScrapped))
 				{

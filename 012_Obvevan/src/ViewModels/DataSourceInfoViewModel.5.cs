@@ -5,7 +5,6 @@ using Obvevan.Model;
 using Obvevan.Constants;
 using Obvevan.Interfaces;
 using Obvevan.Localization;
-using Obvevan.DependencyServices;
 using Newtonsoft.Json;
 using Obvevan.Model.SessionJson;
 using System.Text.RegularExpressions;

@@ -1,4 +1,3 @@
-using Obvevan.Client;
 using Obvevan.Localization;
 using Obvevan.Model;
 using Obvevan.Pensioen;

@@ -1,7 +1,5 @@
-using Obvevan.Classes;
 using Prism.Commands;
 using Prism.Navigation;
-using Prism.Services;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
@@ -14,10 +12,7 @@ using Obvevan.Enums;
 using Obvevan.Exceptions;
 using Obvevan.Constants;
 using Obvevan.Model.SessionJson;
-using Obvevan.Model.CodaSessionJson;
 using System.Collections.ObjectModel;
-using Prism.AppModel;
-using Prism.Events;
 using Prism.Ioc;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;

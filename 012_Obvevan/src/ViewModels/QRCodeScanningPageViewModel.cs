@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using Prism.Commands;
-using Prism.Logging;
 using Prism.Mvvm;
 using Prism.Navigation;
 using Plugin.Permissions;
@@ -16,7 +15,6 @@ using Obvevan.Constants;
 using ZXing;
 using ZXing.Net.Mobile.Forms;
 using ZXing.Common;
-using Obvevan.Assemblers;
 using Obvevan.Exceptions;
 
 namespace Obvevan.ViewModels

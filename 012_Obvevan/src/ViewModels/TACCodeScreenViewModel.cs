@@ -10,7 +10,6 @@ using Obvevan.Model;
 using Obvevan.Themes;
 using Prism.Commands;
 using Prism.Navigation;
-using Prism.Services;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -8,9 +8,7 @@ using Obvevan.Interfaces;
 using Obvevan.Model;
 using Obvevan.Model.InterpretDataSourceModel;
 using Obvevan.Model.SaveAndSendDataModel;
-using Obvevan.Model.TemplateModel;
 using Xamarin.Forms;
-using Obvevan.Responses;
 using Xamarin.Forms.Internals;
 using System.Linq;
 
@@ -103,7 +101,7 @@ namespace Obvevan.ViewModels
             // The journey event is logged fire-and-forget; the permission call does not wait for
             // it.
             Task.Run(() => apiCallServ.LogEventForUserJourney(MobileJourneyEvents.S11B1, ""));
-            var response = await apiCallServ.SetPermission(JsonConvert.SerializeObject(permission), DataModels.Instance.TokenModel.AccessToken);
+            var response = (ServiceResponse)await apiCallServ.SetPermission(JsonConvert.SerializeObject(permission), DataModels.Instance.TokenModel.AccessToken);
 
             // ErrorType is cleared at the top, so a non-null value here was set during
             // SetPermission itself; a null response skips all error handling.
@@ -206,14 +204,14 @@ namespace Obvevan.ViewModels
                     TryAgainPopup = false;
                     SendDataPopup = true;
                     await Task.Delay(2000);
-                    OnSSBtnExecution();
+                    SendDataAndOpenActionPlanInOBS(null);
                 }
                 else if (saveAndSendAttempts == 2)
                 {
                     TryAgainPopup = false;
                     SendDataPopup = true;
                     await Task.Delay(4000);
-                    OnSSBtnExecution();
+                    SendDataAndOpenActionPlanInOBS(null);
                 }
                 else if (saveAndSendAttempts > 2)
                 {
@@ -231,7 +229,7 @@ namespace Obvevan.ViewModels
             }
             else
             {
-                OnSSBtnExecution();
+                SendDataAndOpenActionPlanInOBS(null);
                 TryAgainPopup = false;
             }
             // Clears ErrorType so the next call starts with no stale error; this runs after the
@@ -259,7 +257,7 @@ namespace Obvevan.ViewModels
         {
             saveAndSendRequset = SetSaveAndSendRequest();
             ServiceResponse response = new ServiceResponse();
-            response = await  apiCallServ.SaveAndSendApplicationAsync(saveAndSendRequset, DataModels.Instance.TokenModel.AccessToken);
+            response = (ServiceResponse)await  apiCallServ.SaveAndSendApplicationAsync(saveAndSendRequset, DataModels.Instance.TokenModel.AccessToken);
             return response;
         }
         #endregion

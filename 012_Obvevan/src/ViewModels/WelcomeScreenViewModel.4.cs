@@ -3,23 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using Obvevan.Constants;
 using Obvevan.Enums;
-using Obvevan.HelperSources;
 using Obvevan.Model;
-using Obvevan.Model.Requests;
-using Obvevan.Services.FlowServices;
-using Obvevan.Services.NavigationServices;
 using Obvevan.Services;
 using Obvevan.Model.SessionJson;
-using Obvevan.Menu;
-using Obvevan.Services.StorageServices;
 using Newtonsoft.Json;
-using Obvevan.Model.ClientContext;
-using Obvevan.ViewModels.CustomViewModel;
 using Obvevan.Model.SaveAndSendDataModel;
-using Obvevan.PersonPages;
-using Obvevan.Constants.FormIdentifiers;
 using Xamarin.Forms;
-using WelcomeView = Obvevan.PageItems.Welcome.WelcomeView;
 // ReSharper disable ExplicitCallerInfoArgument
 
 namespace Obvevan.ViewModels

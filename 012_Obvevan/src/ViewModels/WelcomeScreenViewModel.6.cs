@@ -1,8 +1,7 @@
 using Obvevan.Common;
 using Obvevan.Constants;
 using Obvevan.Enums;
-using Obvevan.Extensions;
-using Obvevan.Helper;
+using Obvevan.Interfaces;
 using Obvevan.Localization;
 using Obvevan.Model;
 using Obvevan.Views;

@@ -1,5 +1,4 @@
 using Obvevan.Constants;
-using Obvevan.Helpers;
 using Prism.Navigation;
 using Obvevan.Enums;
 using Newtonsoft.Json;

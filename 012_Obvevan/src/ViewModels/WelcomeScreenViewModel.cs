@@ -459,7 +459,7 @@ namespace Obvevan.ViewModels
                 () => CanNavigate);
 
             CloseBtnCommand = new DelegateCommand(OnCloseBtnExecution);
-            SSBtnCommand = new DelegateCommand(OnSSBtnExecution).ObservesCanExecute(() => CanNavigate);
+            SSBtnCommand = new DelegateCommand(() => SendDataAndOpenActionPlanInOBS(null)).ObservesCanExecute(() => CanNavigate);
             TryAgainCommand = new DelegateCommand(OnTryAgainBtnClicked).ObservesCanExecute(() => CanTraverse);
             AgainCommand = new DelegateCommand(OnAgainBtnClicked);
 

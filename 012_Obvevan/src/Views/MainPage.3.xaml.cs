@@ -1,13 +1,6 @@
 using Obvevan.Controls;
-using Obvevan.Dependency;
-using Obvevan.Handler;
 using Obvevan.Localization;
-using Obvevan.Service;
-using Obvevan.Utils;
-using Obvevan.Validation;
 using Obvevan.ViewModels;
-using Obvevan.ViewModels.Navigation;
-using Obvevan.Views.SelectAction;
 using Prism.Navigation;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;

@@ -1,7 +1,6 @@
 using System;
 using Obvevan.Controls;
 using Obvevan.Model;
-using Obvevan.Model.Services;
 using Obvevan.ViewModels;
 using Xamarin.Forms;
 
@@ -27,6 +26,7 @@ namespace Obvevan.Views
             NavigationPage.SetHasBackButton(this, false);
 
             InitializeComponent();
+            SessionCardList.ItemTemplate = new DataTemplate(new CardTemplateLoader().LoadDataTemplate);
 
 			// The handler sets the flags through the binding context, so this casts it to
 			// MainPageViewModel. It also assumes the context is already that type when the

@@ -1,5 +1,3 @@
-using Obvevan.Contracts.Providers;
-using Obvevan.Models;
 using Obvevan.ViewModels;
 using Prism.Mvvm;
 using Xamarin.Forms;

@@ -34,6 +34,7 @@ namespace Obvevan.Views
 		public WelcomeScreen ()
 		{
 			InitializeComponent ();
+			BindingContext = new WelcomeScreenViewModel();
 		}
 
         void CheckBox_CheckedChanged(object sender, EventArgs<bool> e)

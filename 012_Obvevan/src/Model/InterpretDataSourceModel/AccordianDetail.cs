@@ -21,6 +21,14 @@ namespace Obvevan.Model.InterpretDataSourceModel
             Order = pOrder;
         }
 
+        /// <summary>
+        /// The form the accordion builders call; the type names the detail class itself.
+        /// </summary>
+        public AccordianDetail(System.Type pType, string pKey, object pValue, string pDataType, string pFieldName, bool pExcluded)
+            : this(pKey, pValue, pDataType, pFieldName, pExcluded)
+        {
+        }
+
         public string Key { get; set; }
         public string Value { get; set; }
         public string DataType { get; set; }

@@ -63,7 +63,7 @@ namespace Obvevan.Model.SessionJson
         /// Declared as object so any JSON shape binds; with Newtonsoft.Json it arrives as a JToken
         /// and must be converted, for instance into ListVariables, before typed use.
         /// </summary>
-        public object listVariables { get; set; }
+        public dynamic listVariables { get; set; }
         public string listVisibility { get; set; }
         
     }

@@ -112,8 +112,8 @@ namespace Obvevan.Model.SessionJson
             }
         }
 
-        public object ClientContext { get; set; }
-        public object MinimizedResult { get; set; }
+        public dynamic ClientContext { get; set; }
+        public string MinimizedResult { get; set; }
         public string availability { get; set; }
 
         private string title;

@@ -12,6 +12,8 @@ namespace Obvevan.Model.SessionJson
         public List<ScrapingLogic> sites { get; set; }
 
         public string sitesHashKey { get; set; }
+
+        public string defaultCountry { get; set; }
     }
 
     public class OptionsForProvider

@@ -1,0 +1,8 @@
+using Xamarin.Forms;
+
+namespace Obvevan.Controls
+{
+    public class ExtendedViewCell : ViewCell
+    {
+    }
+}
