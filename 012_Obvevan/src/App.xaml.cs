@@ -79,6 +79,9 @@ namespace Obvevan
             containerRegistry.RegisterForNavigation<QRCodeScanningPage>();
             containerRegistry.Register<IApiCallService, Services.ApiCallService>();
             containerRegistry.Register<IDisplayMessageService, Services.DisplayMessageService>();
+            // The view models that are not built by the container ask Forms for these two.
+            DependencyService.Register<IApiCallService, Services.ApiCallService>();
+            DependencyService.Register<IDisplayMessageService, Services.DisplayMessageService>();
         }
 
         protected override void OnInitialized()

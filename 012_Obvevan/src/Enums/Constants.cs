@@ -161,14 +161,14 @@ namespace Obvevan.Enums
     }
 
     /// <summary>
-    /// The default of this type is Given (0), not NotGiven, so an unset field reads as Given.
+    /// The default of this type is Given (0), not NotYetPrompted, so an unset field reads as Given.
     /// </summary>
     public enum RatingStatus
     {
         Given,
         Deny,
         AfterSomeTime,
-        NotGiven
+        NotYetPrompted
     }
 
     public enum NetworkStatus
@@ -181,9 +181,9 @@ namespace Obvevan.Enums
 
     public enum Rating
     {
-        Date,
-        Status,
-        ObvevanSessionDone
+        LastPromptedDate,
+        RatingStatus,
+        SessionCount
     }
 
     public enum MetaDataKey
@@ -260,7 +260,8 @@ namespace Obvevan.Enums
         MaxPageLoadsExceeded = 54,
         VooruitblikUnavailable = 55,
         UwKrijgtAlPensioen = 56,
-        UpdateAvailable = 57
+        UpdateAvailable = 57,
+        FalsePositiveTamper = 58
     }
 
     /// <summary>
