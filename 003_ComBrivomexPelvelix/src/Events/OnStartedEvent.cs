@@ -1,0 +1,33 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Brivomex.Pelvelix.Events {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.brivomex.pelvelix.events']/class[@name='OnStartedEvent']"
+	[global::Android.Runtime.Register ("com/brivomex/pelvelix/events/OnStartedEvent", DoNotGenerateAcw=true)]
+	public class OnStartedEvent : global::Java.Lang.Object {
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/brivomex/pelvelix/events/OnStartedEvent", typeof (OnStartedEvent));
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected OnStartedEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Brivomex.Pelvelix.Barcode.Events {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.brivomex.pelvelix.barcode.events']/class[@name='BarcodeAnalyzerResult']"
+	[global::Android.Runtime.Register ("com/brivomex/pelvelix/barcode/events/BarcodeAnalyzerResult", DoNotGenerateAcw=true)]
+	public class BarcodeAnalyzerResult : global::Java.Lang.Object {
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/brivomex/pelvelix/barcode/events/BarcodeAnalyzerResult", typeof (BarcodeAnalyzerResult));
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected BarcodeAnalyzerResult (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	}
+}
