@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Brivomex.Pelvelix.Cardio {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.brivomex.pelvelix.cardio']/class[@name='CardIoWrapperActivity']"
