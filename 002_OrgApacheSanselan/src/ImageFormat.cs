@@ -230,7 +230,7 @@ namespace Org.Apache.Sanselan
         }
 
         [Register("getAllFormats", "()[Lorg/apache/sanselan/ImageFormat;", "")]
-        public static ImageFormat[] GetAllFormats()
+        public static unsafe ImageFormat[] GetAllFormats()
         {
             // The static call passes no arguments, hence null.
             JniObjectReference formats = _members.StaticMethods.InvokeObjectMethod("getAllFormats.()[Lorg/apache/sanselan/ImageFormat;", null);

@@ -77,7 +77,7 @@ namespace Org.Apache.Sanselan.Formats.Jpeg {
                 SetHandle (
                         JNIEnv.StartCreateInstance (class_ref, id_ctor),
                         JniHandleOwnership.TransferLocalRef);
-                JNIEnv.FinishCreateInstance (Handle, id_ctor);
+                JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
             } finally {
             }
         }

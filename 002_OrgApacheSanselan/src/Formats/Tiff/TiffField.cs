@@ -4,6 +4,7 @@ using Java.Interop;
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
 	public partial class TiffField : global::Java.Lang.Object {
+		static Delegate cb_getDoubleArrayValue, cb_getIntArrayValue, cb_getOversizeValueElement, cb_setOversizeValue_arrayB;
 		static Delegate GetGetDoubleArrayValueHandler ()
 		{
 			// The delegate is created once and cached in a static field, which keeps it from being

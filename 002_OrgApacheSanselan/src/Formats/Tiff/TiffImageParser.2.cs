@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Org.Apache.Sanselan.Formats.Tiff
 {
-    [Register("org/apache/sanselan/formats/tiff/TiffImageParser", DoNotGenerateAcw = true)]
     public partial class TiffImageParser : Org.Apache.Sanselan.Formats.ImageParser
     {
         internal static new readonly JniPeerMembers _members = new XAPeerMembers("org/apache/sanselan/formats/tiff/TiffImageParser", typeof(TiffImageParser));

@@ -8,6 +8,16 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 	[global::Android.Runtime.Register("org/apache/sanselan/formats/tiff/fieldtypes/FieldType", DoNotGenerateAcw=true)]
 	public abstract partial class FieldType : global::Org.Apache.Sanselan.Common.BinaryFileFunctions
 	{
+		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("org/apache/sanselan/formats/tiff/fieldtypes/FieldType", typeof (FieldType));
+
+		protected FieldType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register ("getSimpleValue", "(Lorg/apache/sanselan/formats/tiff/TiffField;)Ljava/lang/Object;", "GetGetSimpleValue_Lorg_apache_sanselan_formats_tiff_TiffField_Handler")]
+		public abstract global::Java.Lang.Object GetSimpleValue (global::Org.Apache.Sanselan.Formats.Tiff.TiffField entry);
+
+		[Register ("writeData", "(Ljava/lang/Object;I)[B", "GetWriteData_Ljava_lang_Object_IHandler")]
+		public abstract byte[] WriteData (global::Java.Lang.Object o, int byteOrder);
+
 		// Metadata.xml XPath interface reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/interface[@name='FieldType.FieldTypeConsts']"
 		public static partial class InterfaceConsts
 		{

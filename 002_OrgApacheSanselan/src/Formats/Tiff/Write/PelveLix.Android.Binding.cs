@@ -1,6 +1,5 @@
 namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 
-	[Android.Runtime.Register ("org/apache/sanselan/formats/tiff/write/TiffOutputDirectory", DoNotGenerateAcw=true)]
 	public sealed partial class TiffOutputDirectory : Java.Lang.Object {
 		public static partial class InterfaceConsts {
 

@@ -2,7 +2,6 @@ using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Write
 {
-	[global::Android.Runtime.Register("org/apache/sanselan/formats/tiff/write/TiffOutputDirectory", DoNotGenerateAcw=true)]
 	public sealed partial class TiffOutputDirectory : Java.Lang.Object
 	{
 		public static partial class InterfaceConsts {

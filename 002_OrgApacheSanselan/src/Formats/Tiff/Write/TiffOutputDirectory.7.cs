@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Org.Apache.Sanselan.Formats.Tiff.Write
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputDirectory']"
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/write/TiffOutputDirectory", DoNotGenerateAcw=true)]
 	public sealed partial class TiffOutputDirectory : global::Java.Lang.Object {
 
 		public static partial class InterfaceConsts { 

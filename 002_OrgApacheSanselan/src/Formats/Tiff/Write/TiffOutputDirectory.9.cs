@@ -4,14 +4,13 @@ using Android.Runtime;
 namespace Org.Apache.Sanselan.Formats.Tiff.Write
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputDirectory']"
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/write/TiffOutputDirectory", DoNotGenerateAcw=true)]
 	public sealed partial class TiffOutputDirectory : global::Java.Lang.Object {
 		/// <summary>
 		/// Mirrors the Java interface constants that TiffOutputDirectory inherits, exposed as
 		/// static properties because C# interfaces cannot carry these fields. Each property reads a
 		/// Java static field through JNI on every access; nothing is cached on the managed side.
 		/// </summary>
-		public static class InterfaceConsts {
+		public static partial class InterfaceConsts {
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputDirectory']/field[@name='TIFF_TAG_JPEG_QTABLES']"
 			[Register ("TIFF_TAG_JPEG_QTABLES")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagJpegQtables {
