@@ -435,6 +435,11 @@ namespace Android.StandIn
             {
                 Move(previous, ActivityState.Created, previous.OnStop);
             }
+            if (previous != null && (previous.GetType().GetCustomAttribute<ActivityAttribute>()?.NoHistory == true
+                || previous.Intent?.Flags.HasFlag(ActivityFlags.NoHistory) == true))
+            {
+                previous.Finish();
+            }
         }
 
         static Android.App.Application StartApplication()
