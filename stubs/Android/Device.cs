@@ -109,6 +109,7 @@ namespace Android.StandIn
             Unseen.Clear();
             Names.Clear();
             SharedPreferences.Forget();
+            Android.Webkit.CookieManager.Instance.Cookies = new System.Net.CookieContainer();
             _application = null;
             _connectivity = _notifications = null;
 

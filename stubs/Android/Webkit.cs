@@ -96,7 +96,7 @@ namespace Android.Webkit
     /// <summary>The browser's cookies, shared by every WebView of the app.</summary>
     public partial class CookieManager : Java.Lang.Object
     {
-        internal readonly CookieContainer Cookies = new CookieContainer();
+        internal CookieContainer Cookies = new CookieContainer();
         bool _accept = true;
 
         public static CookieManager Instance { get; } = new CookieManager();
