@@ -6,6 +6,7 @@ using PensioenChecker.Core.ViewModels.Base;
 using PensioenChecker.Core.ViewModels.Onboarding;
 using MvvmCross.ViewModels;
 using PensioenChecker.Core.ViewModels.Tabs;
+using Obvevan.Enums;
 using EssentialsStuff = Xamarin.Essentials;
 
 namespace PensioenChecker.Core.ViewModels
