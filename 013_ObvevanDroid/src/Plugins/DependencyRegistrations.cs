@@ -10,6 +10,7 @@ using Xamarin.Forms;
 [assembly: Dependency(typeof(LormenixService))]
 [assembly: Dependency(typeof(NetworkService_Android))]
 [assembly: Dependency(typeof(ObsData))]
+[assembly: Dependency(typeof(PDFViewService))]
 [assembly: Dependency(typeof(RatingDetailService))]
 [assembly: Dependency(typeof(SqlToLiteDBMigration))]
 [assembly: Dependency(typeof(NotificationService))]
