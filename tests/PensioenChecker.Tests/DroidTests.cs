@@ -1,0 +1,64 @@
+using System;
+using System.IO;
+using System.Linq;
+using Android.Widget;
+using Obvevan.Droid;
+using Obvevan.Droid.Pensioen.ObvevanIntegration;
+using Obvevan.Droid.Pensioen.Views;
+using Obvevan.Droid.Pensioen.Views.Onboarding;
+using Obvevan.Pensioen;
+using Xamarin.Essentials;
+using Xunit;
+using AndroidDevice = Android.StandIn.Device;
+
+namespace PensioenChecker.Tests
+{
+    /// <summary>
+    /// The Android app started on the stand-in device through its launcher, on a fresh device
+    /// folder per test. The back end is not here yet: its hosts point at a closed port.
+    /// </summary>
+    public class DroidTests : IDisposable
+    {
+        public DroidTests()
+        {
+            AndroidDevice.Boot(typeof(SplashActivity).Assembly, Path.Combine(Path.GetTempPath(), "droid-tests-" + Guid.NewGuid().ToString("N")));
+            StandInDevice.Folder = AndroidDevice.Folder;
+            AndroidDevice.HostMap["mobile-api.obvevan.nl"] = "http://127.0.0.1:9";
+            AndroidDevice.HostMap["mobile.obvevan.nl"] = "http://127.0.0.1:9";
+        }
+
+        public void Dispose()
+        {
+            StandInDevice.NetworkAccess = NetworkAccess.Internet;
+        }
+
+        private static string Text(string id) => AndroidDevice.Find<TextView>(id)?.Text;
+
+        [Fact]
+        public void LaunchGoesThroughTheFormsStartToOnboardingWhoseFailedTokenShowsTheErrorScreen()
+        {
+            AndroidDevice.Launch();
+
+            Assert.True(AndroidDevice.RunUntil(() => AndroidDevice.TopActivity is ErrorActivity));
+            var started = AndroidDevice.Activities.Select(a => a.GetType()).ToList();
+            Assert.True(started.IndexOf(typeof(InitObvevanActivity)) < started.IndexOf(typeof(InitializeObvevanFormsActivity)));
+            Assert.True(started.IndexOf(typeof(InitializeObvevanFormsActivity)) < started.IndexOf(typeof(OnboardingTourActivity)));
+            Assert.IsType<ObvevanInitPage>(((Xamarin.Forms.NavigationPage)Xamarin.Forms.Application.Current.MainPage).RootPage);
+            Assert.Equal("Er ging iets mis...", Text("lblErrorTitle"));
+        }
+
+        [Fact]
+        public void WithoutNetworkOnboardingShowsNoInternetAndTryAgainReturnsToOnboarding()
+        {
+            AndroidDevice.NetworkOn = false;
+            StandInDevice.NetworkAccess = NetworkAccess.None;
+            AndroidDevice.Launch();
+            Assert.True(AndroidDevice.RunUntil(() => AndroidDevice.TopActivity is ErrorActivity));
+            Assert.Equal("Geen internet beschikbaar", Text("lblErrorTitle"));
+
+            AndroidDevice.Tap("Probeer opnieuw");
+
+            Assert.True(AndroidDevice.RunUntil(() => AndroidDevice.TopActivity is OnboardingTourActivity));
+        }
+    }
+}
