@@ -10,8 +10,8 @@ namespace Obvevan.Common
     {
         #region SetLabel
         /// <summary>
-        /// Members of the label are bound at runtime through dynamic, so a misspelled or absent
-        /// field fails only when this method runs, never at compile time.
+        /// Members of the label are bound at runtime through dynamic, so a misspelled field is
+        /// only seen when this method runs, never at compile time.
         /// </summary>
         private void SetLabel(dynamic label, Model.InterpretDataSourceModel.AccordianLabelList accordianLabelList, string subType = "")
         {
@@ -19,17 +19,20 @@ namespace Obvevan.Common
             if (!label.Equals(default(KeyValuePair<string, JToken>)) && label.Value != null)
             {
                 Model.InterpretDataSourceModel.AccordianLabel accordianLabel = new Model.InterpretDataSourceModel.AccordianLabel();
+                // The entry is a variable name with its settings; a setting it lacks is left
+                // at its default.
+                dynamic setting = label.Value;
                 accordianLabel.Name = label.Name;
-                accordianLabel.DataType = label.dataType.Value;
-                accordianLabel.Title = label.title.Value;
-                accordianLabel.DisplayRule = label.displayRule.Value;
+                accordianLabel.DataType = setting.dataType?.Value;
+                accordianLabel.Title = setting.title?.Value;
+                accordianLabel.DisplayRule = setting.displayRule?.Value;
                 // A null value converts to false, but a string other than "true" or "false"
                 // throws.
-                accordianLabel.Excluded = Convert.ToBoolean(label.excluded.Value);
-                accordianLabel.VariableNames = label.variableNames.Value;
+                accordianLabel.Excluded = Convert.ToBoolean(setting.excluded?.Value);
+                accordianLabel.VariableNames = setting.variableNames;
                 // Comes from the caller, not the entry, and is empty when no subtype is passed.
                 accordianLabel.Type = subType;
-                accordianLabel.Order = label.orderNo.Value;
+                accordianLabel.Order = Convert.ToInt32(setting.orderNo?.Value);
 
                 accordianLabelList.AccordianLabels.Add(accordianLabel);
             }

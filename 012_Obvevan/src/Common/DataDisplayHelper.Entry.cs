@@ -60,7 +60,7 @@ namespace Obvevan.Common
                 }
             }
 
-            foreach (var section in accordionConfiguration.accordionData.Where(x => x.lists != null && x.lists.Count > 0))
+            foreach (var section in accordionConfiguration.accordionData.Where(x => x.lists != null && x.lists.Count > 0 && (x.sectionVisibility == "always" || isMinimized)))
             {
                 var types = section.lists.Select(x => x.listType).ToList();
                 int count = DataModels.Instance.AccordianDataList.Count(x => types.Contains(x.ItemType));

@@ -1,0 +1,120 @@
+using System.Linq;
+using System.Threading.Tasks;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Obvevan.Common;
+using Obvevan.Controls;
+using Obvevan.Model;
+using Obvevan.Model.SessionJson;
+using Obvevan.Pensioen;
+using Xamarin.Forms;
+using Xunit;
+
+namespace PensioenChecker.Tests
+{
+    // These share the process-wide DataModels, so they run one after another.
+    [Collection("Obvevan DataModels")]
+    public class ObvevanTests
+    {
+        private const string AccordionConfig = @"{ 'providerConfig': { 'accordionConfiguration': {
+            'title': 'Jouw gegevens',
+            'accordionData': [
+              { 'titleOne': 'Persoon', 'titleMultiple': 'Personen', 'emptyText': 'Geen personen', 'sectionVisibility': 'always',
+                'lists': [ { 'listType': 'Persons', 'listTitle': 'FullName', 'listVisibility': 'always',
+                  'listVariables': {
+                    'DateOfBirth': { 'orderNo': 2, 'dataType': 'date', 'title': 'Geboortedatum' },
+                    'Initials': { 'orderNo': 1, 'dataType': 'string', 'title': 'Voorletters' },
+                    'SocialSecurityNumber': { 'orderNo': 3, 'dataType': 'string', 'title': 'BSN', 'excluded': true } } } ] },
+              { 'titleOne': 'Pensioen', 'titleMultiple': 'Pensioenen', 'sectionVisibility': 'always',
+                'lists': [ { 'listType': 'Pensions.PensionDetails', 'listTitle': 'Provider', 'listVisibility': 'always',
+                  'listVariables': { 'Owner': { 'orderNo': 1, 'dataType': 'string', 'title': 'Eigenaar' } } } ] },
+              { 'titleOne': 'Schuld', 'titleMultiple': 'Schulden', 'sectionVisibility': 'filtered',
+                'lists': [ { 'listType': 'Loans', 'listTitle': 'Lender', 'listVisibility': 'always',
+                  'listVariables': { 'Amount': { 'orderNo': 1, 'dataType': 'string', 'title': 'Bedrag' } } } ] } ] } } }";
+
+        private const string Inventory = @"{
+            'Persons': [ { 'ID': 'p1', 'FullName': 'J. Jansen', 'Initials': 'J.', 'DateOfBirth': '1960-05-01T00:00:00', 'SocialSecurityNumber': '123' } ],
+            'Pensions': [ { 'PensionDetails': [ { 'Provider': 'ABP', 'Owner': [ 'p1' ],
+                'ElderlyPensions': [ { 'StartAgePayment': 67, 'EndAgePayment': 0 } ] } ] } ],
+            'Loans': [ { 'Lender': 'Bank', 'Amount': '1000' } ] }";
+
+        private static ObvevanSessionConfig LoadAccordionConfig()
+        {
+            new CommonHelper().ReadProviderJson();
+            var config = JsonConvert.DeserializeObject<ObvevanSessionConfig>(AccordionConfig);
+            DataModels.Instance.ObvevanSessionConfig = config;
+            return config;
+        }
+
+        [Fact]
+        public void ClientContextBuildsTheResultAccordion()
+        {
+            var config = LoadAccordionConfig();
+            var clientContext = JObject.Parse("{ 'Input': { 'Application': { 'Inventory': " + Inventory + " } } }");
+
+            int version = new DataDisplayHelper().SetAccordinDataWithClientContext(clientContext, config, 0, false);
+
+            Assert.Equal(1, version);
+            Assert.Equal("Jouw gegevens", DataModels.Instance.ListTitle);
+            var person = DataModels.Instance.AccordianDataList.Single(x => x.ItemType == "Persons");
+            Assert.Equal("J. Jansen", person.Title);
+            Assert.Equal(new[] { "Voorletters=J.", "Geboortedatum=01-05-1960" }, person.ListData.Select(x => x.Key + "=" + x.Value));
+            var pension = DataModels.Instance.AccordianDataList.Single(x => x.ItemType == "Pensions.PensionDetails");
+            Assert.Equal("ABP", pension.Title);
+            Assert.Equal("J. Jansen", pension.ListData.Single().Value);
+            var elderly = pension.ChildAccordian.Single();
+            Assert.Equal("Ouderdomspensioen", elderly.Title);
+            Assert.Equal("Van 67 tot - jaar", elderly.AccordianDataList.Single().Title);
+            // A section that is shown only for a filtered set stays out of a full client context.
+            Assert.DoesNotContain(DataModels.Instance.AccordianDataList, x => x.ItemType == "Loans");
+            Assert.Equal(new[] { "Persoon:1", "Pensioen:1" }, DataModels.Instance.AccordianHeaderList.Select(x => x.Title + ":" + x.AccordianDataList.Count));
+        }
+
+        [Fact]
+        public void MinimizedResultIsReadAsTheInventoryWithEverySection()
+        {
+            var config = LoadAccordionConfig();
+
+            new DataDisplayHelper().SetAccordinDataWithClientContext(JObject.Parse(Inventory), config, 4, true);
+
+            Assert.Equal("Bank", DataModels.Instance.AccordianDataList.Single(x => x.ItemType == "Loans").Title);
+            Assert.Equal(3, DataModels.Instance.AccordianHeaderList.Count);
+        }
+
+        [Fact]
+        public async Task ScriptMessageReachesTheDigiDViewModel()
+        {
+            DataModels.Instance.Clear();
+            var viewModel = new DigiDLoginPageViewModel(null);
+            var webView = new CustomWebViewControl { BindingContext = viewModel };
+            webView.SetBinding(CustomWebViewControl.GetDownloadedDataProperty, "ScrapingResult", BindingMode.TwoWay);
+
+            await webView.InvokeActionAsync("{\"type\":3,\"data\":{\"Title\":\"Inloggen\",\"Content\":\"Even geduld\"}}");
+
+            Assert.Equal(Obvevan.Enums.ScrappingType.Message, viewModel.ScrapingResult.Type);
+            Assert.Equal("Inloggen", viewModel.ProgressTitle);
+            Assert.Equal("Even geduld", viewModel.ProgressContent);
+        }
+
+        [Theory]
+        [InlineData("PCP, \"6f1c1b0e-6c0e-4a53-9b1a-2f6a0c7d9e11\", P04, ACC", true)]
+        [InlineData("PCP,6f1c1b0e-6c0e-4a53-9b1a-2f6a0c7d9e11,P04", false)]
+        [InlineData("PC,6f1c1b0e-6c0e-4a53-9b1a-2f6a0c7d9e11,P04,ACC", false)]
+        [InlineData("PCP,not-a-guid,P04,ACC", false)]
+        public void QrCodeStringIsReadIntoTheSession(string scanned, bool valid)
+        {
+            var qrCode = new QRCodeModel();
+
+            Assert.Equal(valid, qrCode.SetQRCode(scanned));
+            Assert.Equal(valid, qrCode.ValidQrCode);
+            if (valid)
+            {
+                DataModels.Instance.QRCode = qrCode;
+                Assert.Equal("PCP", DataModels.Instance.QRCode.ProviderCode);
+                Assert.Equal("6f1c1b0e-6c0e-4a53-9b1a-2f6a0c7d9e11", DataModels.Instance.QRCode.Guid);
+                Assert.Equal("P04", DataModels.Instance.QRCode.ProviderType);
+                Assert.Equal("ACC", DataModels.Instance.QRCode.Environment);
+            }
+        }
+    }
+}
