@@ -77,6 +77,7 @@ namespace Obvevan
             containerRegistry.RegisterForNavigation<MainPage>();
             containerRegistry.RegisterForNavigation<CollectionScreen>();
             containerRegistry.RegisterForNavigation<QRCodeScanningPage>();
+            containerRegistry.RegisterForNavigation<TACCodeScreen>();
             containerRegistry.Register<IApiCallService, Services.ApiCallService>();
             containerRegistry.Register<IDisplayMessageService, Services.DisplayMessageService>();
             // The view models that are not built by the container ask Forms for these two.

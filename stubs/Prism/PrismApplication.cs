@@ -1,7 +1,6 @@
 // Stands in for Prism.Forms' PrismApplicationBase, IPlatformInitializer and Prism.Unity's
 // PrismApplication. Working replacement: the container is the served Unity package.
 using Prism.Ioc;
-using Prism.Navigation;
 using Unity;
 using Xamarin.Forms;
 
@@ -16,15 +15,12 @@ namespace Prism
     {
         public IUnityContainer Container { get; private set; }
 
-        protected INavigationService NavigationService { get; private set; }
-
         protected PrismApplicationBase(IPlatformInitializer initializer = null)
         {
             Container = new UnityContainer();
             var registry = new ContainerRegistry(Container);
             initializer?.RegisterTypes(registry);
             RegisterTypes(registry);
-            NavigationService = new PageNavigationService(Container, null);
             OnInitialized();
         }
 
