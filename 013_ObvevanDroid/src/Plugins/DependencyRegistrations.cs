@@ -16,3 +16,4 @@ using Xamarin.Forms;
 [assembly: Dependency(typeof(NotificationService))]
 [assembly: Dependency(typeof(KeyboardHelper))]
 [assembly: ExportRenderer(typeof(MaterialFrame), typeof(MaterialFrameRenderer))]
+[assembly: ExportRenderer(typeof(CustomWebViewControl), typeof(CustomWebViewRenderer))]
