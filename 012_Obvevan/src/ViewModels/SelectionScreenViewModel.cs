@@ -88,6 +88,8 @@ namespace Obvevan.ViewModels
         private async void OpenCodeScreen()
         {
             HidePopups();
+            // The code screen reports how long it took to open from here.
+            DataModels.Instance.DurationStartTime = System.DateTime.Now;
             await navigationService.NavigateAsync("TACCodeScreen");
         }
     }
