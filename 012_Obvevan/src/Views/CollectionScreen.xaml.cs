@@ -39,6 +39,11 @@ namespace Obvevan.Views
 
         protected override void OnAppearing()
         {
+            DataModels.Instance.NavigationEventHandler += navigation;
+            DataModels.Instance.NotificationPermissionEventHandler += NotificationPermissionEventHandler;
+            DataModels.Instance.NotificationCustomPopUpEventHandler += NotificationCustomPopupEventHandler;
+            DataModels.Instance.LormenixEventHandler += LormenixNavigation;
+            DataModels.Instance.DisplayMandatoryAlertEventHandler += DisplayMandatoryAlertNavigation;
         }
 
         public void NotificationPermissionEventHandler(object sender, EventArgs e)
