@@ -12,8 +12,6 @@ namespace Prism.Ioc
 
         IContainerRegistry Register<TFrom, TTo>() where TTo : TFrom;
 
-        IContainerRegistry RegisterSingleton<TFrom, TTo>() where TTo : TFrom;
-
         IContainerRegistry RegisterForNavigation<TView>(string name = null) where TView : Page;
     }
 
@@ -35,12 +33,6 @@ namespace Prism.Ioc
         public IContainerRegistry Register<TFrom, TTo>() where TTo : TFrom
         {
             _container.RegisterType<TFrom, TTo>();
-            return this;
-        }
-
-        public IContainerRegistry RegisterSingleton<TFrom, TTo>() where TTo : TFrom
-        {
-            _container.RegisterSingleton<TFrom, TTo>();
             return this;
         }
 

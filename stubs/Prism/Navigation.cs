@@ -51,7 +51,7 @@ namespace Prism.Navigation
             Page = page;
         }
 
-        public Page Page { get; set; }
+        public Page Page { get; }
 
         public async Task NavigateAsync(string name, INavigationParameters parameters = null, bool? useModalNavigation = null, bool animated = true)
         {

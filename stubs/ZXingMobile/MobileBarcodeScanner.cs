@@ -14,15 +14,12 @@ namespace ZXing.Mobile
 
         public string BottomText { get; set; }
 
-        public bool IsTorchOn { get; private set; }
-
         public void AutoFocus()
         {
         }
 
         public void Torch(bool on)
         {
-            IsTorchOn = on;
         }
 
         public Task<Result> Scan()

@@ -30,8 +30,6 @@ namespace ZXing.Net.Mobile.Forms
             set => SetValue(IsAnalyzingProperty, value);
         }
 
-        public Result Result { get; private set; }
-
         private void TryScan()
         {
             if (!IsScanning || !IsAnalyzing)
@@ -41,7 +39,6 @@ namespace ZXing.Net.Mobile.Forms
             var result = CameraFrame.Decode();
             if (result != null)
             {
-                Result = result;
                 OnScanResult?.Invoke(result);
             }
         }

@@ -1,18 +1,14 @@
 namespace Obvevan.Localization
 {
     /// <summary>
-    /// A platform language name ("nl-NL" or "nl_NL") split into its language code.
+    /// A platform language name ("nl-NL" or "nl_NL") with its language code.
     /// </summary>
     public class PlatformCulture
     {
         public PlatformCulture(string platformCultureString)
         {
-            PlatformString = platformCultureString.Replace("_", "-");
-            var dash = PlatformString.IndexOf('-');
-            LanguageCode = dash > 0 ? PlatformString.Substring(0, dash) : PlatformString;
+            LanguageCode = platformCultureString.Replace("_", "-").Split('-')[0];
         }
-
-        public string PlatformString { get; }
 
         public string LanguageCode { get; }
     }
