@@ -115,6 +115,7 @@ namespace Android.App
         internal int RequestCode = -1;
         internal Result ResultCode = Result.Canceled;
         internal Intent ResultData;
+        internal bool Created;
 
         public Intent Intent { get; set; }
 

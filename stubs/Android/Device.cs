@@ -427,6 +427,7 @@ namespace Android.StandIn
             }
             Stack.Add(activity);
             Move(activity, ActivityState.Created, () => activity.OnCreate(null));
+            activity.Created = true;
             if (activity.IsFinishing)
             {
                 return;

@@ -159,7 +159,7 @@ namespace Android.Support.V4.App
         }
 
         /// <summary>Moves this fragment up or down to the given state, one step at a time.</summary>
-        internal void MoveTo(ActivityState target, ViewGroup container)
+        internal void MoveTo(ActivityState target, ViewGroup container, bool viewReady = false)
         {
             while (State < target)
             {
@@ -169,7 +169,7 @@ namespace Android.Support.V4.App
                         OnAttach(Activity);
                         OnCreate(null);
                         State = ActivityState.Created;
-                        if (target > ActivityState.Created)
+                        if (target > ActivityState.Created || viewReady)
                         {
                             MakeView(container);
                         }
@@ -373,6 +373,9 @@ namespace Android.Support.V4.App
 
         ActivityState HostState => Parent?.State ?? Host?.State ?? ActivityState.None;
 
+        /// <summary>Past the host's OnCreate (a stopped activity's fragments keep their views).</summary>
+        bool HostViewReady => Parent != null ? Parent.View != null : Host?.Created == true;
+
         internal void Add(Fragment fragment, int containerId, string tag)
         {
             fragment.FragmentManager = this;
@@ -381,7 +384,7 @@ namespace Android.Support.V4.App
             fragment.Tag = tag ?? fragment.Tag;
             fragment.IsRemoving = false;
             _added.Add(fragment);
-            fragment.MoveTo(HostState, Container(containerId));
+            fragment.MoveTo(HostState, Container(containerId), HostViewReady);
         }
 
         internal void Remove(Fragment fragment)
@@ -425,7 +428,7 @@ namespace Android.Support.V4.App
         {
             foreach (var fragment in _added.ToList())
             {
-                fragment.MoveTo(state, Container(fragment.ContainerId));
+                fragment.MoveTo(state, Container(fragment.ContainerId), HostViewReady);
             }
         }
     }
