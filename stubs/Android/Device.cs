@@ -705,6 +705,10 @@ namespace Android.StandIn
             {
                 return "tapped " + target;
             }
+            if (view == null && window != null && Tree(window).OfType<IScreenContent>().Any(c => ((View)c).IsShown && c.Tap(target)))
+            {
+                return "tapped " + target;
+            }
             if (view == null && target == "up" && top is Android.Support.V7.App.AppCompatActivity compat && compat.SupportActionBar?.HomeAsUp == true)
             {
                 if (!compat.OnOptionsItemSelected(new MenuItem(Android.Resource.Id.Home)))
@@ -754,7 +758,8 @@ namespace Android.StandIn
             {
                 var window = TopWindow(out var dialog);
                 var view = Lookup(window, target);
-                if (view == null && dialog == null && TopActivity is IScreenContent content && content.Type(target, text))
+                if (view == null && dialog == null && TopActivity is IScreenContent content && content.Type(target, text)
+                    || view == null && window != null && Tree(window).OfType<IScreenContent>().Any(c => ((View)c).IsShown && c.Type(target, text)))
                 {
                     result = "typed into " + target;
                 }
@@ -841,6 +846,10 @@ namespace Android.StandIn
             var line = new StringBuilder();
             view.Describe(line);
             screen.Append(indent).Append(line).AppendLine(view.Flags());
+            if (view is IScreenContent content && view.Visibility == ViewStates.Visible)
+            {
+                content.Render(screen, indent + "  ");
+            }
             if (view is ViewGroup group && view.Visibility == ViewStates.Visible)
             {
                 foreach (var child in group.Children)

@@ -142,7 +142,7 @@ namespace Android.Webkit
     }
 
     /// <summary>A browser view: pages fetched over the device's network and run by AngleSharp.</summary>
-    public partial class WebView : ViewGroup
+    public partial class WebView : ViewGroup, IScreenContent
     {
         readonly Dictionary<string, Java.Lang.Object> _interfaces = new Dictionary<string, Java.Lang.Object>();
         readonly List<string> _history = new List<string>();
@@ -206,8 +206,20 @@ namespace Android.Webkit
 
         public void LoadUrl(string url) => LoadUrl(url, null);
 
+        public void LoadUrl(string url, IDictionary<string, string> additionalHttpHeaders) => Load(url, () => Browser().OpenAsync(new Url(url)));
+
+        /// <summary>A navigation the page starts (a link, a form): the client may take it over, else it is loaded.</summary>
+        void Navigate(DocumentRequest request)
+        {
+            var url = request.Target.Href;
+            if (!_client.ShouldOverrideUrlLoading(this, new Request(url)))
+            {
+                Load(url, () => Browser().OpenAsync(request, CancellationToken.None));
+            }
+        }
+
         /// <summary>Loads a page: started and finished are told to the client on the main thread.</summary>
-        public void LoadUrl(string url, IDictionary<string, string> additionalHttpHeaders)
+        void Load(string url, Func<Task<IDocument>> open)
         {
             var load = ++_load;
             Url = url;
@@ -218,7 +230,7 @@ namespace Android.Webkit
                 string failure = null;
                 try
                 {
-                    var document = await Open(url, additionalHttpHeaders);
+                    var document = await open();
                     if (load != _load)
                     {
                         return;
@@ -314,12 +326,6 @@ namespace Android.Webkit
             return _browser;
         }
 
-        async Task<IDocument> Open(string url, IDictionary<string, string> headers)
-        {
-            var browser = Browser();
-            return await browser.OpenAsync(new Url(url));
-        }
-
         /// <summary>The script-side object of an interface: its [JavascriptInterface] methods by their Java names.</summary>
         static object Bridge(Java.Lang.Object target)
         {
@@ -335,6 +341,109 @@ namespace Android.Webkit
                 bridge[name] = Delegate.CreateDelegate(Expression.GetDelegateType(types), target, method);
             }
             return bridge;
+        }
+
+        // ---- the page on the device screen: its texts, fields, buttons and links
+
+        static readonly string Shown = "h1, h2, h3, h4, p, label, input, button, a[href], textarea, select";
+
+        IEnumerable<AngleSharp.Dom.IElement> Elements() =>
+            _document?.QuerySelectorAll(Shown).Where(e => !e.HasAttribute("hidden") && e.GetAttribute("type") != "hidden")
+            ?? Enumerable.Empty<AngleSharp.Dom.IElement>();
+
+        static string Clip(string text)
+        {
+            text = System.Text.RegularExpressions.Regex.Replace(text ?? "", @"\s+", " ").Trim();
+            return text.Length > 100 ? text.Substring(0, 100) + "…" : text;
+        }
+
+        static string Label(AngleSharp.Dom.IElement e) => e switch
+        {
+            AngleSharp.Html.Dom.IHtmlInputElement input when input.Type == "submit" || input.Type == "button" => input.Value,
+            AngleSharp.Html.Dom.IHtmlInputElement _ => null,
+            AngleSharp.Html.Dom.IHtmlTextAreaElement _ => null,
+            _ => Clip(e.TextContent),
+        };
+
+        void IScreenContent.Render(StringBuilder screen, string indent)
+        {
+            foreach (var e in Elements())
+            {
+                screen.Append(indent).Append(e.LocalName);
+                var name = string.IsNullOrEmpty(e.Id) ? e.GetAttribute("name") : e.Id;
+                if (name != null)
+                {
+                    screen.Append(" #").Append(name);
+                }
+                switch (e)
+                {
+                    case AngleSharp.Html.Dom.IHtmlInputElement input when input.Type != "submit" && input.Type != "button":
+                        screen.Append(" (").Append(input.Type).Append(") \"").Append(input.Type == "password" ? new string('•', input.Value.Length) : input.Value).Append('"');
+                        if (!string.IsNullOrEmpty(input.Placeholder))
+                        {
+                            screen.Append(" placeholder=\"").Append(input.Placeholder).Append('"');
+                        }
+                        break;
+                    case AngleSharp.Html.Dom.IHtmlTextAreaElement area:
+                        screen.Append(" \"").Append(area.Value).Append('"');
+                        break;
+                    case AngleSharp.Html.Dom.IHtmlAnchorElement link:
+                        screen.Append(" \"").Append(Label(e)).Append("\" -> ").Append(link.Href);
+                        break;
+                    default:
+                        screen.Append(" \"").Append(Label(e)).Append('"');
+                        break;
+                }
+                screen.AppendLine();
+            }
+        }
+
+        AngleSharp.Dom.IElement Find(string target) =>
+            Elements().FirstOrDefault(e => e.Id == target || e.GetAttribute("name") == target)
+            ?? Elements().FirstOrDefault(e => string.Equals(Label(e), target, StringComparison.OrdinalIgnoreCase))
+            ?? Elements().FirstOrDefault(e => e.GetAttribute("placeholder") == target);
+
+        /// <summary>A tap on the page: a link or a form's submit button navigates; anything else is clicked.</summary>
+        bool IScreenContent.Tap(string target)
+        {
+            var element = Find(target);
+            switch (element)
+            {
+                case null:
+                    return false;
+                case AngleSharp.Html.Dom.IHtmlAnchorElement link:
+                    Navigate(new DocumentRequest(new Url(link.Href)));
+                    return true;
+                case AngleSharp.Html.Dom.IHtmlButtonElement button when button.Form != null && button.Type == "submit":
+                    Navigate(button.Form.GetSubmission(button));
+                    return true;
+                case AngleSharp.Html.Dom.IHtmlInputElement input when input.Form != null && input.Type == "submit":
+                    Navigate(input.Form.GetSubmission(input));
+                    return true;
+                case AngleSharp.Html.Dom.IHtmlElement html:
+                    lock (_scriptLock)
+                    {
+                        html.DoClick();
+                    }
+                    return true;
+                default:
+                    return false;
+            }
+        }
+
+        bool IScreenContent.Type(string target, string text)
+        {
+            switch (Find(target))
+            {
+                case AngleSharp.Html.Dom.IHtmlInputElement input:
+                    input.Value = text;
+                    return true;
+                case AngleSharp.Html.Dom.IHtmlTextAreaElement area:
+                    area.Value = text;
+                    return true;
+                default:
+                    return false;
+            }
         }
 
         internal override void Describe(StringBuilder line)

@@ -223,18 +223,36 @@ namespace Xamarin.Forms.Platform.Android
             Render(screen, page, page, indent);
         }
 
-        static void Render(StringBuilder screen, Element element, Page page, string indent)
+        void Render(StringBuilder screen, Element element, Page page, string indent)
         {
             screen.Append(indent).AppendLine(Describe(element, page));
             if (element is VisualElement visual && !visual.IsVisible)
             {
                 return;
             }
+            NativeContent(element)?.Render(screen, indent + "  ");
             foreach (var child in Children(element))
             {
                 Render(screen, child, page, indent + "  ");
             }
         }
+
+        /// <summary>What the element's renderer shows itself (a web view's page).</summary>
+        IScreenContent NativeContent(Element element)
+        {
+            if (!_rendered.TryGetValue(element, out var renderer) || !(renderer is IVisualElementRenderer visual))
+            {
+                return null;
+            }
+            IEnumerable<global::Android.Views.View> Tree(global::Android.Views.View view) =>
+                view is global::Android.Views.ViewGroup group
+                    ? new[] { view }.Concat(Enumerable.Range(0, group.ChildCount).SelectMany(i => Tree(group.GetChildAt(i))))
+                    : new[] { view };
+            return Tree(visual.View).OfType<IScreenContent>().FirstOrDefault();
+        }
+
+        IEnumerable<IScreenContent> ShownNativeContent() =>
+            _shown == null ? Enumerable.Empty<IScreenContent>() : Shown(Visible(_shown)).Select(NativeContent).Where(c => c != null).ToList();
 
         static IEnumerable<Element> Shown(Element element)
         {
@@ -269,6 +287,10 @@ namespace Xamarin.Forms.Platform.Android
         bool IScreenContent.Tap(string target)
         {
             var element = Lookup(target);
+            if (element == null)
+            {
+                return ShownNativeContent().Any(c => c.Tap(target));
+            }
             if (element is VisualElement visual && !visual.IsEnabled)
             {
                 return false;
@@ -310,6 +332,8 @@ namespace Xamarin.Forms.Platform.Android
                 case SearchBar search:
                     search.Text = text;
                     return true;
+                case null:
+                    return ShownNativeContent().Any(c => c.Type(target, text));
                 default:
                     return false;
             }
