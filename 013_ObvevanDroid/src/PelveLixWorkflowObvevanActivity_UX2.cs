@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using Android.App;
 using Android.Content;
@@ -8,8 +7,8 @@ namespace Obvevan.Droid
 {
     /// <summary>
     /// Plain stand-in of the PelveLix document-capture workflow (the SDK has no Java side here): the
-    /// photo is the device camera's image (OBVEVAN_CAMERA_IMAGE), handed back as the SDK's picture
-    /// extra; without a camera image the capture is cancelled.
+    /// photo is the stand-in device camera's image (STANDIN_DEVICE_CAMERA_IMAGE), handed back as the
+    /// SDK's picture extra; without a camera image the capture is cancelled.
     /// </summary>
     [Activity(ScreenOrientation = Android.Content.PM.ScreenOrientation.Portrait)]
     public class PelveLixWorkflowObvevanActivity_UX2 : Activity
@@ -19,7 +18,7 @@ namespace Obvevan.Droid
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
-            var image = System.Environment.GetEnvironmentVariable("OBVEVAN_CAMERA_IMAGE");
+            var image = Android.StandIn.Device.CameraImage;
             if (string.IsNullOrEmpty(image) || !File.Exists(image))
             {
                 SetResult(Result.Canceled);
