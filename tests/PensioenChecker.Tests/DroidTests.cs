@@ -60,5 +60,22 @@ namespace PensioenChecker.Tests
 
             Assert.True(AndroidDevice.RunUntil(() => AndroidDevice.TopActivity is OnboardingTourActivity));
         }
+
+        [Fact]
+        public void FaqQuestionTapShowsItsAnswerAndASecondTapHidesIt()
+        {
+            AndroidDevice.Launch();
+            AndroidDevice.Launch("VragenActivity");
+            const string answer = "Deze app is een initiatief van Nederlandse pensioenuitvoerders";
+
+            AndroidDevice.Tap("Van wie is de Pensioenchecker?");
+            AndroidDevice.RunUntilIdle();
+            Assert.Contains(answer, AndroidDevice.Screen());
+            Assert.NotNull(AndroidDevice.Find<Button>("Website Pensioenchecker"));
+
+            AndroidDevice.Tap("Van wie is de Pensioenchecker?");
+            AndroidDevice.RunUntilIdle();
+            Assert.DoesNotContain(answer, AndroidDevice.Screen());
+        }
     }
 }
