@@ -109,6 +109,7 @@ namespace Android.StandIn
             Unseen.Clear();
             Names.Clear();
             SharedPreferences.Forget();
+            Android.Webkit.CookieManager.Instance.Cookies = new System.Net.CookieContainer();
             _application = null;
             _connectivity = _notifications = null;
 
@@ -434,6 +435,11 @@ namespace Android.StandIn
             if (previous != null && previous.State > ActivityState.Created)
             {
                 Move(previous, ActivityState.Created, previous.OnStop);
+            }
+            if (previous != null && (previous.GetType().GetCustomAttribute<ActivityAttribute>()?.NoHistory == true
+                || previous.Intent?.Flags.HasFlag(ActivityFlags.NoHistory) == true))
+            {
+                previous.Finish();
             }
         }
 
