@@ -2,8 +2,8 @@
 // setup. Working replacement: a view model's view is found by its base type among the app's
 // classes and shown by its attribute: an activity is started, a fragment goes into its host
 // activity's container, a dialog fragment is shown over the top activity; closing finishes,
-// removes or dismisses it again. The setup posts main-thread work to the device's main looper.
-// The top activity is read from the stand-in device's back stack.
+// removes or dismisses it again. The setup posts main-thread work to the device's main looper
+// and follows the activities' lifecycle for the top activity.
 using System;
 using System.Linq;
 using System.Reflection;
@@ -76,8 +76,8 @@ namespace MvvmCross.Platforms.Android.Presenters
             _viewAssemblies = viewAssemblies;
         }
 
-        /// <summary>The activity on top of the stand-in device's back stack.</summary>
-        static Activity CurrentActivity => global::Android.StandIn.Device.TopActivity;
+        /// <summary>The activity last created or resumed, kept by the setup's lifecycle callbacks.</summary>
+        public static Activity CurrentActivity { get; internal set; }
 
         /// <summary>The view class whose base type is made for the view model's type.</summary>
         protected virtual Type ViewTypeFor(Type viewModelType)
@@ -213,11 +213,34 @@ namespace MvvmCross.Droid.Support.V7.AppCompat
         }
     }
 
+    /// <summary>Keeps the presenter's top activity.</summary>
+    class MvxActivityLifetimeListener : Java.Lang.Object, Application.IActivityLifecycleCallbacks
+    {
+        public void OnActivityCreated(Activity activity, Bundle savedInstanceState) => MvxAndroidViewPresenter.CurrentActivity = activity;
+        public void OnActivityStarted(Activity activity) { }
+        public void OnActivityResumed(Activity activity) => MvxAndroidViewPresenter.CurrentActivity = activity;
+        public void OnActivityPaused(Activity activity) { }
+        public void OnActivityStopped(Activity activity) { }
+        public void OnActivitySaveInstanceState(Activity activity, Bundle outState) { }
+
+        public void OnActivityDestroyed(Activity activity)
+        {
+            if (MvxAndroidViewPresenter.CurrentActivity == activity)
+                MvxAndroidViewPresenter.CurrentActivity = null;
+        }
+    }
+
     /// <summary>The setup of an AppCompat app: its views are looked up in the setup's own assembly.</summary>
     public class MvxAppCompatSetup<TApplication> : MvxSetup<TApplication> where TApplication : class, IMvxApplication, new()
     {
         protected override IMvxMainThreadAsyncDispatcher CreateMainThreadDispatcher() => new MvxAndroidMainThreadDispatcher();
 
         protected override IMvxViewPresenter CreateViewPresenter() => new MvxAndroidViewPresenter(GetType().Assembly);
+
+        public override void Initialize()
+        {
+            ((Application)global::Android.App.Application.Context).RegisterActivityLifecycleCallbacks(new MvxActivityLifetimeListener());
+            base.Initialize();
+        }
     }
 }
