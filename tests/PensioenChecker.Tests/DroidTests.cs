@@ -77,5 +77,20 @@ namespace PensioenChecker.Tests
             AndroidDevice.RunUntilIdle();
             Assert.DoesNotContain(answer, AndroidDevice.Screen());
         }
+
+        [Fact]
+        public void TappedPushMessageStartsTheAppAndShowsTheMessage()
+        {
+            var intent = new Android.Content.Intent("OPEN_NOTIFICATION");
+            intent.PutExtra("messageId", "7");
+            intent.PutExtra("titleMessage", "Je pensioen is bijgewerkt");
+            intent.PutExtra("bodyMessage", "Bekijk je nieuwe bedrag.");
+
+            AndroidDevice.Launch("InitObvevanActivity", intent);
+
+            Assert.True(AndroidDevice.RunUntil(() => AndroidDevice.Dialogs.Any()));
+            Assert.Contains("Je pensioen is bijgewerkt", AndroidDevice.Screen());
+            Assert.Contains("Bekijk je nieuwe bedrag.", AndroidDevice.Screen());
+        }
     }
 }

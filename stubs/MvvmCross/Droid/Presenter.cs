@@ -3,7 +3,8 @@
 // classes and shown by its attribute: an activity is started, a fragment goes into its host
 // activity's container, a dialog fragment is shown over the top activity; closing finishes,
 // removes or dismisses it again. The setup posts main-thread work to the device's main looper
-// and follows the activities' lifecycle for the top activity.
+// and follows the activities' lifecycle for the top activity; an activity created before any
+// setup ran (a cold start from a notification) runs the app's setup first.
 using System;
 using System.Linq;
 using System.Reflection;
@@ -230,6 +231,24 @@ namespace MvvmCross.Droid.Support.V7.AppCompat
         }
     }
 
+    /// <summary>
+    /// Runs the app's setup once per start of the app, also when Android creates one of its
+    /// activities before the launcher did (as a tapped notification does).
+    /// </summary>
+    public static class MvxAndroidSetupSingleton
+    {
+        internal static global::Android.Content.Context InitializedFor;
+
+        public static void EnsureInitialized(Assembly app)
+        {
+            if (InitializedFor != global::Android.App.Application.Context)
+            {
+                var setupType = app.GetTypes().First(t => !t.IsAbstract && typeof(MvxSetup).IsAssignableFrom(t));
+                ((MvxSetup)Activator.CreateInstance(setupType)).Initialize();
+            }
+        }
+    }
+
     /// <summary>The setup of an AppCompat app: its views are looked up in the setup's own assembly.</summary>
     public class MvxAppCompatSetup<TApplication> : MvxSetup<TApplication> where TApplication : class, IMvxApplication, new()
     {
@@ -241,6 +260,7 @@ namespace MvvmCross.Droid.Support.V7.AppCompat
         {
             ((Application)global::Android.App.Application.Context).RegisterActivityLifecycleCallbacks(new MvxActivityLifetimeListener());
             base.Initialize();
+            MvxAndroidSetupSingleton.InitializedFor = global::Android.App.Application.Context;
         }
     }
 }

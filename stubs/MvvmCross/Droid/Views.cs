@@ -95,6 +95,7 @@ namespace MvvmCross.Droid.Support.V7.AppCompat
         protected override void OnCreate(Bundle bundle)
         {
             base.OnCreate(bundle);
+            MvxAndroidSetupSingleton.EnsureInitialized(GetType().Assembly);
             ViewModel = ViewModel ?? MvxViewModelHolder.Take(Intent?.GetStringExtra(MvxViewModelHolder.ExtraKey), ViewModelType);
             MvxViewModelHolder.Created(this);
         }
