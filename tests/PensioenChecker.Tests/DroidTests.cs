@@ -60,5 +60,37 @@ namespace PensioenChecker.Tests
 
             Assert.True(AndroidDevice.RunUntil(() => AndroidDevice.TopActivity is OnboardingTourActivity));
         }
+
+        [Fact]
+        public void FaqQuestionTapShowsItsAnswerAndASecondTapHidesIt()
+        {
+            AndroidDevice.Launch();
+            AndroidDevice.Launch("VragenActivity");
+            const string answer = "Deze app is een initiatief van Nederlandse pensioenuitvoerders";
+
+            AndroidDevice.Tap("Van wie is de Pensioenchecker?");
+            AndroidDevice.RunUntilIdle();
+            Assert.Contains(answer, AndroidDevice.Screen());
+            Assert.NotNull(AndroidDevice.Find<Button>("Website Pensioenchecker"));
+
+            AndroidDevice.Tap("Van wie is de Pensioenchecker?");
+            AndroidDevice.RunUntilIdle();
+            Assert.DoesNotContain(answer, AndroidDevice.Screen());
+        }
+
+        [Fact]
+        public void TappedPushMessageStartsTheAppAndShowsTheMessage()
+        {
+            var intent = new Android.Content.Intent("OPEN_NOTIFICATION");
+            intent.PutExtra("messageId", "7");
+            intent.PutExtra("titleMessage", "Je pensioen is bijgewerkt");
+            intent.PutExtra("bodyMessage", "Bekijk je nieuwe bedrag.");
+
+            AndroidDevice.Launch("InitObvevanActivity", intent);
+
+            Assert.True(AndroidDevice.RunUntil(() => AndroidDevice.Dialogs.Any()));
+            Assert.Contains("Je pensioen is bijgewerkt", AndroidDevice.Screen());
+            Assert.Contains("Bekijk je nieuwe bedrag.", AndroidDevice.Screen());
+        }
     }
 }
