@@ -219,12 +219,22 @@ namespace Android.StandIn
 
         internal static void ShowToast(string text)
         {
+            if (!Loop.IsMainThread)
+            {
+                Loop.Post(() => ShowToast(text));
+                return;
+            }
             Toasts.Add(text);
             Unseen.Add("toast: " + text);
         }
 
         internal static void Notify(int id, Notification notification)
         {
+            if (!Loop.IsMainThread)
+            {
+                Loop.Post(() => Notify(id, notification));
+                return;
+            }
             Posted[id] = notification;
             Unseen.Add("notification: " + notification.ContentTitle);
         }
@@ -381,6 +391,11 @@ namespace Android.StandIn
 
         internal static void StartActivity(Context from, Intent intent, int? requestCode)
         {
+            if (!Loop.IsMainThread)
+            {
+                Loop.Post(() => StartActivity(from, intent, requestCode));
+                return;
+            }
             var type = Target(intent);
             if (type == null)
             {
