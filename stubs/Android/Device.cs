@@ -78,8 +78,6 @@ namespace Android.StandIn
 
         public static List<Exception> Crashes { get; } = new List<Exception>();
 
-        public static Type LastStartedActivityType { get; private set; }
-
         /// <summary>
         /// Resets the device and reads its settings: STANDIN_DEVICE_DIR (the device folder; a fresh
         /// temp folder when unset), STANDIN_DEVICE_NETWORK ("None" turns the network off, as for
@@ -409,7 +407,6 @@ namespace Android.StandIn
 
         static void Launch(Type type, Intent intent, Activity caller, int requestCode)
         {
-            LastStartedActivityType = type;
             var mode = type.GetCustomAttribute<ActivityAttribute>()?.LaunchMode ?? Android.Content.PM.LaunchMode.Multiple;
             var existing = Stack.LastOrDefault(a => a.GetType() == type);
             if (existing != null && (mode == Android.Content.PM.LaunchMode.SingleTask || mode == Android.Content.PM.LaunchMode.SingleInstance
@@ -606,8 +603,6 @@ namespace Android.StandIn
             Loop.Post(service.OnDestroy);
             return true;
         }
-
-        public static IReadOnlyCollection<Service> RunningServices => Services.Values.ToList();
 
         internal static void RequestPermissions(Activity activity, string[] permissions, int requestCode)
         {
