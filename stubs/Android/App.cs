@@ -432,8 +432,6 @@ namespace Android.App
 
 namespace Android.OS
 {
-    public interface IParcelable { }
-
     public interface IBinder { }
 
     /// <summary>A key/value bundle of extras and saved state.</summary>

@@ -187,8 +187,6 @@ namespace Android.Content
 
         public Intent PutExtra(string name, Bundle value) { Extras_().Put(name, value); return this; }
 
-        public Intent PutExtra(string name, Android.OS.IParcelable value) { Extras_().Put(name, value); return this; }
-
         public Intent PutExtras(Bundle extras) { Extras_().PutAll(extras); return this; }
 
         public string GetStringExtra(string name) => _extras?.GetString(name);

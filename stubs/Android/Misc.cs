@@ -119,16 +119,6 @@ namespace Android.Graphics
 
         public void SetRect(int left, int top, int right, int bottom) { }
     }
-
-    public enum TypefaceStyle { Normal = 0, Bold = 1, Italic = 2, BoldItalic = 3 }
-
-    public partial class Typeface : Java.Lang.Object
-    {
-        public static readonly Typeface Default = new Typeface();
-        public static readonly Typeface DefaultBold = new Typeface();
-
-        public static Typeface Create(string familyName, TypefaceStyle style) => new Typeface();
-    }
 }
 
 namespace Android.Graphics.Drawables
@@ -204,12 +194,6 @@ namespace Android.Util
         public float Xdpi => DensityDpi;
 
         public float Ydpi => DensityDpi;
-    }
-
-    public static partial class TypedValue
-    {
-        public static float ApplyDimension(ComplexUnitType unit, float value, DisplayMetrics metrics) =>
-            unit == ComplexUnitType.Px ? value : value * metrics.Density;
     }
 
     /// <summary>The device's log: lines go to logcat.txt in the device folder.</summary>
@@ -381,12 +365,6 @@ namespace Android.Views.Animations
 
         public DecelerateInterpolator(float factor) { }
     }
-
-    public partial class AccelerateDecelerateInterpolator : Java.Lang.Object, IInterpolator { }
-
-    public partial class LinearInterpolator : Java.Lang.Object, IInterpolator { }
-
-    public partial class BounceInterpolator : Java.Lang.Object, IInterpolator { }
 
     public partial class Animation : Java.Lang.Object
     {

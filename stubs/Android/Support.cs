@@ -26,13 +26,6 @@ namespace Android.Support.V7.Widget
         public AppCompatTextView(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs, defStyleAttr) { }
     }
 
-    public partial class AppCompatEditText : EditText
-    {
-        public AppCompatEditText(Context context) : base(context) { }
-        public AppCompatEditText(Context context, IAttributeSet attrs) : base(context, attrs) { }
-        protected AppCompatEditText(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
-    }
-
     public partial class AppCompatButton : Button
     {
         public AppCompatButton(Context context) : base(context) { }
@@ -63,13 +56,6 @@ namespace Android.Support.V7.Widget
         public AppCompatRadioButton(Context context, IAttributeSet attrs) : base(context, attrs) { }
         public AppCompatRadioButton(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs, defStyleAttr) { }
         protected AppCompatRadioButton(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
-    }
-
-    public partial class AppCompatCheckBox : CheckBox
-    {
-        public AppCompatCheckBox(Context context) : base(context) { }
-        public AppCompatCheckBox(Context context, IAttributeSet attrs) : base(context, attrs) { }
-        protected AppCompatCheckBox(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
     public partial class CardView : FrameLayout
@@ -536,13 +522,6 @@ namespace Android.Support.V4.App
         }
 
         public override bool IsViewFromObject(Android.Views.View view, Java.Lang.Object @object) => ((Fragment)@object).View == view;
-    }
-
-    public abstract partial class FragmentPagerAdapter : FragmentStatePagerAdapter
-    {
-        protected FragmentPagerAdapter(FragmentManager fm) : base(fm) { }
-
-        protected FragmentPagerAdapter(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
     public static partial class ActivityCompat

@@ -21,9 +21,6 @@ namespace Android.Views
     public enum SoftInput { StateUnspecified = 0, AdjustResize = 16, AdjustPan = 32, AdjustNothing = 48, StateHidden = 2, StateAlwaysHidden = 3 }
 
     [Flags]
-    public enum WindowManagerFlags { KeepScreenOn = 128, Fullscreen = 1024, Secure = 8192, TranslucentStatus = 67108864, DrawsSystemBarBackgrounds = int.MinValue }
-
-    [Flags]
     public enum GravityFlags { NoGravity = 0, Top = 48, Bottom = 80, Left = 3, Right = 5, Center = 17, CenterHorizontal = 1, CenterVertical = 16, Start = 8388611, End = 8388613 }
 
     public interface IViewParent { }
@@ -457,8 +454,6 @@ namespace Android.Views
 
         internal Window(object owner) { _owner = owner; }
 
-        public WindowManagerFlags Flags { get; private set; }
-
         public WindowManagerLayoutParams Attributes { get; set; } = new WindowManagerLayoutParams();
 
         public View DecorView => (_owner as Android.App.Activity)?.ContentView() ?? (View)(_owner as Android.App.Dialog)?.ContentView();
@@ -466,12 +461,6 @@ namespace Android.Views
         public Color StatusBarColor { get; set; }
 
         public void SetSoftInputMode(SoftInput mode) => Attributes.SoftInputMode = mode;
-
-        public void AddFlags(WindowManagerFlags flags) => Flags |= flags;
-
-        public void ClearFlags(WindowManagerFlags flags) => Flags &= ~flags;
-
-        public void SetFlags(WindowManagerFlags flags, WindowManagerFlags mask) => Flags = (Flags & ~mask) | (flags & mask);
 
         public void SetStatusBarColor(Color color) => StatusBarColor = color;
 
@@ -552,15 +541,10 @@ namespace Android.Views.InputMethods
     [Flags]
     public enum HideSoftInputFlags { None = 0, ImplicitOnly = 1, NotAlways = 2 }
 
-    [Flags]
-    public enum ShowFlags { Implicit = 1, Forced = 2 }
-
     /// <summary>The soft keyboard; the stand-in device has none on screen, so hiding it always succeeds.</summary>
     public partial class InputMethodManager : Java.Lang.Object
     {
         public bool HideSoftInputFromWindow(Android.OS.IBinder windowToken, HideSoftInputFlags flags) => true;
-
-        public bool ShowSoftInput(View view, ShowFlags flags) => true;
     }
 }
 

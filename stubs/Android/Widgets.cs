@@ -69,15 +69,6 @@ namespace Android.Widget
 
     }
 
-    public partial class ScrollView : FrameLayout
-    {
-        public ScrollView(Context context) : base(context) { }
-
-        public ScrollView(Context context, IAttributeSet attrs) : base(context, attrs) { }
-
-        protected ScrollView(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
-    }
-
     /// <summary>Text, its colour and size; typing into it raises the text-changed events.</summary>
     public partial class TextView : View
     {
@@ -126,8 +117,6 @@ namespace Android.Widget
 
         public int TextAppearance { get; private set; }
 
-        public Typeface Typeface { get; set; }
-
         public GravityFlags Gravity { get; set; }
 
         public bool LinksClickable { get; set; }
@@ -163,8 +152,6 @@ namespace Android.Widget
         public void SetTextAppearance(int resId) => TextAppearance = resId;
 
         public void SetTextAppearance(Context context, int resId) => TextAppearance = resId;
-
-        public void SetTypeface(Typeface tf, TypefaceStyle style) => Typeface = tf;
 
         public void SetLineSpacing(float add, float mult)
         {
@@ -269,15 +256,6 @@ namespace Android.Widget
         }
     }
 
-    public partial class CheckBox : CompoundButton
-    {
-        public CheckBox(Context context) : base(context) { }
-
-        public CheckBox(Context context, IAttributeSet attrs) : base(context, attrs) { }
-
-        protected CheckBox(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
-    }
-
     public partial class RadioButton : CompoundButton
     {
         public RadioButton(Context context) : base(context) { }
@@ -296,34 +274,6 @@ namespace Android.Widget
                 Checked = true;
             }
         }
-
-        public override bool Checked
-        {
-            get => base.Checked;
-            set
-            {
-                base.Checked = value;
-                if (value && Parent is RadioGroup group)
-                {
-                    for (var i = 0; i < group.ChildCount; i++)
-                    {
-                        if (group.GetChildAt(i) is RadioButton other && other != this)
-                        {
-                            other.Checked = false;
-                        }
-                    }
-                }
-            }
-        }
-    }
-
-    public partial class RadioGroup : LinearLayout
-    {
-        public RadioGroup(Context context) : base(context) { }
-
-        public RadioGroup(Context context, IAttributeSet attrs) : base(context, attrs) { }
-
-        protected RadioGroup(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
     public partial class ImageView : View
