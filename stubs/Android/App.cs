@@ -506,46 +506,20 @@ namespace Android.OS
 
     public static partial class Build
     {
-        public static string Manufacturer => "StandIn";
-
-        public static string Model => "Stand-in device";
-
-        public static string Brand => "standin";
-
-        public static string Device => "standin";
-
-        public static string Product => "standin";
-
-        public static string Tags => "release-keys";
-
-        public static string Fingerprint => "standin/standin/standin:11/RQ1A/1:user/release-keys";
-
         public static partial class VERSION
         {
             public static BuildVersionCodes SdkInt => BuildVersionCodes.R;
 
             public static string Release => "11";
-
-            public static string Sdk => "30";
         }
     }
 
     public static partial class Environment
     {
-        public const string DirectoryDownloads = "Download";
-        public const string DirectoryDocuments = "Documents";
-        public const string DirectoryPictures = "Pictures";
-        public const string MediaMounted = "mounted";
-
         public static Java.IO.File ExternalStorageDirectory => Android.StandIn.Device.Dir("sdcard");
-
-        public static Java.IO.File DataDirectory => Android.StandIn.Device.Dir("data");
 
         public static bool IsExternalStorageEmulated => true;
 
-        public static string ExternalStorageState => MediaMounted;
-
-        public static Java.IO.File GetExternalStoragePublicDirectory(string type) => Android.StandIn.Device.Dir("sdcard/" + type);
     }
 }
 

@@ -101,18 +101,8 @@ namespace Android.Content
         public const string ActionMain = "android.intent.action.MAIN";
         public const string ActionView = "android.intent.action.VIEW";
         public const string ActionDial = "android.intent.action.DIAL";
-        public const string ActionCall = "android.intent.action.CALL";
-        public const string ActionSend = "android.intent.action.SEND";
         public const string ActionSendto = "android.intent.action.SENDTO";
-        public const string ActionChooser = "android.intent.action.CHOOSER";
         public const string CategoryDefault = "android.intent.category.DEFAULT";
-        public const string CategoryLauncher = "android.intent.category.LAUNCHER";
-        public const string CategoryBrowsable = "android.intent.category.BROWSABLE";
-        public const string ExtraText = "android.intent.extra.TEXT";
-        public const string ExtraSubject = "android.intent.extra.SUBJECT";
-        public const string ExtraEmail = "android.intent.extra.EMAIL";
-        public const string ExtraTitle = "android.intent.extra.TITLE";
-        public const string ExtraIntent = "android.intent.extra.INTENT";
 
         Bundle _extras;
 
@@ -139,8 +129,6 @@ namespace Android.Content
 
         public Android.Net.Uri Data { get; set; }
 
-        public string DataString => Data?.ToString();
-
         public string Type { get; set; }
 
         public ComponentName Component { get; set; }
@@ -153,8 +141,6 @@ namespace Android.Content
 
         Bundle Extras_() => _extras ?? (_extras = new Bundle());
 
-        public Intent SetAction(string action) { Action = action; return this; }
-
         public Intent SetData(Android.Net.Uri data) { Data = data; return this; }
 
         public Intent SetType(string type) { Type = type; return this; }
@@ -166,12 +152,6 @@ namespace Android.Content
         public Intent AddFlags(ActivityFlags flags) { Flags |= flags; return this; }
 
         public Intent AddCategory(string category) { Categories.Add(category); return this; }
-
-        public Intent SetClass(Context context, Type type) { Component = new ComponentName(context, type); return this; }
-
-        public Intent SetPackage(string package) { Package = package; return this; }
-
-        public string Package { get; private set; }
 
         public Intent PutExtra(string name, string value) { Extras_().PutString(name, value); return this; }
 
@@ -187,25 +167,9 @@ namespace Android.Content
 
         public Intent PutExtra(string name, Bundle value) { Extras_().Put(name, value); return this; }
 
-        public Intent PutExtras(Bundle extras) { Extras_().PutAll(extras); return this; }
-
         public string GetStringExtra(string name) => _extras?.GetString(name);
 
-        public int GetIntExtra(string name, int defaultValue) => _extras?.GetInt(name, defaultValue) ?? defaultValue;
-
-        public bool GetBooleanExtra(string name, bool defaultValue) => _extras?.GetBoolean(name, defaultValue) ?? defaultValue;
-
-        public bool HasExtra(string name) => _extras?.ContainsKey(name) ?? false;
-
         public ComponentName ResolveActivity(PackageManager pm) => Device.Resolve(this);
-
-        public static Intent CreateChooser(Intent target, string title)
-        {
-            var chooser = new Intent(ActionChooser);
-            chooser.Extras_().Put(ExtraIntent, target);
-            chooser.Extras_().PutString(ExtraTitle, title);
-            return chooser;
-        }
 
         public override string ToString()
         {
