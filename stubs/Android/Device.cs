@@ -168,25 +168,26 @@ namespace Android.StandIn
             return new Java.IO.File(path);
         }
 
-        static readonly string[] AndroidRoots = { "system", "sbin", "data", "vendor", "dev", "cache", "sdcard", "storage", "su", "odm", "product", "proc", "mnt", "bin", "xbin" };
-
-        /// <summary>Android paths (/system/…, /data/…, /sdcard/…) name files in the device folder.</summary>
+        /// <summary>Absolute paths (/system/…, /data/…, /etc/…) name files in the device folder, the device's whole file system.</summary>
         public static string MapPath(string path)
         {
             if (Folder == null || string.IsNullOrEmpty(path) || !path.StartsWith("/") || path.StartsWith(Folder))
             {
                 return path;
             }
-            var first = path.TrimStart('/').Split('/')[0];
-            return AndroidRoots.Contains(first) ? Path.Combine(Folder, path.TrimStart('/')) : path;
+            return Path.Combine(Folder, path.TrimStart('/'));
         }
 
-        /// <summary>Points a URI at this machine when its host is in the host map.</summary>
+        /// <summary>Points a URI at this machine when its host is in the host map; other hosts but loopback are not reached.</summary>
         public static Uri MapUri(Uri uri)
         {
-            if (uri == null || !uri.IsAbsoluteUri || !HostMap.TryGetValue(uri.Host, out var target))
+            if (uri == null || !uri.IsAbsoluteUri || uri.IsLoopback)
             {
                 return uri;
+            }
+            if (!HostMap.TryGetValue(uri.Host, out var target))
+            {
+                throw new System.Net.Http.HttpRequestException("Unable to resolve host \"" + uri.Host + "\": not in the device's host map");
             }
             return new Uri(target + uri.PathAndQuery + uri.Fragment);
         }

@@ -1,20 +1,27 @@
-// Plain stand-in of the device that Xamarin.Essentials talks to: the folder the device keeps its
-// files in (environment variable STANDIN_DEVICE_DIR, else a folder under the temp path), its
-// network state (STANDIN_DEVICE_NETWORK, a NetworkAccess name, else Internet), and what the app
-// asked the device to open or share. Tests set the folder to a fresh one.
+// Plain stand-in of the device that Xamarin.Essentials talks to: the stand-in Android device of
+// stubs/Android (its folder keeps the files, its network switch gives the network state), and what
+// the app asked the device to open or share.
 using System;
 using System.Collections.Generic;
-using System.IO;
+using AndroidDevice = Android.StandIn.Device;
 
 namespace Xamarin.Essentials
 {
     public static class StandInDevice
     {
-        public static string Folder { get; set; } =
-            Environment.GetEnvironmentVariable("STANDIN_DEVICE_DIR") ?? Path.Combine(Path.GetTempPath(), "pensioenchecker-device");
+        public static string Folder
+        {
+            get
+            {
+                if (AndroidDevice.Folder == null)
+                {
+                    AndroidDevice.Boot();
+                }
+                return AndroidDevice.Folder;
+            }
+        }
 
-        public static NetworkAccess NetworkAccess { get; set; } =
-            Enum.TryParse(Environment.GetEnvironmentVariable("STANDIN_DEVICE_NETWORK"), out NetworkAccess access) ? access : NetworkAccess.Internet;
+        public static NetworkAccess NetworkAccess => AndroidDevice.NetworkOn ? NetworkAccess.Internet : NetworkAccess.None;
 
         public static List<Uri> OpenedLinks { get; } = new List<Uri>();
 

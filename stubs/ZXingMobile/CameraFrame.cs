@@ -1,5 +1,5 @@
 // Stands in for the device camera of ZXing.Net.Mobile. Plain stand-in: the frame is the image
-// file named by the device setting OBVEVAN_CAMERA_IMAGE (binary PGM "P5" or PPM "P6"); the
+// file named by the device setting STANDIN_DEVICE_CAMERA_IMAGE (binary PGM "P5" or PPM "P6"); the
 // decoding is handed on to the served ZXing.Net. No setting or no file: nothing was scanned.
 using System;
 using System.IO;
@@ -11,7 +11,7 @@ namespace ZXing.Mobile
     {
         public static Result Decode()
         {
-            var path = Environment.GetEnvironmentVariable("OBVEVAN_CAMERA_IMAGE");
+            var path = Environment.GetEnvironmentVariable("STANDIN_DEVICE_CAMERA_IMAGE");
             if (string.IsNullOrEmpty(path) || !File.Exists(path))
             {
                 return null;

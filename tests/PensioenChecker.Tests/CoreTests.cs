@@ -50,7 +50,7 @@ namespace PensioenChecker.Tests
 
         public CoreTests()
         {
-            StandInDevice.Folder = Path.Combine(Path.GetTempPath(), "core-tests-" + Guid.NewGuid().ToString("N"));
+            Android.StandIn.Device.Boot(null, Path.Combine(Path.GetTempPath(), "core-tests-" + Guid.NewGuid().ToString("N")));
             Device.PlatformServices = DispatchProxy.Create<IPlatformServices, AndroidPlatform>();
             _setup.Initialize();
         }

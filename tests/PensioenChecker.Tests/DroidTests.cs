@@ -7,7 +7,6 @@ using Obvevan.Droid.Pensioen.ObvevanIntegration;
 using Obvevan.Droid.Pensioen.Views;
 using Obvevan.Droid.Pensioen.Views.Onboarding;
 using Obvevan.Pensioen;
-using Xamarin.Essentials;
 using Xunit;
 using AndroidDevice = Android.StandIn.Device;
 
@@ -15,21 +14,13 @@ namespace PensioenChecker.Tests
 {
     /// <summary>
     /// The Android app started on the stand-in device through its launcher, on a fresh device
-    /// folder per test. The back end is not here yet: its hosts point at a closed port.
+    /// folder per test. The back end is not here yet: its hosts are in no host map, so they are not reached.
     /// </summary>
-    public class DroidTests : IDisposable
+    public class DroidTests
     {
         public DroidTests()
         {
             AndroidDevice.Boot(typeof(SplashActivity).Assembly, Path.Combine(Path.GetTempPath(), "droid-tests-" + Guid.NewGuid().ToString("N")));
-            StandInDevice.Folder = AndroidDevice.Folder;
-            AndroidDevice.HostMap["mobile-api.obvevan.nl"] = "http://127.0.0.1:9";
-            AndroidDevice.HostMap["mobile.obvevan.nl"] = "http://127.0.0.1:9";
-        }
-
-        public void Dispose()
-        {
-            StandInDevice.NetworkAccess = NetworkAccess.Internet;
         }
 
         private static string Text(string id) => AndroidDevice.Find<TextView>(id)?.Text;
@@ -51,7 +42,6 @@ namespace PensioenChecker.Tests
         public void WithoutNetworkOnboardingShowsNoInternetAndTryAgainReturnsToOnboarding()
         {
             AndroidDevice.NetworkOn = false;
-            StandInDevice.NetworkAccess = NetworkAccess.None;
             AndroidDevice.Launch();
             Assert.True(AndroidDevice.RunUntil(() => AndroidDevice.TopActivity is ErrorActivity));
             Assert.Equal("Geen internet beschikbaar", Text("lblErrorTitle"));

@@ -1,6 +1,6 @@
 // Stands in for Plugin.Permissions (CrossPermissions, Permission, PermissionStatus). Plain
 // stand-in of the device's permission dialog: every permission is granted unless the device
-// setting OBVEVAN_DENIED_PERMISSIONS names it (comma separated, e.g. "Camera,Storage").
+// setting STANDIN_DEVICE_DENIED_PERMISSIONS names it (comma separated, e.g. "CAMERA,STORAGE").
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -34,7 +34,7 @@ namespace Plugin.Permissions
 
         public Task<PermissionStatus> CheckPermissionStatusAsync(Permission permission)
         {
-            var denied = (Environment.GetEnvironmentVariable("OBVEVAN_DENIED_PERMISSIONS") ?? "")
+            var denied = (Environment.GetEnvironmentVariable("STANDIN_DEVICE_DENIED_PERMISSIONS") ?? "")
                 .Split(',').Select(p => p.Trim());
             return Task.FromResult(denied.Contains(permission.ToString(), StringComparer.OrdinalIgnoreCase)
                 ? PermissionStatus.Denied : PermissionStatus.Granted);
