@@ -1,6 +1,6 @@
 // Stands in for the device camera of ZXing.Net.Mobile. Plain stand-in: the frame is the image
-// file named by the device setting STANDIN_DEVICE_CAMERA_IMAGE (binary PGM "P5" or PPM "P6"); the
-// decoding is handed on to the served ZXing.Net. No setting or no file: nothing was scanned.
+// file that the stand-in Android device's camera sees (STANDIN_DEVICE_CAMERA_IMAGE; binary PGM "P5"
+// or PPM "P6"); the decoding is handed on to the served ZXing.Net. No file: nothing was scanned.
 using System;
 using System.IO;
 using System.Text;
@@ -11,7 +11,7 @@ namespace ZXing.Mobile
     {
         public static Result Decode()
         {
-            var path = Environment.GetEnvironmentVariable("STANDIN_DEVICE_CAMERA_IMAGE");
+            var path = Android.StandIn.Device.CameraImage;
             if (string.IsNullOrEmpty(path) || !File.Exists(path))
             {
                 return null;

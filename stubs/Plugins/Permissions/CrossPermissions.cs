@@ -1,9 +1,8 @@
 // Stands in for Plugin.Permissions (CrossPermissions, Permission, PermissionStatus). Plain
-// stand-in of the device's permission dialog: every permission is granted unless the device
-// setting STANDIN_DEVICE_DENIED_PERMISSIONS names it (comma separated, e.g. "CAMERA,STORAGE").
+// stand-in of the device's permission dialog: the stand-in Android device answers (every
+// permission is granted unless its setting STANDIN_DEVICE_DENIED_PERMISSIONS names it).
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Threading.Tasks;
 using Plugin.Permissions.Abstractions;
 
@@ -34,10 +33,8 @@ namespace Plugin.Permissions
 
         public Task<PermissionStatus> CheckPermissionStatusAsync(Permission permission)
         {
-            var denied = (Environment.GetEnvironmentVariable("STANDIN_DEVICE_DENIED_PERMISSIONS") ?? "")
-                .Split(',').Select(p => p.Trim());
-            return Task.FromResult(denied.Contains(permission.ToString(), StringComparer.OrdinalIgnoreCase)
-                ? PermissionStatus.Denied : PermissionStatus.Granted);
+            return Task.FromResult(Android.StandIn.Device.IsGranted(permission.ToString())
+                ? PermissionStatus.Granted : PermissionStatus.Denied);
         }
 
         public async Task<Dictionary<Permission, PermissionStatus>> RequestPermissionsAsync(params Permission[] permissions)
