@@ -82,5 +82,21 @@ namespace PensioenChecker.Tests
             Assert.Contains("Je pensioen is bijgewerkt", AndroidDevice.Screen());
             Assert.Contains("Bekijk je nieuwe bedrag.", AndroidDevice.Screen());
         }
+
+        [Fact]
+        public void TappedPushMessageReachesTheRunningApp()
+        {
+            AndroidDevice.Launch();
+            Assert.True(AndroidDevice.RunUntil(() => AndroidDevice.TopActivity is ErrorActivity));
+            var intent = new Android.Content.Intent("OPEN_NOTIFICATION");
+            intent.PutExtra("messageId", "8");
+            intent.PutExtra("titleMessage", "Je pensioen is bijgewerkt");
+            intent.PutExtra("bodyMessage", "Bekijk je nieuwe bedrag.");
+
+            AndroidDevice.Launch("InitObvevanActivity", intent);
+
+            Assert.True(AndroidDevice.RunUntil(() => AndroidDevice.Dialogs.Any()));
+            Assert.Contains("Je pensioen is bijgewerkt", AndroidDevice.Screen());
+        }
     }
 }

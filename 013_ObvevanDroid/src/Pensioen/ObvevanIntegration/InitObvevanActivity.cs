@@ -27,6 +27,19 @@ namespace Obvevan.Droid.Pensioen.ObvevanIntegration
         protected override void OnCreate(Bundle bundle)
         {
             base.OnCreate(bundle);
+            StartObvevanForms();
+        }
+
+        // A tapped message while the task exists comes here, with its own extras.
+        protected override void OnNewIntent(Intent intent)
+        {
+            base.OnNewIntent(intent);
+            Intent = intent;
+            StartObvevanForms();
+        }
+
+        private void StartObvevanForms()
+        {
             // Pensions are shown by default on every start.
             ObvevanInitPageViewModel.ShowPensions = true; // set default true
             var initializeObvevanFormsActivity =
