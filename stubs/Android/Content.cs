@@ -102,6 +102,9 @@ namespace Android.Content
         public const string ActionView = "android.intent.action.VIEW";
         public const string ActionDial = "android.intent.action.DIAL";
         public const string ActionSendto = "android.intent.action.SENDTO";
+        public const string ActionSend = "android.intent.action.SEND";
+        public const string ExtraText = "android.intent.extra.TEXT";
+        public const string ExtraTitle = "android.intent.extra.TITLE";
         public const string CategoryDefault = "android.intent.category.DEFAULT";
 
         Bundle _extras;

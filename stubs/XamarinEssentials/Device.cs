@@ -1,8 +1,5 @@
 // Plain stand-in of the device that Xamarin.Essentials talks to: the stand-in Android device of
-// stubs/Android (its folder keeps the files, its network switch gives the network state), and what
-// the app asked the device to open or share.
-using System;
-using System.Collections.Generic;
+// stubs/Android: its folder keeps the files, its network switch gives the network state.
 using AndroidDevice = Android.StandIn.Device;
 
 namespace Xamarin.Essentials
@@ -22,9 +19,5 @@ namespace Xamarin.Essentials
         }
 
         public static NetworkAccess NetworkAccess => AndroidDevice.NetworkOn ? NetworkAccess.Internet : NetworkAccess.None;
-
-        public static List<Uri> OpenedLinks { get; } = new List<Uri>();
-
-        public static List<ShareTextRequest> Shares { get; } = new List<ShareTextRequest>();
     }
 }

@@ -1,11 +1,13 @@
 // Plain stand-in of Xamarin.Essentials (Preferences, Connectivity, Launcher, Share): answers from
-// the stand-in device of Device.cs. Preferences are kept in a file of the device folder.
+// the stand-in device of Device.cs. Preferences are kept in a file of the device folder; links and
+// shares go to the device as the intents Android would send.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Text.Json;
 using System.Threading.Tasks;
+using Android.Content;
 
 namespace Xamarin.Essentials
 {
@@ -60,8 +62,6 @@ namespace Xamarin.Essentials
     {
         Unknown,
         None,
-        Local,
-        ConstrainedInternet,
         Internet
     }
 
@@ -72,10 +72,10 @@ namespace Xamarin.Essentials
 
     public static class Launcher
     {
+        // As on Android: a VIEW intent, which the device hands to the app that opens links.
         public static Task OpenAsync(Uri uri)
         {
-            lock (StandInDevice.OpenedLinks)
-                StandInDevice.OpenedLinks.Add(uri);
+            global::Android.App.Application.Context.StartActivity(new Intent(Intent.ActionView, global::Android.Net.Uri.Parse(uri.ToString())));
             return Task.CompletedTask;
         }
     }
@@ -88,10 +88,13 @@ namespace Xamarin.Essentials
 
     public static class Share
     {
+        // As on Android: a SEND intent with the text, which the device hands to the app chosen to share with.
         public static Task RequestAsync(ShareTextRequest request)
         {
-            lock (StandInDevice.Shares)
-                StandInDevice.Shares.Add(request);
+            var intent = new Intent(Intent.ActionSend);
+            intent.PutExtra(Intent.ExtraText, request.Text);
+            intent.PutExtra(Intent.ExtraTitle, request.Title);
+            global::Android.App.Application.Context.StartActivity(intent);
             return Task.CompletedTask;
         }
     }

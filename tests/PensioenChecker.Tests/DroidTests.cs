@@ -45,10 +45,24 @@ namespace PensioenChecker.Tests
             AndroidDevice.Launch();
             Assert.True(AndroidDevice.RunUntil(() => AndroidDevice.TopActivity is ErrorActivity));
             Assert.Equal("Geen internet beschikbaar", Text("lblErrorTitle"));
+            Assert.Equal(Resource.Drawable.ic_errorinternet, AndroidDevice.Find<ImageView>("imgIcon").ImageResource);
 
             AndroidDevice.Tap("Probeer opnieuw");
 
             Assert.True(AndroidDevice.RunUntil(() => AndroidDevice.TopActivity is OnboardingTourActivity));
+        }
+
+        [Fact]
+        public void ErrorOfTheDigiDFlowTryAgainOpensDigiDAgain()
+        {
+            AndroidDevice.Launch();
+            Assert.True(AndroidDevice.RunUntil(() => AndroidDevice.TopActivity is ErrorActivity));
+
+            AndroidDevice.Loop.Invoke(() => MvvmCross.Mvx.IoCProvider.Resolve<Obvevan.Pensioen.IObvevanToNativeCallback>().ShowErrorPopup((int)Obvevan.Enums.ErrorType.RetryThreeTimeError));
+            Assert.True(AndroidDevice.RunUntil(() => Text("lblErrorTitle") == "Helaas..."));
+            AndroidDevice.Tap("Probeer opnieuw");
+
+            Assert.True(AndroidDevice.RunUntil(() => AndroidDevice.TopActivity is ShowObvevanDigiDActivity));
         }
 
         [Fact]

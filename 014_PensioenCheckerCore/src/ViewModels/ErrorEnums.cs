@@ -1,8 +1,8 @@
 namespace PensioenChecker.Core.ViewModels
 {
     /// <summary>
-    /// Picture of the error pop-up: the first six are set by ErrorPopupViewModel, the others are
-    /// the names the Android error screen shows.
+    /// Picture of the error pop-up: the first six are set by ErrorPopupViewModel, the others only
+    /// the Android error screen names.
     /// </summary>
     public enum ErrorImage
     {
@@ -12,9 +12,7 @@ namespace PensioenChecker.Core.ViewModels
         OudeTelefoonSoftware,
         ErGingIetsMis,
         UwKrijgtAlPensioen,
-        Algemeen,
         DigiD,
-        Internet,
         GeenPensioenfonds,
         Geen_Gegevens,
         Tijdelijk
@@ -26,8 +24,7 @@ namespace PensioenChecker.Core.ViewModels
     public enum ErrorSource
     {
         OnboardingTour,
-        ObvevanDigiD,
-        Obvevan
+        ObvevanDigiD
     }
 
     /// <summary>

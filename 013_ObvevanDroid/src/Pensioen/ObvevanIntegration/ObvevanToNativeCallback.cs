@@ -88,7 +88,7 @@ namespace Obvevan.Droid.Pensioen.ObvevanIntegration
                 navigationService.Navigate<LinkNotSupportedViewModel>();
             }
             else {
-                ErrorPopupParams parameters = new ErrorPopupParams((int)errortype, ErrorSource.Obvevan);
+                ErrorPopupParams parameters = new ErrorPopupParams((int)errortype, ErrorSource.ObvevanDigiD);
                 navigationService.Navigate<ErrorPopupViewModel, ErrorPopupParams>(parameters);
             }
         }

@@ -90,13 +90,13 @@ namespace Obvevan.Droid.Pensioen.Views
         {
             switch (ViewModel.ErrorImage)
             {
-                case ErrorImage.Algemeen:
+                case ErrorImage.ErGingIetsMis:
                     _imgIcon.SetImageResource(Resource.Drawable.ic_general_error);
                     break;
                 case ErrorImage.DigiD:
                     _imgIcon.SetImageResource(Resource.Drawable.ic_errordigid);
                     break;
-                case ErrorImage.Internet:
+                case ErrorImage.GeenInternetBeschikbaar:
                     _imgIcon.SetImageResource(Resource.Drawable.ic_errorinternet);
                     break;
                 case ErrorImage.GeenPensioenfonds:
