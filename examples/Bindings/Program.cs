@@ -24,8 +24,11 @@ namespace Bindings
 			outputSet.AddDirectory (root);
 			outputSet.SetGPSInDegrees (4.8952, 52.3702);
 
-			// 003: the capture parameter manager and the document type it was given.
-			var parameters = new BaseParamMgr (new Org.Json.JSONObject ());
+			// 003: the capture parameter manager given a document type. Java would answer the two
+			// questions; the stand-in answers with the default of their kind.
+			var settings = new Org.Json.JSONObject ();
+			settings.Put (PelveLixApi.PelveLixDocumentType, PelveLixApi.ParameterDoctypePassport);
+			var parameters = new BaseParamMgr (settings);
 			Console.WriteLine ("document type: " + (parameters.RawDocumentType ?? "null") + ", passport: " + parameters.IsPassport);
 
 			Console.WriteLine ("JNI calls recorded by the stand-in:");

@@ -1,7 +1,7 @@
 // Stands in for MvvmCross' navigation service, view presenter and presentation hints. Working
 // replacement: navigation builds the view model through the IoC, passes the parameter, runs
 // Initialize and hands the request to the registered IMvxViewPresenter. With no presenter
-// registered it records the requests, closes and hints, and plays the view's part in the lifecycle.
+// registered it records the requests and closes, and plays the view's part in the lifecycle.
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -54,7 +54,6 @@ namespace MvvmCross.Navigation
     {
         public List<MvxViewModelRequest> Requests { get; } = new List<MvxViewModelRequest>();
         public List<IMvxViewModel> Closed { get; } = new List<IMvxViewModel>();
-        public List<MvxPresentationHint> Hints { get; } = new List<MvxPresentationHint>();
 
         public Task<bool> Navigate<TViewModel>() where TViewModel : IMvxViewModel
         {
@@ -98,8 +97,6 @@ namespace MvvmCross.Navigation
         {
             if (Mvx.IoCProvider.TryResolve(out IMvxViewPresenter presenter))
                 return presenter.ChangePresentation(hint);
-            lock (Hints)
-                Hints.Add(hint);
             return Task.FromResult(true);
         }
     }

@@ -38,8 +38,6 @@ namespace MvvmCross.Core
 {
     public abstract class MvxSetup
     {
-        public IMvxApplication Application { get; private set; }
-
         protected abstract IMvxApplication CreateApp();
 
         protected virtual IMvxMainThreadAsyncDispatcher CreateMainThreadDispatcher() => new MvxImmediateMainThreadDispatcher();
@@ -61,9 +59,9 @@ namespace MvvmCross.Core
             if (presenter != null)
                 ioc.RegisterSingleton(presenter);
             InitializeLastChance(ioc);
-            Application = CreateApp();
-            ioc.RegisterSingleton(Application);
-            Application.Initialize();
+            var application = CreateApp();
+            ioc.RegisterSingleton(application);
+            application.Initialize();
         }
 
         public Task StartAsync(object hint = null)

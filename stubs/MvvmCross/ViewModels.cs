@@ -91,27 +91,18 @@ namespace MvvmCross.ViewModels
     public interface IMvxAppStart
     {
         Task StartAsync(object hint = null);
-        bool IsStarted { get; }
     }
 
     public abstract class MvxAppStart : IMvxAppStart
     {
-        protected readonly IMvxApplication Application;
         protected IMvxNavigationService NavigationService { get; }
 
         protected MvxAppStart(IMvxApplication application, IMvxNavigationService navigationService)
         {
-            Application = application;
             NavigationService = navigationService;
         }
 
-        public bool IsStarted { get; private set; }
-
-        public async Task StartAsync(object hint = null)
-        {
-            IsStarted = true;
-            await NavigateToFirstViewModel(hint);
-        }
+        public Task StartAsync(object hint = null) => NavigateToFirstViewModel(hint);
 
         protected abstract Task NavigateToFirstViewModel(object hint = null);
     }

@@ -271,7 +271,7 @@ namespace PensioenChecker.Tests
                 typeof(ProviderEmailCallResource), typeof(ProviderWebsiteButtonResource), typeof(ProviderFooterResource) },
                 contacts.Items.Skip(header + 1).Select(i => i.GetType()));
             Assert.Equal("www.fonds-a.nl", ((ProviderWebsiteLinkResource)contacts.Items[header + 3]).WebsiteUrl);
-            Assert.Equal(PensioenChecker.Core.Common.CellViewType.ProviderDetailsOpen, contacts.GetRowViewType(0, header));
+            Assert.Equal(PensioenChecker.Core.Common.CellViewType.ContactsScreenHeaderExpanded, contacts.GetRowViewType(0, header));
 
             contacts.RowClicked(0, header);
             Assert.Equal(header + 1, contacts.ItemCount);

@@ -50,23 +50,6 @@ namespace PensioenChecker.Core.Common
         /// <summary>
         /// A new cell type should take the next free number, 10028.
         /// </summary>
-        PensionFundTooling = 10027,
-
-        // Other names the view models and the Android cells use for the same cells.
-        ProviderDetailsOpen = ContactsScreenHeaderExpanded,
-        ProviderDetailsClosed = ContactsScreenHeaderCollapsed,
-        ContactsScreenExpanded = ContactsScreenHeaderExpanded,
-        ContactsScreenCollapsed = ContactsScreenHeaderCollapsed,
-        ProgressCell = ProcessingWithDescription,
-        PensioenbedragPieCell = PensioenbedragPie,
-        PensioenbedragInfoCell = PensioenbedragInfo,
-        TitleDescriptionCell = TitleDescription,
-        ButtonCell = Button,
-        BulletPointCell = BulletPoint,
-        TextCell = Text,
-        ProviderLink = ProviderWebsiteLink,
-        ProviderLinkEmailCall = ProviderEmailCall,
-        CheckListCell = ChecklistCellView,
-        MarginCell = Margin
+        PensionFundTooling = 10027
     }
 }

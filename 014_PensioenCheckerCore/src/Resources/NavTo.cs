@@ -7,7 +7,6 @@ namespace PensioenChecker.Core.Resources
     {
         None,
         Website,
-        NAVTO_WEBSITE = Website,
         PensioenUitvoerders,
         PensioenChecker,
         ContactsScreen

@@ -71,12 +71,9 @@ namespace PensioenChecker.Core.Resources
         MyProjection,
         MyPartnerProjection,
         AllProjection,
-        // The Android cells name Pensioenbedrag "Own" and UwAow "StateOldAgePension".
         Pensioenbedrag,
-        Own = Pensioenbedrag,
         UwPensioenfondsen,
         UwAow,
-        StateOldAgePension = UwAow,
         PensioenbedragVerhogen,
         StoppenMetWerken,
         Pensioenleeftijd,

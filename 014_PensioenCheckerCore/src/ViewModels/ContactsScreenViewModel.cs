@@ -38,7 +38,7 @@ namespace PensioenChecker.Core.ViewModels
                 case ContactsScreenHeaderResource header:
                     // A header's layout follows its expanded state, so toggling it requires the
                     // header row to be reloaded.
-                    return header.Expanded ? CellViewType.ProviderDetailsOpen : CellViewType.ProviderDetailsClosed;
+                    return header.Expanded ? CellViewType.ContactsScreenHeaderExpanded : CellViewType.ContactsScreenHeaderCollapsed;
                 case ProviderAddressDetailResource _:
                     return CellViewType.ProviderAddressDetail;
                 case ProviderFooterResource _:

@@ -20,11 +20,6 @@ namespace Java.Interop
 			get { lock (recorded) return recorded.ToArray (); }
 		}
 
-		public static void Clear ()
-		{
-			lock (recorded) recorded.Clear ();
-		}
-
 		// encodedMember is "name.signature", as the generated bindings pass it.
 		internal static void Record (string className, string encodedMember)
 		{

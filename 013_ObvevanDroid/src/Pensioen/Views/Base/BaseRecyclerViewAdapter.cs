@@ -194,21 +194,21 @@ namespace Obvevan.Droid.Pensioen.Views.Base
         {
             switch (cellViewType)
             {
-                case CellViewType.ProgressCell:
+                case CellViewType.ProcessingWithDescription:
                     return new ProgressCell(Context, parent, Inflater);
                 case CellViewType.PensioenbedragFooter:
                     return new PensioenbedragFooterCell(Context, parent, Inflater, (IPensioenbedragFooterListener)_cellClickListener);
-                case CellViewType.PensioenbedragInfoCell:
+                case CellViewType.PensioenbedragInfo:
                     return new PensioenbedragInfoCell(Context, parent, Inflater, (IPensioenbedragInfoCellClickListener)_cellClickListener);
-                case CellViewType.PensioenbedragPieCell:
+                case CellViewType.PensioenbedragPie:
                     return new PensioenbedragPieCell(Context, parent, Inflater);
-                case CellViewType.TitleDescriptionCell:
+                case CellViewType.TitleDescription:
                     return new TitleDescriptionCell(Context, parent, Inflater, _cellClickListener);
                 case CellViewType.UwPensioenfondsenInfo:
                     return new UwPensioenfondsenInfoCell(Context, parent, Inflater, _cellClickListener);
-                case CellViewType.BulletPointCell:
+                case CellViewType.BulletPoint:
                     return new BulletPointCell(Context, parent, Inflater, _cellClickListener);
-                case CellViewType.TextCell:
+                case CellViewType.Text:
                     return new TextCell(Context, parent, Inflater);
                 case CellViewType.ListTitle:
                     return new ListTitleCell(Context, parent, Inflater);
@@ -218,29 +218,29 @@ namespace Obvevan.Droid.Pensioen.Views.Base
                     return new BottomSpacerCell(Context, parent, Inflater);
                 case CellViewType.BadGoodEconomy:
                     return new BadGoodEconomyCell(Context, parent, Inflater);
-                case CellViewType.ContactsScreenCollapsed:
+                case CellViewType.ContactsScreenHeaderCollapsed:
                     return new ContactsScreenCollapsedCell(Context, parent, Inflater, _cellClickListener);
                 case CellViewType.ProviderAddressDetail:
                     return new ProviderAddressDetailCell(Context, parent, Inflater, null);
                 case CellViewType.ProviderFooter:
                     return new ProviderFooterCell(Context, parent, Inflater, null);
-                case CellViewType.ProviderLink:
+                case CellViewType.ProviderWebsiteLink:
                     return new ProviderLinkCell(Context, parent, Inflater, (ILinkListener)_cellClickListener);
-                case CellViewType.ProviderLinkEmailCall:
+                case CellViewType.ProviderEmailCall:
                     return new ProviderLinkEmailCallCell(Context, parent, Inflater, (IEmailOrCallCellListener)_cellClickListener);
                 case CellViewType.ProviderRelatieNumber:
                     return new ProviderRelatieNumberCell(Context, parent, Inflater, null);
                 case CellViewType.ProviderWebsiteButton:
                     return new ProviderWebsiteButtonCell(Context, parent, Inflater, (IWebButtonCellListener)_cellClickListener);
-                case CellViewType.ContactsScreenExpanded:
+                case CellViewType.ContactsScreenHeaderExpanded:
                     return new ContactsScreenExpandedCell(Context, parent, Inflater, _cellClickListener);
                 case CellViewType.ExpandCollapse:
                     return new ExpandCollapseCell(Context, parent, Inflater, _cellClickListener);
-                case CellViewType.ButtonCell:
+                case CellViewType.Button:
                     return new ButtonCell(Context, parent, Inflater, (IButtonCellListener)_cellClickListener);
-                case CellViewType.CheckListCell:
+                case CellViewType.ChecklistCellView:
                     return new CheckListCell(Context, parent, Inflater, _cellClickListener);
-                case CellViewType.MarginCell:
+                case CellViewType.Margin:
                     return new MarginCell(Context, parent, Inflater);
                 case CellViewType.PensionFundTooling:
                     return new PensionFundToolingCell(Context, parent, Inflater, (IWebButtonCellListener)_cellClickListener);

@@ -50,12 +50,12 @@ namespace Obvevan.Droid.Pensioen.Views.Cells
             _lblAmount.Text = data.Amount.ToNlString();
             // The question-mark button is hidden for the Own row, so only other owners can raise
             // the question-mark callback.
-            _imgBtnMeerInfo.Visibility = data.Owner == ViewOwner.Own ? ViewStates.Gone : ViewStates.Visible;
+            _imgBtnMeerInfo.Visibility = data.Owner == ViewOwner.Pensioenbedrag ? ViewStates.Gone : ViewStates.Visible;
             // Own and UwPensioenfondsen have their own dot drawables; every other owner falls
             // through to the default resource.
             var backgroundResource = data.Owner switch
             {
-                ViewOwner.Own => Resource.Drawable.circle_monthly_income_not_indexed,
+                ViewOwner.Pensioenbedrag => Resource.Drawable.circle_monthly_income_not_indexed,
                 ViewOwner.UwPensioenfondsen => Resource.Drawable.circle_monthly_income_state_old_age_pension,
                 _ => 2131230833,
             };

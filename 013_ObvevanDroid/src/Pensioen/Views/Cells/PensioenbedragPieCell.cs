@@ -43,12 +43,12 @@ namespace Obvevan.Droid.Pensioen.Views.Cells
             // the row background.
             switch (data.ViewOwner)
             {
-                case ViewOwner.Own:
+                case ViewOwner.Pensioenbedrag:
                     monthlyAmount = data.ExpectedMonthlyNet;
                     backgroundColor = new Color(Context.GetColor(2131099679));
                     _progressBar.UpdateColors(Context.GetColor(Resource.Color.card_monthly_income_pie_progress_indexed), Context.GetColor(Resource.Color.card_monthly_income_pie_background));
                     break;
-                case ViewOwner.StateOldAgePension:
+                case ViewOwner.UwAow:
                     monthlyAmount = data.StatePensionMonthlyNet;
                     _progressBar.UpdateColors(Context.GetColor(Resource.Color.card_monthly_income_indexed), Context.GetColor(Resource.Color.card_monthly_income_pie_background));
                     break;
@@ -65,7 +65,7 @@ namespace Obvevan.Droid.Pensioen.Views.Cells
             _lyt.SetBackgroundColor(backgroundColor);
 
             // Show progress on cell
-            _progressBar.UpdateProgress(data.UwPensioenfondsenPercentage, true, 1000, data.ViewOwner is ViewOwner.Own or ViewOwner.StateOldAgePension);
+            _progressBar.UpdateProgress(data.UwPensioenfondsenPercentage, true, 1000, data.ViewOwner is ViewOwner.Pensioenbedrag or ViewOwner.UwAow);
             _lblAmount.Text = monthlyAmount.ToNlString();
         }
     }

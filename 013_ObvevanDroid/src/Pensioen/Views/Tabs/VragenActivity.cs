@@ -75,7 +75,7 @@ namespace Obvevan.Droid.Pensioen.Views.Tabs
                 return;
             }
 
-            if (item.NavigateTo == NavTo.NAVTO_WEBSITE)
+            if (item.NavigateTo == NavTo.Website)
             {
                 try
                 {
