@@ -49,7 +49,7 @@ namespace Obvevan.Droid.Pensioen.Views.Base
 		{
 			base.SubscribeListeners();
           
-			// Replacing Items triggers a full reload; single rows are reloaded through
+			// Replacing Items triggers a full reload; rows inserted, removed or changed come through
 			// OnListUpdate.
 			PropertyChangedListeners.Listen(() => ViewModel.Items, OnItemsChanged);
 			PropertyChangedListeners.Listen(() => ViewModel.OnListUpdate, () =>
