@@ -78,6 +78,8 @@ namespace Obvevan
             containerRegistry.RegisterForNavigation<CollectionScreen>();
             containerRegistry.RegisterForNavigation<QRCodeScanningPage>();
             containerRegistry.RegisterForNavigation<TACCodeScreen>();
+            containerRegistry.RegisterForNavigation<CardViewDetail>();
+            containerRegistry.RegisterForNavigation<Consent>();
             containerRegistry.Register<IApiCallService, Services.ApiCallService>();
             containerRegistry.Register<IDisplayMessageService, Services.DisplayMessageService>();
             // The view models that are not built by the container ask Forms for these two.

@@ -21,7 +21,11 @@ namespace Obvevan.ViewModels
             OpenCamera = new DelegateCommand(() => ShowPopUp(() => DisplayQRCodePopUp = true));
             HidePopupCommand = new DelegateCommand(HidePopups);
             ScanQRCodeCommand = new DelegateCommand(OpenCodeScreen);
-            StartAppWithoutInviteCommand = new DelegateCommand(OpenCodeScreen);
+            StartAppWithoutInviteCommand = new DelegateCommand(() =>
+            {
+                DataModels.Instance.FingerprintRequest.IsAppWithoutInvite = true;
+                OpenCodeScreen();
+            });
         }
 
         public DelegateCommand CloseCommand { get; }
@@ -51,16 +55,16 @@ namespace Obvevan.ViewModels
         private bool _showOverlay;
         public bool ShowOverlay { get { return _showOverlay; } set { SetProperty(ref _showOverlay, value); } }
 
-        private string _qRCodeButtonPopupText = "Scan de QR-code";
+        private string _qRCodeButtonPopupText;
         public string QRCodeButtonPopupText { get { return _qRCodeButtonPopupText; } set { SetProperty(ref _qRCodeButtonPopupText, value); } }
 
-        private string _sessionTypeInfoButtonContent = "Sluiten";
+        private string _sessionTypeInfoButtonContent;
         public string SessionTypeInfoButtonContent { get { return _sessionTypeInfoButtonContent; } set { SetProperty(ref _sessionTypeInfoButtonContent, value); } }
 
         private string _qRCodeImage = "QRCodeInfo.png";
         public string QRCodeImage { get { return _qRCodeImage; } set { SetProperty(ref _qRCodeImage, value); } }
 
-        private string _qRCodePopupContent = "Scan de QR-code die je van de website of je adviseur hebt gekregen.";
+        private string _qRCodePopupContent;
         public string QRCodePopupContent { get { return _qRCodePopupContent; } set { SetProperty(ref _qRCodePopupContent, value); } }
 
         private string _qRContent = "";
@@ -69,7 +73,7 @@ namespace Obvevan.ViewModels
         private string _qRTitle = "";
         public string QRTitle { get { return _qRTitle; } set { SetProperty(ref _qRTitle, value); } }
 
-        private string _sessionTypeInfoPopUpTitle = "Ben je uitgenodigd?";
+        private string _sessionTypeInfoPopUpTitle;
         public string SessionTypeInfoPopUpTitle { get { return _sessionTypeInfoPopUpTitle; } set { SetProperty(ref _sessionTypeInfoPopUpTitle, value); } }
 
         private void ShowPopUp(System.Action show)
