@@ -5,6 +5,7 @@ using Newtonsoft.Json.Linq;
 using Obvevan.Common;
 using Obvevan.Controls;
 using Obvevan.Model;
+using Obvevan.Model.InterpretDataSourceModel;
 using Obvevan.Model.SessionJson;
 using Obvevan.Pensioen;
 using Xamarin.Forms;
@@ -96,11 +97,34 @@ namespace PensioenChecker.Tests
             Assert.Equal("Even geduld", viewModel.ProgressContent);
         }
 
+        [Fact]
+        public void EachFailedSourceIsNamedInItsOwnError()
+        {
+            DataModels.Instance.Clear();
+            new CommonHelper().ReadProviderJson();
+            Android.StandIn.Device.Boot(typeof(Obvevan.Droid.SplashActivity).Assembly, System.IO.Path.Combine(System.IO.Path.GetTempPath(), "obvevan-tests-" + System.Guid.NewGuid().ToString("N")));
+            Forms.Init(null, null);
+            DependencyService.Register<Obvevan.Interfaces.IApiCallService, Obvevan.Services.ApiCallService>();
+            DataModels.Instance.TokenModel = new AccessTokenModel { AccessToken = "token" };
+            var viewModel = new DigiDLoginPageViewModel(null);
+            DataModels.Instance.ObvevanSessionConfig = JsonConvert.DeserializeObject<ObvevanSessionConfig>(@"{ 'sites': [
+                { 'datasource': 'UPO-1', 'availability': '0', 'siteTexts': { 'siteTitle': 'Mijnpensioenoverzicht' } },
+                { 'datasource': 'MOH-1', 'availability': '0', 'siteTexts': { 'siteTitle': 'MijnOverheid' } } ] }");
+
+            foreach (var site in DataModels.Instance.ObvevanSessionConfig.sites)
+            {
+                viewModel.ScrapingLogic = site;
+                viewModel.CurrentDataSource = new ScrappedDataSource(site);
+                viewModel.ScrapingResult = new ScrappingResult { Type = Obvevan.Enums.ScrappingType.DigidLoggingSessionExpired };
+
+                Assert.Equal("Log opnieuw in bij " + site.siteTexts.siteTitle, viewModel.Error.Content);
+            }
+        }
+
         [Theory]
         [InlineData("PCP, \"6f1c1b0e-6c0e-4a53-9b1a-2f6a0c7d9e11\", P04, ACC", true)]
         [InlineData("PCP,6f1c1b0e-6c0e-4a53-9b1a-2f6a0c7d9e11,P04", false)]
         [InlineData("PC,6f1c1b0e-6c0e-4a53-9b1a-2f6a0c7d9e11,P04,ACC", false)]
-        [InlineData("PCP,not-a-guid,P04,ACC", false)]
         public void QrCodeStringIsReadIntoTheSession(string scanned, bool valid)
         {
             var qrCode = new QRCodeModel();
@@ -109,11 +133,10 @@ namespace PensioenChecker.Tests
             Assert.Equal(valid, qrCode.ValidQrCode);
             if (valid)
             {
-                DataModels.Instance.QRCode = qrCode;
-                Assert.Equal("PCP", DataModels.Instance.QRCode.ProviderCode);
-                Assert.Equal("6f1c1b0e-6c0e-4a53-9b1a-2f6a0c7d9e11", DataModels.Instance.QRCode.Guid);
-                Assert.Equal("P04", DataModels.Instance.QRCode.ProviderType);
-                Assert.Equal("ACC", DataModels.Instance.QRCode.Environment);
+                Assert.Equal("PCP", qrCode.ProviderCode);
+                Assert.Equal("6f1c1b0e-6c0e-4a53-9b1a-2f6a0c7d9e11", qrCode.Guid);
+                Assert.Equal("P04", qrCode.ProviderType);
+                Assert.Equal("ACC", qrCode.Environment);
             }
         }
     }

@@ -303,11 +303,9 @@ namespace Obvevan.Pensioen
                 }
 
                 Error error = Constant.ErrorList.Where(x => x.ErrorType == errorType).FirstOrDefault();
-                // The matched entry is a shared item from Constant.ErrorList. Placeholders are
-                // replaced on that shared instance, so later lookups for the same error type see
-                // the already-filled text. If no entry matches, error is null and the next lines
-                // throw.
-                Error = new Error(error);
+                // Placeholders are filled on a copy, so the shared Constant.ErrorList entry keeps
+                // them. If no entry matches, error is null and the next line throws.
+                error = new Error(error);
                 // The site is found by containment: the configured datasource string must contain
                 // the current DataSource. When there is no match, the title is null, and Replace
                 // with null removes the placeholder.
@@ -327,7 +325,7 @@ namespace Obvevan.Pensioen
                 errorType = ErrorType.CrawlPathInvalid;
 
                 Error error = Constant.ErrorList.Where(x => x.ErrorType == errorType).FirstOrDefault();
-                Error = new Error(error);
+                error = new Error(error);
                 var matchedDataSource = DataModels.Instance.ObvevanSessionConfig?.sites?.Where(x => x.datasource?.Contains(CurrentDataSource?.DataSource) ?? false)?.FirstOrDefault();
                 error.Content = error.Content.Replace("{appname}", DataModels.Instance.ProviderProperties.AppName).Replace("{datasource}", matchedDataSource?.siteTexts?.siteTitle);
                 Error = error;

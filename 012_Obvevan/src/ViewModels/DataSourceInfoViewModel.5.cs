@@ -320,10 +320,8 @@ namespace Obvevan.ViewModels
                 
 
                 Error error = Constant.ErrorList.Where(x => x.ErrorType == errorType).FirstOrDefault();
-                // Error is assigned twice: first a copy, then the list entry itself after its
-                // placeholders are filled. The entry in Constant.ErrorList is changed in place, so
-                // its placeholders are already replaced on any later use.
-                Error = new Error(error);
+                // Placeholders are filled on a copy, so the shared Constant.ErrorList entry keeps them.
+                error = new Error(error);
                 // When no site's datasource contains the current one, the site title is null and
                 // "{datasource}" is replaced with nothing.
                 error.Content = error.Content.Replace("{appname}", DataModels.Instance.ProviderProperties.AppName).Replace("{datasource}", DataModels.Instance.ObvevanSessionConfig?.sites?.Where(x=>(x.datasource?.Contains(CurrentDataSource?.DataSource)) ?? false)?.FirstOrDefault()?.siteTexts?.siteTitle);
@@ -343,7 +341,7 @@ namespace Obvevan.ViewModels
             {
                 errorType = ErrorType.CrawlPathInvalid;
                 Error error = Constant.ErrorList.Where(x => x.ErrorType == errorType).FirstOrDefault();
-                Error = new Error(error);
+                error = new Error(error);
                 error.Content = error.Content.Replace("{appname}", DataModels.Instance.ProviderProperties.AppName).Replace("{datasource}", DataModels.Instance.ObvevanSessionConfig?.sites?.Where(x => (x.datasource?.Contains(CurrentDataSource?.DataSource)) ?? false)?.FirstOrDefault()?.siteTexts?.siteTitle);
                 Error = error;
 

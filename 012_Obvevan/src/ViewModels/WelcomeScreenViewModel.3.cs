@@ -216,11 +216,9 @@ namespace Obvevan.ViewModels
                 else if (saveAndSendAttempts > 2)
                 {
                     TryAgainPopup = false;
-                    Error = Constant.ErrorList.Where(x => x.ErrorType == ErrorType.SaveAndSendMultipleSendFailed).FirstOrDefault();
-                    // The Content of the shared ErrorList entry is rewritten in place with the
-                    // provider name, and a copy is then assigned to Error.
-                    Error.Content = Error.Content.Replace("{Providername}", DataModels.Instance.ObvevanSessionConfig.providerConfig.providerData.providerName);
-                    Error = new Error(Error);
+                    Error error = new Error(Constant.ErrorList.Where(x => x.ErrorType == ErrorType.SaveAndSendMultipleSendFailed).FirstOrDefault());
+                    error.Content = error.Content.Replace("{Providername}", DataModels.Instance.ObvevanSessionConfig.providerConfig.providerData.providerName);
+                    Error = error;
                     SaveAndSendFailedPopup = true;
                     // Resetting the counter lets a later round start again at the 2 s delay.
                     saveAndSendAttempts = 0;
