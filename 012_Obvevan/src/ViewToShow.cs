@@ -7,9 +7,6 @@ namespace Obvevan
     {
         MainPage,
         Initializing,
-        DigiD,
-        // The names the Android head passes.
-        ObvevanInitializer = Initializing,
-        Digid = DigiD
+        DigiD
     }
 }

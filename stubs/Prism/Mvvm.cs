@@ -62,9 +62,8 @@ namespace Prism.Mvvm
             {
                 return;
             }
-            bindable.BindingContext = Application.Current is PrismApplicationBase app
-                ? app.Container.Resolve(viewModelType, new DependencyOverride<INavigationService>(new PageNavigationService(app.Container, bindable as Page)))
-                : Activator.CreateInstance(viewModelType);
+            var app = (PrismApplicationBase)Application.Current;
+            bindable.BindingContext = app.Container.Resolve(viewModelType, new DependencyOverride<INavigationService>(new PageNavigationService(app.Container, bindable as Page)));
         }
     }
 }

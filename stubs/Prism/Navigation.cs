@@ -56,10 +56,10 @@ namespace Prism.Navigation
         public async Task NavigateAsync(string name, INavigationParameters parameters = null, bool? useModalNavigation = null, bool animated = true)
         {
             parameters = parameters ?? new NavigationParameters();
-            var target = (Page)_container.Resolve<object>(name.Trim('/'));
+            var target = (Page)_container.Resolve<object>(name);
             (target.BindingContext as INavigatingAware)?.OnNavigatingTo(parameters);
             var current = Page ?? Application.Current.MainPage;
-            if (current == null || name.StartsWith("/"))
+            if (current == null)
             {
                 Application.Current.MainPage = target;
             }

@@ -17,8 +17,6 @@ namespace Obvevan.Controls
         public static readonly BindableProperty RadiusProperty =
             BindableProperty.CreateAttached("Radius", typeof(double), typeof(ShadowEffect), 0d);
 
-        public static bool GetHasShadow(BindableObject view) => (bool)view.GetValue(HasShadowProperty);
-
         public static double GetElevation(BindableObject view) => (double)view.GetValue(ElevationProperty);
 
         public static double GetRadius(BindableObject view) => (double)view.GetValue(RadiusProperty);

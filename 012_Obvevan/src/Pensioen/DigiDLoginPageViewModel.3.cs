@@ -147,7 +147,7 @@ namespace Obvevan.Pensioen
                 var nextDataSourceToScrap = CurrentScrappedPerson.ScrappedDataSourceList
                     .Where(x => !x.IsScrapped && !x.IsSkippedUnAvailableDataSource).FirstOrDefault();
 
-                // With the AllDataSource option the block runs even when nothing is left, so the
+                // With the ClientAndPartner option the block runs even when nothing is left, so the
                 // accordion title and the popup check still happen at the end of the list.
                 if ((nextDataSourceToScrap != null) ||
                     (nextDataSourceToScrap == null && CurrentScrappedPerson.ScrappingOption == ScrappingOption.ClientAndPartner))

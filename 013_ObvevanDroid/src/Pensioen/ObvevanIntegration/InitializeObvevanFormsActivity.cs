@@ -60,7 +60,7 @@ namespace Obvevan.Droid.Pensioen.ObvevanIntegration
             // Forms must be initialised before LoadApplication creates the App.
             Forms.Init(this, bundle);
 
-            LoadApplication(new App(ViewToShow.ObvevanInitializer, new AndroidInitializer(this)));
+            LoadApplication(new App(ViewToShow.Initializing, new AndroidInitializer(this)));
 
             SetCertificatePinningValidation();
 

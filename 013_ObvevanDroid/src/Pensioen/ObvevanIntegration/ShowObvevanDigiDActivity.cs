@@ -28,7 +28,7 @@ namespace Obvevan.Droid.Pensioen.ObvevanIntegration
             base.OnCreate(bundle);
 
             Forms.Init(this, bundle);
-            DigiDApp = new App(ViewToShow.Digid, new AndroidInitializer(this));
+            DigiDApp = new App(ViewToShow.DigiD, new AndroidInitializer(this));
             LoadApplication(DigiDApp);
 
             Window.SetSoftInputMode(SoftInput.AdjustResize);
