@@ -23,15 +23,15 @@ namespace PensioenChecker.Tests
               { 'titleOne': 'Persoon', 'titleMultiple': 'Personen', 'emptyText': 'Geen personen', 'sectionVisibility': 'always',
                 'lists': [ { 'listType': 'Persons', 'listTitle': 'FullName', 'listVisibility': 'always',
                   'listVariables': {
-                    'DateOfBirth': { 'orderNo': 2, 'dataType': 'date', 'title': 'Geboortedatum' },
-                    'Initials': { 'orderNo': 1, 'dataType': 'string', 'title': 'Voorletters' },
-                    'SocialSecurityNumber': { 'orderNo': 3, 'dataType': 'string', 'title': 'BSN', 'excluded': true } } } ] },
+                    'DateOfBirth': { 'orderNo': 2, 'dataType': 'date', 'title': 'Geboortedatum', 'displayRule': '', 'excluded': false },
+                    'Initials': { 'orderNo': 1, 'dataType': 'string', 'title': 'Voorletters', 'displayRule': '', 'excluded': false },
+                    'SocialSecurityNumber': { 'orderNo': 3, 'dataType': 'string', 'title': 'BSN', 'displayRule': '', 'excluded': true } } } ] },
               { 'titleOne': 'Pensioen', 'titleMultiple': 'Pensioenen', 'sectionVisibility': 'always',
                 'lists': [ { 'listType': 'Pensions.PensionDetails', 'listTitle': 'Provider', 'listVisibility': 'always',
-                  'listVariables': { 'Owner': { 'orderNo': 1, 'dataType': 'string', 'title': 'Eigenaar' } } } ] },
+                  'listVariables': { 'Owner': { 'orderNo': 1, 'dataType': 'string', 'title': 'Eigenaar', 'displayRule': '', 'excluded': false } } } ] },
               { 'titleOne': 'Schuld', 'titleMultiple': 'Schulden', 'sectionVisibility': 'filtered',
                 'lists': [ { 'listType': 'Loans', 'listTitle': 'Lender', 'listVisibility': 'always',
-                  'listVariables': { 'Amount': { 'orderNo': 1, 'dataType': 'string', 'title': 'Bedrag' } } } ] } ] } } }";
+                  'listVariables': { 'Amount': { 'orderNo': 1, 'dataType': 'string', 'title': 'Bedrag', 'displayRule': '', 'excluded': false } } } ] } ] } } }";
 
         private const string Inventory = @"{
             'Persons': [ { 'ID': 'p1', 'FullName': 'J. Jansen', 'Initials': 'J.', 'DateOfBirth': '1960-05-01T00:00:00', 'SocialSecurityNumber': '123' } ],

@@ -19,20 +19,19 @@ namespace Obvevan.Common
             if (!label.Equals(default(KeyValuePair<string, JToken>)) && label.Value != null)
             {
                 Model.InterpretDataSourceModel.AccordianLabel accordianLabel = new Model.InterpretDataSourceModel.AccordianLabel();
-                // The entry is a variable name with its settings; a setting it lacks is left
-                // at its default.
+                // The entry is a variable name with its settings.
                 dynamic setting = label.Value;
                 accordianLabel.Name = label.Name;
-                accordianLabel.DataType = setting.dataType?.Value;
-                accordianLabel.Title = setting.title?.Value;
-                accordianLabel.DisplayRule = setting.displayRule?.Value;
+                accordianLabel.DataType = setting.dataType.Value;
+                accordianLabel.Title = setting.title.Value;
+                accordianLabel.DisplayRule = setting.displayRule.Value;
                 // A null value converts to false, but a string other than "true" or "false"
                 // throws.
-                accordianLabel.Excluded = Convert.ToBoolean(setting.excluded?.Value);
+                accordianLabel.Excluded = Convert.ToBoolean(setting.excluded.Value);
                 accordianLabel.VariableNames = setting.variableNames;
                 // Comes from the caller, not the entry, and is empty when no subtype is passed.
                 accordianLabel.Type = subType;
-                accordianLabel.Order = Convert.ToInt32(setting.orderNo?.Value);
+                accordianLabel.Order = Convert.ToInt32(setting.orderNo.Value);
 
                 accordianLabelList.AccordianLabels.Add(accordianLabel);
             }
