@@ -22,14 +22,12 @@ namespace Android.App
         public string Name { get; set; }
         public string Label { get; set; }
         public string Icon { get; set; }
-        public string RoundIcon { get; set; }
         public string Theme { get; set; }
         public bool Exported { get; set; }
         public bool NoHistory { get; set; }
         public LaunchMode LaunchMode { get; set; }
         public ConfigChanges ConfigurationChanges { get; set; }
         public ScreenOrientation ScreenOrientation { get; set; }
-        public SoftInput WindowSoftInputMode { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
@@ -39,8 +37,6 @@ namespace Android.App
         public string Label { get; set; }
         public string Icon { get; set; }
         public string Theme { get; set; }
-        public bool AllowBackup { get; set; }
-        public bool UsesCleartextTraffic { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
@@ -58,12 +54,7 @@ namespace Android.App
 
         public string[] Actions { get; }
         public string[] Categories { get; set; }
-        public string DataScheme { get; set; }
-        public string DataHost { get; set; }
-        public string DataPathPrefix { get; set; }
-        public string DataMimeType { get; set; }
         public int Priority { get; set; }
-        public bool AutoVerify { get; set; }
     }
 
     public partial class Application : ContextWrapper
@@ -78,8 +69,6 @@ namespace Android.App
         public override Context ApplicationContext => this;
 
         public virtual void OnCreate() { }
-
-        public virtual void OnTerminate() { }
 
         internal readonly List<IActivityLifecycleCallbacks> LifecycleCallbacks = new List<IActivityLifecycleCallbacks>();
 
@@ -127,8 +116,6 @@ namespace Android.App
 
         public bool IsFinishing { get; internal set; }
 
-        public bool IsDestroyed => State == ActivityState.Destroyed;
-
         public string Title { get; set; }
 
         public ComponentName ComponentName => new ComponentName(this, GetType());
@@ -164,8 +151,6 @@ namespace Android.App
         public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, Permission[] grantResults) { }
 
         public virtual void OnBackPressed() => Finish();
-
-        public virtual bool OnCreateOptionsMenu(IMenu menu) => false;
 
         public virtual bool OnOptionsItemSelected(IMenuItem item) => false;
 
@@ -238,8 +223,6 @@ namespace Android.App
         public virtual IBinder OnBind(Intent intent) => null;
 
         public virtual void OnDestroy() { }
-
-        public void StopSelf() => Device.StopService(new Intent(this, GetType()));
     }
 
     /// <summary>A dialog shown over its activity; the device screen lists the open ones.</summary>
@@ -301,8 +284,6 @@ namespace Android.App
         public T FindViewById<T>(int id) where T : View => ContentView().FindViewById<T>(id);
 
         public virtual void SetCancelable(bool flag) => CancelableFlag = flag;
-
-        public virtual void SetCanceledOnTouchOutside(bool cancel) { }
 
         public void SetOnShowListener(IDialogInterfaceOnShowListener listener) => _onShow = listener;
 
@@ -411,8 +392,6 @@ namespace Android.App
         public void Notify(int id, Notification notification) => Device.Notify(id, notification);
 
         public void Cancel(int id) => Device.CancelNotification(id);
-
-        public void CancelAll() => Device.CancelNotification(null);
     }
 
     [Flags]
@@ -442,8 +421,6 @@ namespace Android.OS
         public Bundle() { }
 
         public Bundle(Bundle other) { PutAll(other); }
-
-        public bool IsEmpty => _values.Count == 0;
 
         public int Size() => _values.Count;
 
@@ -475,10 +452,6 @@ namespace Android.OS
 
         public void PutBoolean(string key, bool value) => Put(key, value);
 
-        public void PutBundle(string key, Bundle value) => Put(key, value);
-
-        public void PutStringArray(string key, string[] value) => Put(key, value);
-
         public string GetString(string key) => Get(key)?.ToString();
 
         public string GetString(string key, string defaultValue) => GetString(key) ?? defaultValue;
@@ -492,10 +465,6 @@ namespace Android.OS
         public bool GetBoolean(string key) => GetBoolean(key, false);
 
         public bool GetBoolean(string key, bool defaultValue) => Get(key) is bool value ? value : defaultValue;
-
-        public Bundle GetBundle(string key) => Get(key) as Bundle;
-
-        public string[] GetStringArray(string key) => Get(key) as string[];
     }
 
     public enum BuildVersionCodes
@@ -529,16 +498,11 @@ namespace Android
     {
         public static partial class Permission
         {
-            public const string AccessNetworkState = "android.permission.ACCESS_NETWORK_STATE";
             public const string Camera = "android.permission.CAMERA";
             public const string Internet = "android.permission.INTERNET";
             public const string ReadExternalStorage = "android.permission.READ_EXTERNAL_STORAGE";
             public const string WriteExternalStorage = "android.permission.WRITE_EXTERNAL_STORAGE";
-            public const string ReceiveSms = "android.permission.RECEIVE_SMS";
-            public const string ReadSms = "android.permission.READ_SMS";
             public const string PostNotifications = "android.permission.POST_NOTIFICATIONS";
-            public const string AccessFineLocation = "android.permission.ACCESS_FINE_LOCATION";
-            public const string AccessCoarseLocation = "android.permission.ACCESS_COARSE_LOCATION";
         }
     }
 }

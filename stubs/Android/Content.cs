@@ -33,10 +33,6 @@ namespace Android.Content
 
         public virtual Java.IO.File FilesDir => Device.Dir("files");
 
-        public virtual Java.IO.File CacheDir => Device.Dir("cache");
-
-        public virtual Java.IO.File GetExternalFilesDir(string type) => Device.Dir("sdcard/Android/data/" + PackageName + "/files");
-
         public Android.Graphics.Color GetColor(int id) => Resources.GetColor(id);
 
         public string GetString(int id) => Resources.GetString(id);
@@ -49,8 +45,6 @@ namespace Android.Content
 
         public virtual bool StopService(Intent service) => Device.StopService(service);
 
-        public virtual void SendBroadcast(Intent intent) => Device.Record("broadcast " + intent);
-
         public virtual Java.Lang.Object GetSystemService(string name) => Device.SystemService(name);
 
         public virtual ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode) => SharedPreferences.Open(name);
@@ -58,7 +52,6 @@ namespace Android.Content
 
     public partial class ContextWrapper : Context
     {
-
         public ContextWrapper(Context baseContext) { BaseContext = baseContext; }
 
         public Context BaseContext { get; private set; }
@@ -145,8 +138,6 @@ namespace Android.Content
         Bundle Extras_() => _extras ?? (_extras = new Bundle());
 
         public Intent SetData(Android.Net.Uri data) { Data = data; return this; }
-
-        public Intent SetType(string type) { Type = type; return this; }
 
         public Intent SetDataAndType(Android.Net.Uri data, string type) { Data = data; Type = type; return this; }
 
@@ -420,8 +411,6 @@ namespace Android.Content.PM
         public string VersionName { get; set; }
 
         public int VersionCode { get; set; }
-
-        public long LongVersionCode => VersionCode;
     }
 
     public partial class PackageManager : Java.Lang.Object
@@ -485,8 +474,6 @@ namespace Android.Content.Res
         }
 
         public float GetDimension(int id) => 16 * DisplayMetrics.Density;
-
-        public int GetDimensionPixelSize(int id) => (int)GetDimension(id);
 
         public Android.Graphics.Drawables.Drawable GetDrawable(int id) => new Android.Graphics.Drawables.Drawable { ResourceId = id };
 

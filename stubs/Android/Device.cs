@@ -74,8 +74,6 @@ namespace Android.StandIn
         /// <summary>Intents that went to other apps (browser, mail, dialer, share, store).</summary>
         public static List<Intent> OutsideIntents { get; } = new List<Intent>();
 
-        public static IReadOnlyDictionary<int, Notification> Notifications => new Dictionary<int, Notification>(Posted);
-
         public static List<Exception> Crashes { get; } = new List<Exception>();
 
         /// <summary>

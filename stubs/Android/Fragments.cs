@@ -65,17 +65,11 @@ namespace Android.Support.V4.App
 
         public FragmentManager FragmentManager { get; internal set; }
 
-        public FragmentManager ChildFragmentManager => _children ?? (_children = new FragmentManager(Activity, this));
-
-        public Fragment ParentFragment => FragmentManager?.Parent;
-
         public string Tag { get; internal set; }
 
         public int Id => ContainerId;
 
         public bool IsAdded => State >= ActivityState.Created;
-
-        public bool IsResumed => State == ActivityState.Resumed;
 
         public bool IsHidden { get; internal set; }
 
@@ -83,23 +77,13 @@ namespace Android.Support.V4.App
 
         public bool IsRemoving { get; internal set; }
 
-        public bool IsDetached => State == ActivityState.None;
-
-        public bool RetainInstance { get; set; }
-
-        public bool UserVisibleHint { get; set; } = true;
-
         public Resources Resources => Activity?.Resources ?? Resources.System;
 
         public LayoutInflater LayoutInflater => LayoutInflater.From(Activity);
 
         public FragmentActivity RequireActivity() => Activity ?? throw new InvalidOperationException("Fragment " + this + " not attached to an activity.");
 
-        public Context RequireContext() => RequireActivity();
-
         public string GetString(int resId) => Resources.GetString(resId);
-
-        public void SetHasOptionsMenu(bool hasMenu) { }
 
         public virtual void OnAttach(Context context) { }
 
@@ -261,17 +245,11 @@ namespace Android.Support.V4.App
 
         public IList<Fragment> Fragments => _added.ToList();
 
-        public int BackStackEntryCount => _backStack.Count;
-
-        public IBackStackEntry GetBackStackEntryAt(int index) => _backStack[index];
-
         public event EventHandler BackStackChanged;
 
         public FragmentTransaction BeginTransaction() => new BackStackRecord(this);
 
         public Fragment FindFragmentByTag(string tag) => _added.LastOrDefault(f => f.Tag == tag);
-
-        public Fragment FindFragmentById(int id) => _added.LastOrDefault(f => f.ContainerId == id);
 
         public bool ExecutePendingTransactions()
         {
@@ -642,8 +620,6 @@ namespace Android.Support.V4.App
 
         public virtual int Show(FragmentTransaction transaction, string tag) => transaction.Add(this, tag).Commit();
 
-        public virtual void ShowNow(FragmentManager manager, string tag) => manager.BeginTransaction().Add(this, tag).CommitNow();
-
         public virtual void Dismiss()
         {
             if (_dismissing)
@@ -661,8 +637,6 @@ namespace Android.Support.V4.App
                 _dismissing = false;
             }
         }
-
-        public void DismissAllowingStateLoss() => Dismiss();
 
         public virtual void OnCancel(IDialogInterface dialog) { }
 
@@ -739,10 +713,6 @@ namespace Android.Support.V7.App
 
         public void SetDisplayShowTitleEnabled(bool showTitle) { }
 
-        public void SetHomeButtonEnabled(bool enabled) { }
-
-        public void SetHomeAsUpIndicator(int resId) { }
-
         public void Hide() => Showing = false;
 
         public void Show() => Showing = true;
@@ -766,8 +736,6 @@ namespace Android.Support.V7.App
 
         /// <summary>The toolbar's up arrow; with no parent activity named there is nowhere to go up to.</summary>
         public virtual bool OnSupportNavigateUp() => false;
-
-        public void SupportInvalidateOptionsMenu() { }
     }
 
     public partial class AppCompatDialog : Dialog
@@ -794,8 +762,6 @@ namespace Android.Support.Design.Widget
         public BottomSheetDialog(Context context) : base(context) { }
 
         public BottomSheetDialog(Context context, int theme) : base(context, theme) { }
-
-        public BottomSheetBehavior Behavior => BottomSheetBehavior.From(ContentView());
     }
 
     public partial class BottomSheetDialogFragment : Android.Support.V7.App.AppCompatDialogFragment
@@ -811,11 +777,9 @@ namespace Android.Support.Design.Widget
     public partial class BottomSheetBehavior : Java.Lang.Object
     {
         public const int StateDragging = 1;
-        public const int StateSettling = 2;
         public const int StateExpanded = 3;
         public const int StateCollapsed = 4;
         public const int StateHidden = 5;
-        public const int StateHalfExpanded = 6;
 
         static readonly System.Runtime.CompilerServices.ConditionalWeakTable<View, BottomSheetBehavior> Behaviors =
             new System.Runtime.CompilerServices.ConditionalWeakTable<View, BottomSheetBehavior>();
@@ -844,12 +808,6 @@ namespace Android.Support.Design.Widget
             }
         }
 
-        public int PeekHeight { get; set; }
-
-        public bool Hideable { get; set; }
-
-        public bool SkipCollapsed { get; set; }
-
         public void SetBottomSheetCallback(BottomSheetCallback callback)
         {
             _callbacks.Clear();
@@ -858,8 +816,6 @@ namespace Android.Support.Design.Widget
                 _callbacks.Add(callback);
             }
         }
-
-        public void AddBottomSheetCallback(BottomSheetCallback callback) => _callbacks.Add(callback);
 
         public abstract partial class BottomSheetCallback : Java.Lang.Object
         {

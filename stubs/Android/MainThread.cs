@@ -222,7 +222,5 @@ namespace Android.OS
             Android.StandIn.Device.Loop.Post(action, delayMillis);
             return true;
         }
-
-        public void RemoveCallbacks(Action action) => Android.StandIn.Device.Loop.Remove(action);
     }
 }

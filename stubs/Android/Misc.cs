@@ -34,23 +34,17 @@ namespace Android.Graphics
         public byte G => (byte)(_argb >> 8);
         public byte B => (byte)_argb;
 
-        public int ToArgb() => _argb;
-
         public static implicit operator int(Color color) => color._argb;
 
         public static Color Argb(int alpha, int red, int green, int blue) => new Color(red, green, blue, alpha);
 
         public static Color Rgb(int red, int green, int blue) => new Color(red, green, blue);
 
-        public static Color ParseColor(string colorString) =>
-            new Color(unchecked((int)(uint.Parse(colorString.TrimStart('#'), NumberStyles.HexNumber) | (colorString.Length <= 7 ? 0xFF000000 : 0))));
-
         public static Color Transparent => new Color(0);
         public static Color White => new Color(unchecked((int)0xFFFFFFFF));
         public static Color Black => new Color(unchecked((int)0xFF000000));
         public static Color DarkGray => new Color(unchecked((int)0xFF444444));
         public static Color Gray => new Color(unchecked((int)0xFF888888));
-        public static Color LightGray => new Color(unchecked((int)0xFFCCCCCC));
         public static Color Red => new Color(unchecked((int)0xFFFF0000));
         public static Color Green => new Color(unchecked((int)0xFF00FF00));
         public static Color Blue => new Color(unchecked((int)0xFF0000FF));
@@ -63,7 +57,6 @@ namespace Android.Graphics
 
     public partial class Paint : Java.Lang.Object
     {
-
         public Paint(PaintFlags flags) { Flags = flags; }
 
         public PaintFlags Flags { get; set; }
@@ -82,15 +75,12 @@ namespace Android.Graphics
 
         public partial class Style : Java.Lang.Object
         {
-            public static readonly Style Fill = new Style();
             public static readonly Style Stroke = new Style();
-            public static readonly Style FillAndStroke = new Style();
         }
     }
 
     public partial class RectF : Java.Lang.Object
     {
-
         public RectF(float left, float top, float right, float bottom) { Set(left, top, right, bottom); }
 
         public float Left, Top, Right, Bottom;
@@ -109,15 +99,11 @@ namespace Android.Graphics
         public void DrawOval(RectF oval, Paint paint) { }
 
         public void DrawArc(RectF oval, float startAngle, float sweepAngle, bool useCenter, Paint paint) { }
-
-        public void DrawCircle(float cx, float cy, float radius, Paint paint) { }
     }
 
     public partial class Outline : Java.Lang.Object
     {
         public void SetRoundRect(int left, int top, int right, int bottom, float radius) { }
-
-        public void SetRect(int left, int top, int right, int bottom) { }
     }
 }
 
@@ -126,12 +112,6 @@ namespace Android.Graphics.Drawables
     public partial class Drawable : Java.Lang.Object
     {
         public int ResourceId { get; set; }
-
-        public void SetBounds(int left, int top, int right, int bottom) { }
-
-        public int IntrinsicWidth => 24;
-
-        public int IntrinsicHeight => 24;
     }
 
     public partial class ColorDrawable : Drawable
@@ -150,8 +130,6 @@ namespace Android.Graphics.Drawables
         public void SetCornerRadius(float radius) => CornerRadius = radius;
 
         public void SetColor(int argb) => Color = new Color(argb);
-
-        public void SetStroke(int width, Color color) { }
     }
 
     public partial class ShapeDrawable : Drawable
@@ -176,7 +154,6 @@ namespace Android.Graphics.Drawables.Shapes
 
 namespace Android.Util
 {
-
     public enum ComplexUnitType { Px = 0, Dip = 1, Sp = 2, Pt = 3 }
 
     public partial class DisplayMetrics : Java.Lang.Object
@@ -190,10 +167,6 @@ namespace Android.Util
         public int DensityDpi { get; set; }
 
         public float ScaledDensity { get; set; }
-
-        public float Xdpi => DensityDpi;
-
-        public float Ydpi => DensityDpi;
     }
 
     /// <summary>The device's log: lines go to logcat.txt in the device folder.</summary>
@@ -207,7 +180,6 @@ namespace Android.Util
 
         static string Format(string format, object[] args) => args == null || args.Length == 0 ? format : string.Format(format, args);
 
-        public static int Verbose(string tag, string msg) => Write("V", tag, msg);
         public static int Debug(string tag, string msg) => Write("D", tag, msg);
         public static int Debug(string tag, string format, params object[] args) => Write("D", tag, Format(format, args));
         public static int Info(string tag, string msg) => Write("I", tag, msg);
@@ -216,7 +188,6 @@ namespace Android.Util
         public static int Warn(string tag, string format, params object[] args) => Write("W", tag, Format(format, args));
         public static int Error(string tag, string msg) => Write("E", tag, msg);
         public static int Error(string tag, string format, params object[] args) => Write("E", tag, Format(format, args));
-        public static int Wtf(string tag, string msg) => Write("F", tag, msg);
     }
 }
 
@@ -305,27 +276,18 @@ namespace Android.Net
 
         System.Uri Parsed => System.Uri.TryCreate(_text, UriKind.Absolute, out var uri) ? uri : null;
 
-        public string Scheme => _text.Contains(':') ? _text.Substring(0, _text.IndexOf(':')) : null;
-
         public string Host => Parsed?.Host;
 
         public string Path => Parsed?.AbsolutePath;
 
         public string Query => Parsed?.Query.TrimStart('?');
 
-        public string GetQueryParameter(string key) =>
-            System.Web.HttpUtility.ParseQueryString(Parsed?.Query ?? "").Get(key);
-
         public override string ToString() => _text;
     }
 
     public partial class NetworkInfo : Java.Lang.Object
     {
-        public bool IsConnected => Device.NetworkOn;
-
         public bool IsConnectedOrConnecting => Device.NetworkOn;
-
-        public bool IsAvailable => Device.NetworkOn;
     }
 
     public partial class ConnectivityManager : Java.Lang.Object
@@ -372,10 +334,6 @@ namespace Android.Views.Animations
 
         public long Duration { get; set; }
 
-        public long StartOffset { get; set; }
-
-        public bool FillAfter { get; set; }
-
         public IInterpolator Interpolator { get; set; }
     }
 
@@ -421,9 +379,6 @@ namespace Android.Animation
         object[] _values;
 
         public static ObjectAnimator OfFloat(Java.Lang.Object target, string propertyName, params float[] values) =>
-            new ObjectAnimator { _target = target, _property = propertyName, _values = values.Cast<object>().ToArray() };
-
-        public static ObjectAnimator OfInt(Java.Lang.Object target, string propertyName, params int[] values) =>
             new ObjectAnimator { _target = target, _property = propertyName, _values = values.Cast<object>().ToArray() };
 
         public override ValueAnimator SetDuration(long duration)
@@ -540,21 +495,11 @@ namespace Java.IO
 
         public string AbsolutePath => System.IO.Path.GetFullPath(Path);
 
-        public string CanonicalPath => AbsolutePath;
-
         public string Name => System.IO.Path.GetFileName(Path.TrimEnd('/'));
 
         public string Parent => System.IO.Path.GetDirectoryName(AbsolutePath);
 
-        public File ParentFile => Parent == null ? null : new File(Parent);
-
         public bool Exists() => System.IO.File.Exists(Path) || Directory.Exists(Path);
-
-        public bool IsDirectory => Directory.Exists(Path);
-
-        public bool IsFile => System.IO.File.Exists(Path);
-
-        public bool CanRead() => Exists();
 
         public long Length() => System.IO.File.Exists(Path) ? new FileInfo(Path).Length : 0;
 
@@ -582,18 +527,6 @@ namespace Java.IO
             Directory.CreateDirectory(Path);
             return true;
         }
-
-        public bool Mkdirs()
-        {
-            if (Exists())
-            {
-                return false;
-            }
-            Directory.CreateDirectory(Path);
-            return true;
-        }
-
-        public File[] ListFiles() => IsDirectory ? Directory.GetFileSystemEntries(Path).Select(p => new File(p)).ToArray() : null;
 
         public override string ToString() => Path;
     }
@@ -641,8 +574,6 @@ namespace Java.Util
 
         public string Country { get; }
 
-        public string DisplayLanguage => CultureInfo.GetCultureInfo(Language).DisplayName;
-
         public override string ToString() => string.IsNullOrEmpty(Country) ? Language : Language + "_" + Country;
     }
 }
@@ -655,9 +586,7 @@ namespace Java.Util.Concurrent
 
         TimeUnit(long millis) { _millis = millis; }
 
-        public static readonly TimeUnit Milliseconds = new TimeUnit(1);
         public static readonly TimeUnit Seconds = new TimeUnit(1000);
-        public static readonly TimeUnit Minutes = new TimeUnit(60000);
 
         public long ToMillis(long duration) => duration * _millis;
     }
@@ -721,8 +650,6 @@ namespace Org.Json
         public bool Has(string name) => _json.ContainsKey(name);
 
         public string GetString(string name) => Has(name) ? _json[name]?.ToString() : throw new JSONException("No value for " + name);
-
-        public string OptString(string name, string fallback = "") => Has(name) ? _json[name]?.ToString() ?? fallback : fallback;
 
         public int GetInt(string name) => Has(name) ? (int)_json[name] : throw new JSONException("No value for " + name);
 

@@ -64,15 +64,7 @@ namespace Android.Support.V7.Widget
         public CardView(Context context, IAttributeSet attrs) : base(context, attrs) { }
         protected CardView(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public float CardElevation { get; set; }
-
         public float Radius { get; set; }
-
-        public bool UseCompatPadding { get; set; }
-
-        public bool PreventCornerOverlap { get; set; }
-
-        public void SetCardBackgroundColor(Color color) => SetBackgroundColor(color);
     }
 
     /// <summary>A toolbar; its title is shown, and "up" on the device screen taps its up arrow.</summary>
@@ -85,8 +77,6 @@ namespace Android.Support.V7.Widget
         public string Title { get; set; }
 
         public string Subtitle { get; set; }
-
-        public void SetNavigationIcon(int resId) { }
 
         internal override void Describe(StringBuilder line)
         {
@@ -117,12 +107,6 @@ namespace Android.Support.V7.Widget
 
         public bool IsComputingLayout { get; private set; }
 
-        public bool HasFixedSize { get; private set; }
-
-        public bool NestedScrollingEnabled { get; set; } = true;
-
-        public Adapter GetAdapter() => _adapter;
-
         public virtual void SetAdapter(Adapter adapter)
         {
             _adapter?.Detach(this);
@@ -131,19 +115,11 @@ namespace Android.Support.V7.Widget
             RequestRelayout();
         }
 
-        public LayoutManager GetLayoutManager() => _layout;
-
         public virtual void SetLayoutManager(LayoutManager layout)
         {
             _layout = layout;
             RequestRelayout();
         }
-
-        public void SetHasFixedSize(bool hasFixedSize) => HasFixedSize = hasFixedSize;
-
-        public void ScrollToPosition(int position) { }
-
-        public void SmoothScrollToPosition(int position) { }
 
         internal void RequestRelayout()
         {
@@ -208,8 +184,6 @@ namespace Android.Support.V7.Widget
             });
         }
 
-        public ViewHolder FindViewHolderForAdapterPosition(int position) => position >= 0 && position < _holders.Count ? _holders[position] : null;
-
         public abstract partial class Adapter : Java.Lang.Object
         {
             readonly List<RecyclerView> _views = new List<RecyclerView>();
@@ -221,8 +195,6 @@ namespace Android.Support.V7.Widget
             public abstract int ItemCount { get; }
 
             public virtual int GetItemViewType(int position) => 0;
-
-            public virtual long GetItemId(int position) => -1;
 
             public abstract ViewHolder OnCreateViewHolder(ViewGroup parent, int viewType);
 
@@ -252,17 +224,9 @@ namespace Android.Support.V7.Widget
 
             public void NotifyItemChanged(int position, Java.Lang.Object payload) => NotifyItemChanged(position);
 
-            public void NotifyItemRangeChanged(int positionStart, int itemCount) => _views.ForEach(v => v.Rebind(positionStart, itemCount));
-
-            public void NotifyItemInserted(int position) => Relayout();
-
             public void NotifyItemRangeInserted(int positionStart, int itemCount) => Relayout();
 
-            public void NotifyItemRemoved(int position) => Relayout();
-
             public void NotifyItemRangeRemoved(int positionStart, int itemCount) => Relayout();
-
-            public void NotifyItemMoved(int fromPosition, int toPosition) => Relayout();
         }
 
         public abstract partial class ViewHolder : Java.Lang.Object
@@ -274,10 +238,6 @@ namespace Android.Support.V7.Widget
             public View ItemView { get; }
 
             public int AdapterPosition { get; internal set; } = -1;
-
-            public int LayoutPosition => AdapterPosition;
-
-            public int Position => AdapterPosition;
 
             public int ItemViewType { get; internal set; }
         }
@@ -315,8 +275,6 @@ namespace Android.Support.V7.Widget
 
         public bool ReverseLayout { get; set; }
 
-        public bool StackFromEnd { get; set; }
-
         public override bool CanScrollVertically() => Orientation == Vertical;
 
         public override bool CanScrollHorizontally() => Orientation == Horizontal;
@@ -330,8 +288,6 @@ namespace Android.Support.V4.View
         public static void SetElevation(Android.Views.View view, float elevation) => view.Elevation = elevation;
 
         public static float GetElevation(Android.Views.View view) => view.Elevation;
-
-        public static void SetBackgroundTintList(Android.Views.View view, ColorStateList tint) => view.BackgroundTintList = tint;
     }
 
     public abstract partial class PagerAdapter : Java.Lang.Object
@@ -386,8 +342,6 @@ namespace Android.Support.V4.View
 
         internal event Action Changed;
 
-        public int OffscreenPageLimit { get; set; } = 1;
-
         public PagerAdapter Adapter
         {
             get => _adapter;
@@ -435,10 +389,6 @@ namespace Android.Support.V4.View
             }
             Changed?.Invoke();
         }
-
-        public void AddOnPageChangeListener(IOnPageChangeListener listener) => _listeners.Add(listener);
-
-        public void RemoveOnPageChangeListener(IOnPageChangeListener listener) => _listeners.Remove(listener);
 
         /// <summary>Keeps the current page made and every other page destroyed.</summary>
         internal void Populate(bool changed)
@@ -527,15 +477,10 @@ namespace Android.Support.V4.App
     public static partial class ActivityCompat
     {
         public static void RequestPermissions(Activity activity, string[] permissions, int requestCode) => activity.RequestPermissions(permissions, requestCode);
-
-        public static bool ShouldShowRequestPermissionRationale(Activity activity, string permission) => false;
     }
 
     public static partial class NotificationCompat
     {
-        public const int PriorityDefault = 0;
-        public const int PriorityHigh = 1;
-
         public partial class Builder : Java.Lang.Object
         {
             readonly Notification _notification = new Notification();
@@ -554,10 +499,6 @@ namespace Android.Support.V4.App
 
             public Builder SetSmallIcon(int icon) => this;
 
-            public Builder SetPriority(int priority) => this;
-
-            public Builder SetChannelId(string channelId) { _notification.ChannelId = channelId; return this; }
-
             public Notification Build() => _notification;
         }
     }
@@ -567,8 +508,6 @@ namespace Android.Support.V4.App
         public static NotificationManagerCompat From(Context context) => new NotificationManagerCompat();
 
         public void Notify(int id, Notification notification) => Device.Notify(id, notification);
-
-        public bool AreNotificationsEnabled() => Device.IsGranted(Android.Manifest.Permission.PostNotifications);
     }
 }
 
@@ -645,8 +584,6 @@ namespace Android.Support.Design.Widget
         public IMenu Menu => _menu;
 
         public ColorStateList ItemIconTintList { get; set; }
-
-        public ColorStateList ItemTextColor { get; set; }
 
         public int SelectedItemId
         {

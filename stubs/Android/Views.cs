@@ -66,11 +66,7 @@ namespace Android.Views
 
         public bool Clickable { get; set; }
 
-        public bool Focusable { get; set; }
-
         public bool Selected { get; set; }
-
-        public bool Activated { get; set; }
 
         public Java.Lang.Object Tag { get; set; }
 
@@ -81,10 +77,6 @@ namespace Android.Views
         public float Elevation { get; set; }
 
         public float Alpha { get; set; } = 1f;
-
-        public float TranslationX { get; set; }
-
-        public float TranslationY { get; set; }
 
         public float ScaleX { get; set; } = 1f;
 
@@ -149,15 +141,7 @@ namespace Android.Views
 
         public void StartAnimation(Android.Views.Animations.Animation animation) => Animation = animation;
 
-        public void ClearAnimation() => Animation = null;
-
         public void Invalidate() { }
-
-        public void PostInvalidate() { }
-
-        public void RequestLayout() { }
-
-        public bool RequestFocus() => true;
 
         public Android.OS.IBinder WindowToken => null;
 
@@ -274,14 +258,11 @@ namespace Android.Views
 
         public ViewGroup(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs, defStyleAttr) { }
 
-
         internal IReadOnlyList<View> Children => _children;
 
         public int ChildCount => _children.Count;
 
         public View GetChildAt(int index) => index >= 0 && index < _children.Count ? _children[index] : null;
-
-        public int IndexOfChild(View child) => _children.IndexOf(child);
 
         public virtual void AddView(View child) => AddView(child, -1);
 
@@ -318,8 +299,6 @@ namespace Android.Views
                 view.Parent = null;
             }
         }
-
-        public void RemoveViewAt(int index) => RemoveView(GetChildAt(index));
 
         public virtual void RemoveAllViews()
         {
@@ -368,7 +347,6 @@ namespace Android.Views
         public partial class LayoutParams : Java.Lang.Object
         {
             public const int MatchParent = -1;
-            public const int FillParent = -1;
             public const int WrapContent = -2;
 
             public LayoutParams(int width, int height)
@@ -389,19 +367,6 @@ namespace Android.Views
             public MarginLayoutParams(int width, int height) : base(width, height) { }
 
             public MarginLayoutParams(LayoutParams source) : base(source) { }
-
-            public int LeftMargin { get; set; }
-            public int TopMargin { get; set; }
-            public int RightMargin { get; set; }
-            public int BottomMargin { get; set; }
-
-            public void SetMargins(int left, int top, int right, int bottom)
-            {
-                LeftMargin = left;
-                TopMargin = top;
-                RightMargin = right;
-                BottomMargin = bottom;
-            }
         }
     }
 
@@ -443,8 +408,6 @@ namespace Android.Views
 
         public GravityFlags Gravity { get; set; }
 
-        public float DimAmount { get; set; }
-
         public SoftInput SoftInputMode { get; set; }
     }
 
@@ -458,11 +421,7 @@ namespace Android.Views
 
         public View DecorView => (_owner as Android.App.Activity)?.ContentView() ?? (View)(_owner as Android.App.Dialog)?.ContentView();
 
-        public Color StatusBarColor { get; set; }
-
         public void SetSoftInputMode(SoftInput mode) => Attributes.SoftInputMode = mode;
-
-        public void SetStatusBarColor(Color color) => StatusBarColor = color;
 
         public void SetLayout(int width, int height)
         {
@@ -473,10 +432,6 @@ namespace Android.Views
         public void SetGravity(GravityFlags gravity) => Attributes.Gravity = gravity;
 
         public void SetBackgroundDrawable(Drawable drawable) { }
-
-        public void SetBackgroundDrawableResource(int resId) { }
-
-        public void SetDimAmount(float amount) => Attributes.DimAmount = amount;
 
         public View FindViewById(int id) => DecorView?.FindViewById(id);
 

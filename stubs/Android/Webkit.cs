@@ -30,29 +30,10 @@ namespace Android.Graphics
 
 namespace Android.Webkit
 {
-    public enum CacheModes { Default = -1, NoCache = 2, CacheElseNetwork = 1, CacheOnly = 3 }
-
-    public enum MixedContentHandling { AlwaysAllow = 0, NeverAllow = 1, CompatibilityMode = 2 }
-
     public partial class WebSettings : Java.Lang.Object
     {
         public bool JavaScriptEnabled { get; set; }
         public bool DomStorageEnabled { get; set; }
-        public bool JavaScriptCanOpenWindowsAutomatically { get; set; }
-        public bool LoadWithOverviewMode { get; set; }
-        public bool UseWideViewPort { get; set; }
-        public bool BuiltInZoomControls { get; set; }
-        public bool DisplayZoomControls { get; set; }
-        public bool AllowFileAccess { get; set; }
-        public bool SavePassword { get; set; }
-        public bool SaveFormData { get; set; }
-        public string UserAgentString { get; set; } = "Mozilla/5.0 (Linux; Android 11; Stand-in device) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/90.0 Mobile Safari/537.36";
-        public CacheModes CacheMode { get; set; } = CacheModes.Default;
-        public MixedContentHandling MixedContentMode { get; set; }
-
-        public void SetSupportZoom(bool support) { }
-
-        public void SetSupportMultipleWindows(bool support) { }
     }
 
     public interface IWebResourceRequest
@@ -101,12 +82,6 @@ namespace Android.Webkit
 
         public static CookieManager Instance { get; } = new CookieManager();
 
-        public void SetAcceptCookie(bool accept) => _accept = accept;
-
-        public bool AcceptCookie() => _accept;
-
-        public void SetAcceptThirdPartyCookies(WebView webview, bool accept) { }
-
         public string GetCookie(string url)
         {
             var header = Cookies.GetCookieHeader(new System.Uri(url));
@@ -133,10 +108,6 @@ namespace Android.Webkit
                 Device.Loop.Post(() => callback.OnReceiveValue(new Java.Lang.String(removed ? "true" : "false")));
             }
         }
-
-        public void RemoveAllCookie() => RemoveAllCookies(null);
-
-        public void RemoveSessionCookies(IValueCallback callback) => RemoveAllCookies(callback);
 
         public void Flush() { }
     }
@@ -170,8 +141,6 @@ namespace Android.Webkit
 
         public void SetWebViewClient(WebViewClient client) => _client = client ?? new WebViewClient();
 
-        public void SetWebChromeClient(WebChromeClient client) => _chrome = client ?? new WebChromeClient();
-
         public void AddJavascriptInterface(Java.Lang.Object obj, string interfaceName) => _interfaces[interfaceName] = obj;
 
         public void RemoveJavascriptInterface(string name) => _interfaces.Remove(name);
@@ -189,20 +158,7 @@ namespace Android.Webkit
             }
         }
 
-        public void Reload()
-        {
-            if (Url != null)
-            {
-                _history.RemoveAt(_history.Count - 1);
-                LoadUrl(Url);
-            }
-        }
-
         public void StopLoading() => _load++;
-
-        public void ClearCache(bool includeDiskFiles) { }
-
-        public void ClearHistory() => _history.Clear();
 
         public void LoadUrl(string url) => LoadUrl(url, null);
 

@@ -121,15 +121,11 @@ namespace Android.Widget
 
         public bool LinksClickable { get; set; }
 
-        public Android.Text.Method.IMovementMethod MovementMethod { get; set; }
-
         public int LineHeight => (int)(TextSize * Resources.DisplayMetrics.Density * 1.2f);
 
         public float LineSpacingExtra { get; private set; }
 
         public float LineSpacingMultiplier { get; private set; } = 1f;
-
-        public int MaxLines { get; set; } = int.MaxValue;
 
         public Drawable[] CompoundDrawables { get; private set; } = new Drawable[4];
 
@@ -158,8 +154,6 @@ namespace Android.Widget
             LineSpacingExtra = add;
             LineSpacingMultiplier = mult;
         }
-
-        public void SetMaxLines(int maxLines) => MaxLines = maxLines;
 
         public void SetCompoundDrawables(Drawable left, Drawable top, Drawable right, Drawable bottom) =>
             CompoundDrawables = new[] { left, top, right, bottom };
@@ -194,8 +188,6 @@ namespace Android.Widget
         public EditText(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs, defStyleAttr) { }
 
         protected EditText(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
-
-        public void SetSelection(int index) { }
     }
 
     public partial class Button : TextView
@@ -296,14 +288,6 @@ namespace Android.Widget
             Drawable = new Drawable { ResourceId = resId };
         }
 
-        public void SetImageDrawable(Drawable drawable)
-        {
-            Drawable = drawable;
-            ImageResource = drawable?.ResourceId ?? 0;
-        }
-
-        public void SetColorFilter(Color color) { }
-
         internal override void Describe(StringBuilder line)
         {
             base.Describe(line);
@@ -338,10 +322,6 @@ namespace Android.Widget
         public int Progress { get; set; }
 
         public int Max { get; set; } = 100;
-
-        public bool Indeterminate { get; set; }
-
-        public ColorStateList ProgressTintList { get; set; }
 
         public void SetProgress(int progress, bool animate) => Progress = progress;
 
