@@ -1,7 +1,6 @@
 // Stands in for Firebase (FirebaseApp, Iid.FirebaseInstanceId, Messaging). Plain stand-in: no
 // Google service is reached. The instance id and token are made once per device and kept in its
-// files dir; topics are taken and dropped; messages arrive only when something on the
-// device hands a RemoteMessage to a FirebaseMessagingService.
+// files dir; topics are taken and dropped; no message arrives.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -11,9 +10,7 @@ namespace Firebase
 {
     public sealed class FirebaseApp
     {
-        public static FirebaseApp Instance { get; private set; }
-
-        public static FirebaseApp InitializeApp(Context context) => Instance = Instance ?? new FirebaseApp();
+        public static FirebaseApp InitializeApp(Context context) => new FirebaseApp();
     }
 }
 
@@ -54,8 +51,6 @@ namespace Firebase.Messaging
 
     public class RemoteMessage
     {
-        public RemoteMessage(IDictionary<string, string> data) { Data = data; }
-
         public IDictionary<string, string> Data { get; }
     }
 

@@ -3,18 +3,13 @@
 // activity that was last created, started or resumed, until it is destroyed.
 using System;
 using Android.App;
-using Android.Content;
 using Android.OS;
 
 namespace Plugin.CurrentActivity
 {
     public interface ICurrentActivity
     {
-        Activity Activity { get; set; }
-
-        Context AppContext { get; }
-
-        void Init(Application application);
+        Activity Activity { get; }
 
         void Init(Activity activity, Bundle bundle);
     }
@@ -36,8 +31,6 @@ namespace Plugin.CurrentActivity
             get => _activity.TryGetTarget(out var activity) ? activity : null;
             set => _activity = new WeakReference<Activity>(value);
         }
-
-        public Context AppContext => _application ?? Application.Context;
 
         public void Init(Application application)
         {
