@@ -146,8 +146,6 @@ namespace Android.App
 
         protected internal virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
 
-        protected internal virtual void OnSaveInstanceState(Bundle outState) { }
-
         public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, Permission[] grantResults) { }
 
         public virtual void OnBackPressed() => Finish();
@@ -376,8 +374,6 @@ namespace Android.App
             public Builder SetContentIntent(PendingIntent intent) { _notification.ContentIntent = intent; return this; }
 
             public Builder SetAutoCancel(bool autoCancel) { _notification.AutoCancel = autoCancel; return this; }
-
-            public Builder SetSmallIcon(int icon) => this;
 
             public Notification Build() => _notification;
         }

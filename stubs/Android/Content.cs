@@ -43,8 +43,6 @@ namespace Android.Content
 
         public virtual ComponentName StartService(Intent service) => Device.StartService(this, service);
 
-        public virtual bool StopService(Intent service) => Device.StopService(service);
-
         public virtual Java.Lang.Object GetSystemService(string name) => Device.SystemService(name);
 
         public virtual ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode) => SharedPreferences.Open(name);
@@ -211,11 +209,6 @@ namespace Android.Content
     public interface IDialogInterfaceOnCancelListener
     {
         void OnCancel(IDialogInterface dialog);
-    }
-
-    public interface IDialogInterfaceOnClickListener
-    {
-        void OnClick(IDialogInterface dialog, int which);
     }
 
     public interface ISharedPreferences
@@ -429,9 +422,6 @@ namespace Android.Content.PM
                 VersionCode = Math.Max(1, version.Major * 10000 + version.Minor * 100 + Math.Max(0, version.Build)),
             };
         }
-
-        public Permission CheckPermission(string permission, string packageName) =>
-            Device.IsGranted(permission) ? Permission.Granted : Permission.Denied;
     }
 }
 

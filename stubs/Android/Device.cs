@@ -591,18 +591,6 @@ namespace Android.StandIn
             return new ComponentName(PackageName, type.FullName) { Type = type };
         }
 
-        internal static bool StopService(Intent intent)
-        {
-            var type = intent.Component?.Type;
-            if (type == null || !Services.TryGetValue(type, out var service))
-            {
-                return false;
-            }
-            Services.Remove(type);
-            Loop.Post(service.OnDestroy);
-            return true;
-        }
-
         internal static void RequestPermissions(Activity activity, string[] permissions, int requestCode)
         {
             var answers = permissions.Select(p => IsGranted(p) ? Android.Content.PM.Permission.Granted : Android.Content.PM.Permission.Denied).ToArray();

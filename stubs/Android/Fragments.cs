@@ -111,8 +111,6 @@ namespace Android.Support.V4.App
 
         public virtual void OnHiddenChanged(bool hidden) { }
 
-        public virtual void OnSaveInstanceState(Bundle outState) { }
-
         public virtual void OnActivityResult(int requestCode, int resultCode, Intent data) { }
 
         public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, Permission[] grantResults) { }
@@ -248,8 +246,6 @@ namespace Android.Support.V4.App
         public event EventHandler BackStackChanged;
 
         public FragmentTransaction BeginTransaction() => new BackStackRecord(this);
-
-        public Fragment FindFragmentByTag(string tag) => _added.LastOrDefault(f => f.Tag == tag);
 
         public bool ExecutePendingTransactions()
         {

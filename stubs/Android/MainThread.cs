@@ -216,11 +216,5 @@ namespace Android.OS
             Android.StandIn.Device.Loop.Post(action);
             return true;
         }
-
-        public bool PostDelayed(Action action, long delayMillis)
-        {
-            Android.StandIn.Device.Loop.Post(action, delayMillis);
-            return true;
-        }
     }
 }

@@ -184,8 +184,6 @@ namespace Android.Util
         public static int Debug(string tag, string format, params object[] args) => Write("D", tag, Format(format, args));
         public static int Info(string tag, string msg) => Write("I", tag, msg);
         public static int Info(string tag, string format, params object[] args) => Write("I", tag, Format(format, args));
-        public static int Warn(string tag, string msg) => Write("W", tag, msg);
-        public static int Warn(string tag, string format, params object[] args) => Write("W", tag, Format(format, args));
         public static int Error(string tag, string msg) => Write("E", tag, msg);
         public static int Error(string tag, string format, params object[] args) => Write("E", tag, Format(format, args));
     }
@@ -242,24 +240,9 @@ namespace Android.Text
     }
 }
 
-namespace Android.Text.Style
-{
-    public partial class URLSpan : Java.Lang.Object
-    {
-        public URLSpan(string url) { URL = url; }
-
-        public string URL { get; }
-    }
-}
-
 namespace Android.Text.Method
 {
     public interface IMovementMethod { }
-
-    public partial class LinkMovementMethod : Java.Lang.Object, IMovementMethod
-    {
-        public static IMovementMethod Instance { get; } = new LinkMovementMethod();
-    }
 }
 
 namespace Android.Net
@@ -279,8 +262,6 @@ namespace Android.Net
         public string Host => Parsed?.Host;
 
         public string Path => Parsed?.AbsolutePath;
-
-        public string Query => Parsed?.Query.TrimStart('?');
 
         public override string ToString() => _text;
     }
@@ -463,13 +444,6 @@ namespace Java.Lang
         public Exception() { }
 
         public Exception(string message) : base(message) { }
-    }
-
-    public partial class RuntimeException : Exception
-    {
-        public RuntimeException() { }
-
-        public RuntimeException(string message) : base(message) { }
     }
 }
 

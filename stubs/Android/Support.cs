@@ -497,8 +497,6 @@ namespace Android.Support.V4.App
 
             public Builder SetAutoCancel(bool autoCancel) { _notification.AutoCancel = autoCancel; return this; }
 
-            public Builder SetSmallIcon(int icon) => this;
-
             public Notification Build() => _notification;
         }
     }

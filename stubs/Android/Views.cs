@@ -20,9 +20,6 @@ namespace Android.Views
     [Flags]
     public enum SoftInput { StateUnspecified = 0, AdjustResize = 16, AdjustPan = 32, AdjustNothing = 48, StateHidden = 2, StateAlwaysHidden = 3 }
 
-    [Flags]
-    public enum GravityFlags { NoGravity = 0, Top = 48, Bottom = 80, Left = 3, Right = 5, Center = 17, CenterHorizontal = 1, CenterVertical = 16, Start = 8388611, End = 8388613 }
-
     public interface IViewParent { }
 
     public partial class ContextThemeWrapper : ContextWrapper
@@ -52,8 +49,6 @@ namespace Android.Views
 
         public IViewParent Parent { get; internal set; }
 
-        public View RootView => Parent is View parent ? parent.RootView : this;
-
         public virtual ViewStates Visibility
         {
             get => _visibility;
@@ -77,10 +72,6 @@ namespace Android.Views
         public float Elevation { get; set; }
 
         public float Alpha { get; set; } = 1f;
-
-        public float ScaleX { get; set; } = 1f;
-
-        public float ScaleY { get; set; } = 1f;
 
         public ViewOutlineProvider OutlineProvider { get; set; }
 
@@ -133,8 +124,6 @@ namespace Android.Views
 
         public void SetBackground(Drawable background) => Background = background;
 
-        public void SetBackgroundDrawable(Drawable background) => Background = background;
-
         public void SetClipToOutline(bool clipToOutline) => ClipToOutline = clipToOutline;
 
         public void SetPadding(int left, int top, int right, int bottom) { }
@@ -148,12 +137,6 @@ namespace Android.Views
         public bool Post(Action action)
         {
             Device.Loop.Post(action);
-            return true;
-        }
-
-        public bool PostDelayed(Action action, long delayMillis)
-        {
-            Device.Loop.Post(action, delayMillis);
             return true;
         }
 
@@ -406,8 +389,6 @@ namespace Android.Views
     {
         public WindowManagerLayoutParams() : base(-1, -1) { }
 
-        public GravityFlags Gravity { get; set; }
-
         public SoftInput SoftInputMode { get; set; }
     }
 
@@ -428,10 +409,6 @@ namespace Android.Views
             Attributes.Width = width;
             Attributes.Height = height;
         }
-
-        public void SetGravity(GravityFlags gravity) => Attributes.Gravity = gravity;
-
-        public void SetBackgroundDrawable(Drawable drawable) { }
 
         public View FindViewById(int id) => DecorView?.FindViewById(id);
 

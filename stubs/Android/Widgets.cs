@@ -25,8 +25,6 @@ namespace Android.Widget
         public new partial class LayoutParams : MarginLayoutParams
         {
             public LayoutParams(int width, int height) : base(width, height) { }
-
-            public GravityFlags Gravity { get; set; }
         }
     }
 
@@ -54,8 +52,6 @@ namespace Android.Widget
             public LayoutParams(int width, int height, float weight) : base(width, height) { Weight = weight; }
 
             public float Weight { get; set; }
-
-            public GravityFlags Gravity { get; set; }
         }
     }
 
@@ -117,8 +113,6 @@ namespace Android.Widget
 
         public int TextAppearance { get; private set; }
 
-        public GravityFlags Gravity { get; set; }
-
         public bool LinksClickable { get; set; }
 
         public int LineHeight => (int)(TextSize * Resources.DisplayMetrics.Density * 1.2f);
@@ -158,14 +152,6 @@ namespace Android.Widget
         public void SetCompoundDrawables(Drawable left, Drawable top, Drawable right, Drawable bottom) =>
             CompoundDrawables = new[] { left, top, right, bottom };
 
-        public void SetCompoundDrawablesWithIntrinsicBounds(Drawable left, Drawable top, Drawable right, Drawable bottom) =>
-            SetCompoundDrawables(left, top, right, bottom);
-
-        public void SetCompoundDrawablesWithIntrinsicBounds(int left, int top, int right, int bottom) =>
-            SetCompoundDrawables(Icon(left), Icon(top), Icon(right), Icon(bottom));
-
-        static Drawable Icon(int resId) => resId == 0 ? null : new Drawable { ResourceId = resId };
-
         internal override void Describe(StringBuilder line)
         {
             base.Describe(line);
@@ -177,17 +163,6 @@ namespace Android.Widget
         }
 
         internal override string TapText => _text;
-    }
-
-    public partial class EditText : TextView
-    {
-        public EditText(Context context) : base(context) { }
-
-        public EditText(Context context, IAttributeSet attrs) : base(context, attrs) { }
-
-        public EditText(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs, defStyleAttr) { }
-
-        protected EditText(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
     public partial class Button : TextView
@@ -348,8 +323,6 @@ namespace Android.Widget
         public static Toast MakeText(Context context, int resId, ToastLength duration) => new Toast(context.GetString(resId));
 
         public void SetText(string text) => Text = text;
-
-        public void SetGravity(GravityFlags gravity, int xOffset, int yOffset) { }
 
         public void Show() => Device.ShowToast(Text);
 

@@ -226,8 +226,5 @@ namespace Xamarin.Forms.Platform.Android
     {
         public static global::Android.Graphics.Color ToAndroid(this Color self) =>
             new global::Android.Graphics.Color((int)(self.R * 255), (int)(self.G * 255), (int)(self.B * 255), (int)(self.A * 255));
-
-        public static global::Android.Graphics.Color ToAndroid(this Color self, Color defaultColor) =>
-            self == Color.Default ? defaultColor.ToAndroid() : self.ToAndroid();
     }
 }

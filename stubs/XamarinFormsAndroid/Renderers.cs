@@ -24,11 +24,6 @@ namespace Xamarin.Forms.Platform.Android
         public TElement NewElement { get; }
     }
 
-    public partial class VisualElementChangedEventArgs : ElementChangedEventArgs<VisualElement>
-    {
-        public VisualElementChangedEventArgs(VisualElement oldElement, VisualElement newElement) : base(oldElement, newElement) { }
-    }
-
     public interface IVisualElementRenderer : IRegisterable, IDisposable
     {
         VisualElement Element { get; }
