@@ -34,7 +34,7 @@ namespace Android.Support.V4.App
 
         protected FragmentActivity(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public FragmentManager SupportFragmentManager => _fragments ?? (_fragments = new FragmentManager(this, null));
+        public FragmentManager SupportFragmentManager => _fragments ?? (_fragments = new FragmentManager(this));
 
         internal override void DispatchFragments(ActivityState state) => _fragments?.Dispatch(state);
 
@@ -51,7 +51,6 @@ namespace Android.Support.V4.App
     /// <summary>A fragment; its manager moves it through the lifecycle with its host.</summary>
     public partial class Fragment : Java.Lang.Object
     {
-        FragmentManager _children;
         internal ActivityState State = ActivityState.None;
         internal int ContainerId;
 
@@ -169,7 +168,6 @@ namespace Android.Support.V4.App
                         State = target;
                         break;
                 }
-                _children?.Dispatch(State);
             }
             while (State > target)
             {
@@ -184,14 +182,12 @@ namespace Android.Support.V4.App
                         State = ActivityState.Created;
                         break;
                     default:
-                        _children?.Dispatch(ActivityState.None);
                         UnmakeView();
                         OnDestroy();
                         OnDetach();
                         State = ActivityState.None;
                         break;
                 }
-                _children?.Dispatch(State);
             }
         }
 
@@ -223,22 +219,20 @@ namespace Android.Support.V4.App
         string Name { get; }
     }
 
-    /// <summary>The fragments of an activity (or of a parent fragment) and their back stack.</summary>
+    /// <summary>The fragments of an activity and their back stack.</summary>
     public partial class FragmentManager : Java.Lang.Object
     {
         public const int PopBackStackInclusive = 1;
 
         internal readonly FragmentActivity Host;
-        internal readonly Fragment Parent;
         readonly List<Fragment> _added = new List<Fragment>();
         readonly List<BackStackRecord> _backStack = new List<BackStackRecord>();
         readonly List<BackStackRecord> _pending = new List<BackStackRecord>();
         int _nextId;
 
-        internal FragmentManager(FragmentActivity host, Fragment parent)
+        internal FragmentManager(FragmentActivity host)
         {
             Host = host;
-            Parent = parent;
         }
 
         public IList<Fragment> Fragments => _added.ToList();
@@ -345,10 +339,10 @@ namespace Android.Support.V4.App
             }
         }
 
-        ActivityState HostState => Parent?.State ?? Host?.State ?? ActivityState.None;
+        ActivityState HostState => Host?.State ?? ActivityState.None;
 
         /// <summary>Past the host's OnCreate (a stopped activity's fragments keep their views).</summary>
-        bool HostViewReady => Parent != null ? Parent.View != null : Host?.Created == true;
+        bool HostViewReady => Host?.Created == true;
 
         internal void Add(Fragment fragment, int containerId, string tag)
         {
@@ -394,7 +388,7 @@ namespace Android.Support.V4.App
             {
                 return null;
             }
-            var root = Parent != null ? Parent.View : Host?.ContentView();
+            var root = Host?.ContentView();
             return root?.FindViewById<ViewGroup>(containerId);
         }
 

@@ -1,4 +1,4 @@
-// Stand-in for Android.Webkit (WebView, WebViewClient, WebChromeClient, WebSettings, CookieManager):
+// Stand-in for Android.Webkit (WebView, WebViewClient, WebSettings, CookieManager):
 // a plain stand-in of the device's browser. A page is fetched through System.Net.Http (the device's
 // host map, network switch and cookies) and handed on to AngleSharp, whose AngleSharp.Js runs its
 // scripts; interfaces added with AddJavascriptInterface are globals of the page's script engine.
@@ -67,18 +67,10 @@ namespace Android.Webkit
         public virtual void OnReceivedError(WebView view, IWebResourceRequest request, WebResourceError error) { }
     }
 
-    public partial class WebChromeClient : Java.Lang.Object
-    {
-        public virtual void OnProgressChanged(WebView view, int newProgress) { }
-
-        public virtual void OnReceivedTitle(WebView view, string title) { }
-    }
-
     /// <summary>The browser's cookies, shared by every WebView of the app.</summary>
     public partial class CookieManager : Java.Lang.Object
     {
         internal CookieContainer Cookies = new CookieContainer();
-        bool _accept = true;
 
         public static CookieManager Instance { get; } = new CookieManager();
 
@@ -90,10 +82,7 @@ namespace Android.Webkit
 
         public void SetCookie(string url, string value)
         {
-            if (_accept)
-            {
-                Cookies.SetCookies(new System.Uri(url), value);
-            }
+            Cookies.SetCookies(new System.Uri(url), value);
         }
 
         public void RemoveAllCookies(IValueCallback callback)
@@ -119,7 +108,6 @@ namespace Android.Webkit
         readonly List<string> _history = new List<string>();
         readonly object _scriptLock = new object();
         WebViewClient _client = new WebViewClient();
-        WebChromeClient _chrome = new WebChromeClient();
         IBrowsingContext _browser;
         IDocument _document;
         int _load;
@@ -210,10 +198,8 @@ namespace Android.Webkit
                     else
                     {
                         Url = _document?.Url ?? url;
-                        _chrome.OnReceivedTitle(this, Title);
                     }
                     Progress = 100;
-                    _chrome.OnProgressChanged(this, 100);
                     _client.OnPageFinished(this, Url);
                 });
             });
