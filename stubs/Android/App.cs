@@ -444,8 +444,6 @@ namespace Android.OS
 
         public void PutInt(string key, int value) => Put(key, value);
 
-        public void PutLong(string key, long value) => Put(key, value);
-
         public void PutBoolean(string key, bool value) => Put(key, value);
 
         public string GetString(string key) => Get(key)?.ToString();
@@ -455,8 +453,6 @@ namespace Android.OS
         public int GetInt(string key) => GetInt(key, 0);
 
         public int GetInt(string key, int defaultValue) => Get(key) is int value ? value : defaultValue;
-
-        public long GetLong(string key, long defaultValue = 0) => Get(key) is long value ? value : defaultValue;
 
         public bool GetBoolean(string key) => GetBoolean(key, false);
 

@@ -213,19 +213,9 @@ namespace Android.Content
 
     public interface ISharedPreferences
     {
-        IDictionary<string, object> All { get; }
-
-        bool Contains(string key);
-
         string GetString(string key, string defValue);
 
         bool GetBoolean(string key, bool defValue);
-
-        int GetInt(string key, int defValue);
-
-        long GetLong(string key, long defValue);
-
-        float GetFloat(string key, float defValue);
 
         ISharedPreferencesEditor Edit();
     }
@@ -235,18 +225,6 @@ namespace Android.Content
         ISharedPreferencesEditor PutString(string key, string value);
 
         ISharedPreferencesEditor PutBoolean(string key, bool value);
-
-        ISharedPreferencesEditor PutInt(string key, int value);
-
-        ISharedPreferencesEditor PutLong(string key, long value);
-
-        ISharedPreferencesEditor PutFloat(string key, float value);
-
-        ISharedPreferencesEditor Remove(string key);
-
-        ISharedPreferencesEditor Clear();
-
-        bool Commit();
 
         void Apply();
     }
@@ -300,10 +278,6 @@ namespace Android.Content
             }
         }
 
-        public IDictionary<string, object> All { get { lock (_values) return new Dictionary<string, object>(_values); } }
-
-        public bool Contains(string key) { lock (_values) return _values.ContainsKey(key); }
-
         T Get<T>(string key, T defValue, Func<object, T> convert)
         {
             lock (_values)
@@ -316,22 +290,12 @@ namespace Android.Content
 
         public bool GetBoolean(string key, bool defValue) => Get(key, defValue, v => (bool)v);
 
-        public int GetInt(string key, int defValue) => Get(key, defValue, Convert.ToInt32);
-
-        public long GetLong(string key, long defValue) => Get(key, defValue, Convert.ToInt64);
-
-        public float GetFloat(string key, float defValue) => Get(key, defValue, Convert.ToSingle);
-
         public ISharedPreferencesEditor Edit() => new Editor(this);
 
-        void Save(Dictionary<string, object> changes, bool clear)
+        void Save(Dictionary<string, object> changes)
         {
             lock (_values)
             {
-                if (clear)
-                {
-                    _values.Clear();
-                }
                 foreach (var change in changes)
                 {
                     if (change.Value == null)
@@ -351,7 +315,6 @@ namespace Android.Content
         {
             readonly SharedPreferences _owner;
             readonly Dictionary<string, object> _changes = new Dictionary<string, object>();
-            bool _clear;
 
             public Editor(SharedPreferences owner) { _owner = owner; }
 
@@ -361,19 +324,7 @@ namespace Android.Content
 
             public ISharedPreferencesEditor PutBoolean(string key, bool value) => Put(key, value);
 
-            public ISharedPreferencesEditor PutInt(string key, int value) => Put(key, (long)value);
-
-            public ISharedPreferencesEditor PutLong(string key, long value) => Put(key, value);
-
-            public ISharedPreferencesEditor PutFloat(string key, float value) => Put(key, (double)value);
-
-            public ISharedPreferencesEditor Remove(string key) => Put(key, null);
-
-            public ISharedPreferencesEditor Clear() { _clear = true; return this; }
-
-            public bool Commit() { _owner.Save(_changes, _clear); return true; }
-
-            public void Apply() => Commit();
+            public void Apply() => _owner.Save(_changes);
         }
     }
 }
@@ -402,8 +353,6 @@ namespace Android.Content.PM
         public string PackageName { get; set; }
 
         public string VersionName { get; set; }
-
-        public int VersionCode { get; set; }
     }
 
     public partial class PackageManager : Java.Lang.Object
@@ -419,7 +368,6 @@ namespace Android.Content.PM
             {
                 PackageName = packageName,
                 VersionName = version.Major + "." + version.Minor + "." + Math.Max(0, version.Build),
-                VersionCode = Math.Max(1, version.Major * 10000 + version.Minor * 100 + Math.Max(0, version.Build)),
             };
         }
     }

@@ -1,8 +1,8 @@
 // The stand-in Android device: a plain stand-in that plays Android's part for the app. It reads its
 // settings from environment variables, creates the app's Application and activities (the [Activity]
 // and [Application] attributes stand in for the manifest), runs their lifecycle on a back stack and
-// the main thread, keeps dialogs, toasts, notifications and intents to other apps, and renders the
-// screen as text. Tests and stubs/AndroidHost drive it through this class.
+// the main thread, keeps dialogs and notifications, tells of toasts and intents to other apps, and
+// renders the screen as text. Tests and stubs/AndroidHost drive it through this class.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -69,13 +69,6 @@ namespace Android.StandIn
 
         public static IReadOnlyList<Dialog> Dialogs => OpenDialogs.ToList();
 
-        public static List<string> Toasts { get; } = new List<string>();
-
-        /// <summary>Intents that went to other apps (browser, mail, dialer, share, store).</summary>
-        public static List<Intent> OutsideIntents { get; } = new List<Intent>();
-
-        public static List<Exception> Crashes { get; } = new List<Exception>();
-
         /// <summary>
         /// Resets the device and reads its settings: STANDIN_DEVICE_DIR (the device folder; a fresh
         /// temp folder when unset), STANDIN_DEVICE_NETWORK ("None" turns the network off, as for
@@ -99,9 +92,6 @@ namespace Android.StandIn
             OpenDialogs.Clear();
             Services.Clear();
             Posted.Clear();
-            Toasts.Clear();
-            OutsideIntents.Clear();
-            Crashes.Clear();
             Unseen.Clear();
             Names.Clear();
             SharedPreferences.Forget();
@@ -207,7 +197,6 @@ namespace Android.StandIn
             {
                 e = wrapped.InnerException;
             }
-            Crashes.Add(e);
             Unseen.Add("crash: " + e.GetType().Name + ": " + e.Message);
             Log("E/AndroidRuntime: " + e);
         }
@@ -221,7 +210,6 @@ namespace Android.StandIn
                 Loop.Post(() => ShowToast(text));
                 return;
             }
-            Toasts.Add(text);
             Unseen.Add("toast: " + text);
         }
 
@@ -396,7 +384,6 @@ namespace Android.StandIn
             var type = Target(intent);
             if (type == null)
             {
-                OutsideIntents.Add(intent);
                 Unseen.Add("opened outside: " + intent);
                 Record("outside intent " + intent);
                 return;

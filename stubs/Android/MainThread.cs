@@ -30,14 +30,6 @@ namespace Android.StandIn
             }
         }
 
-        public bool Remove(Action action)
-        {
-            lock (_gate)
-            {
-                return _queue.RemoveAll(i => i.action == action) > 0;
-            }
-        }
-
         public void Clear()
         {
             lock (_gate)
@@ -207,8 +199,6 @@ namespace Android.OS
     /// <summary>Posts callbacks to the device's main-thread queue.</summary>
     public partial class Handler : Java.Lang.Object
     {
-        public Handler() { }
-
         public Handler(Looper looper) { }
 
         public bool Post(Action action)
