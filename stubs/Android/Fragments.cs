@@ -588,8 +588,6 @@ namespace Android.Support.V4.App
 
         public Dialog Dialog { get; private set; }
 
-        public bool ShowsDialog { get; set; } = true;
-
         public virtual bool Cancelable
         {
             get => _cancelable;
@@ -640,11 +638,6 @@ namespace Android.Support.V4.App
 
         internal override void CreateView(ViewGroup container)
         {
-            if (!ShowsDialog)
-            {
-                base.CreateView(container);
-                return;
-            }
             Dialog = OnCreateDialog(null);
             Dialog.Owner = this;
             Dialog.SetCancelable(Cancelable);

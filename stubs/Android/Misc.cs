@@ -196,29 +196,6 @@ namespace Android.Text
     [Flags]
     public enum FromHtmlOptions { ModeLegacy = 0, ModeCompact = 63, OptionUseCssColors = 256 }
 
-    public partial class TextChangedEventArgs : EventArgs
-    {
-        public TextChangedEventArgs(string text, int start, int before, int after)
-        {
-            Text = text;
-            Start = start;
-            BeforeCount = before;
-            AfterCount = after;
-        }
-
-        public IEnumerable<char> Text { get; }
-        public int Start { get; }
-        public int BeforeCount { get; }
-        public int AfterCount { get; }
-    }
-
-    public partial class AfterTextChangedEventArgs : EventArgs
-    {
-        public AfterTextChangedEventArgs(string editable) { Editable = editable; }
-
-        public string Editable { get; }
-    }
-
     /// <summary>HTML as the text it shows: tags dropped, line breaks kept, entities decoded.</summary>
     public static partial class Html
     {
@@ -413,8 +390,6 @@ namespace Java.Lang
     public interface ICharSequence
     {
         int Length();
-
-        char CharAt(int index);
     }
 
     public partial class String : Object, ICharSequence
@@ -424,8 +399,6 @@ namespace Java.Lang
         public String(string value) { _value = value ?? ""; }
 
         public int Length() => _value.Length;
-
-        public char CharAt(int index) => _value[index];
 
         public override string ToString() => _value;
     }

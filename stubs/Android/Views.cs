@@ -441,17 +441,9 @@ namespace Android.Views
 
         bool IsChecked { get; }
 
-        bool IsVisible { get; }
-
         IMenuItem SetTitle(string title);
 
         IMenuItem SetChecked(bool @checked);
-
-        IMenuItem SetVisible(bool visible);
-
-        IMenuItem SetEnabled(bool enabled);
-
-        IMenuItem SetIcon(int iconRes);
     }
 
     public interface IMenu
@@ -559,18 +551,8 @@ namespace Android.StandIn
 
         public bool IsChecked { get; private set; }
 
-        public bool IsVisible { get; private set; } = true;
-
-        public bool IsEnabled { get; private set; } = true;
-
         public Android.Views.IMenuItem SetTitle(string title) { Title = title; return this; }
 
         public Android.Views.IMenuItem SetChecked(bool @checked) { IsChecked = @checked; return this; }
-
-        public Android.Views.IMenuItem SetVisible(bool visible) { IsVisible = visible; return this; }
-
-        public Android.Views.IMenuItem SetEnabled(bool enabled) { IsEnabled = enabled; return this; }
-
-        public Android.Views.IMenuItem SetIcon(int iconRes) => this;
     }
 }

@@ -78,22 +78,12 @@ namespace Android.Widget
 
         public enum BufferType { Normal = 0, Spannable = 1, Editable = 2 }
 
-        public event EventHandler<Android.Text.TextChangedEventArgs> TextChanged;
-
-        public event EventHandler<Android.Text.AfterTextChangedEventArgs> AfterTextChanged;
-
         public virtual string Text
         {
             get => _text;
             set
             {
-                var old = _text;
                 _text = value ?? "";
-                if (old != _text)
-                {
-                    TextChanged?.Invoke(this, new Android.Text.TextChangedEventArgs(_text, 0, old.Length, _text.Length));
-                    AfterTextChanged?.Invoke(this, new Android.Text.AfterTextChangedEventArgs(_text));
-                }
             }
         }
 
@@ -185,26 +175,10 @@ namespace Android.Widget
 
         public CompoundButton(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs, defStyleAttr) { }
 
-        public partial class CheckedChangeEventArgs : EventArgs
-        {
-            public CheckedChangeEventArgs(bool isChecked) { IsChecked = isChecked; }
-
-            public bool IsChecked { get; }
-        }
-
-        public event EventHandler<CheckedChangeEventArgs> CheckedChange;
-
         public virtual bool Checked
         {
             get => _checked;
-            set
-            {
-                if (_checked != value)
-                {
-                    _checked = value;
-                    CheckedChange?.Invoke(this, new CheckedChangeEventArgs(value));
-                }
-            }
+            set => _checked = value;
         }
 
         public virtual void Toggle() => Checked = !Checked;
