@@ -334,14 +334,11 @@ namespace Android.App
         {
             Id = id;
             Name = name;
-            Importance = importance;
         }
 
         public string Id { get; }
 
         public string Name { get; }
-
-        public NotificationImportance Importance { get; }
 
         public string Description { get; set; }
     }
@@ -381,9 +378,7 @@ namespace Android.App
 
     public partial class NotificationManager : Java.Lang.Object
     {
-        internal readonly Dictionary<string, NotificationChannel> Channels = new Dictionary<string, NotificationChannel>();
-
-        public void CreateNotificationChannel(NotificationChannel channel) => Channels[channel.Id] = channel;
+        public void CreateNotificationChannel(NotificationChannel channel) { }
 
         public void Notify(int id, Notification notification) => Device.Notify(id, notification);
 

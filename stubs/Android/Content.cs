@@ -50,6 +50,7 @@ namespace Android.Content
 
     public partial class ContextWrapper : Context
     {
+
         public ContextWrapper(Context baseContext) { BaseContext = baseContext; }
 
         public Context BaseContext { get; private set; }
@@ -377,13 +378,10 @@ namespace Android.Content.Res
 {
     public partial class Configuration : Java.Lang.Object
     {
-        public float FontScale { get; set; } = 1f;
-
         public Java.Util.Locale Locale { get; set; } = Java.Util.Locale.Default;
 
         public void SetToDefaults()
         {
-            FontScale = 1f;
             Locale = Java.Util.Locale.Default;
         }
     }

@@ -57,6 +57,7 @@ namespace Android.Graphics
 
     public partial class Paint : Java.Lang.Object
     {
+
         public Paint(PaintFlags flags) { Flags = flags; }
 
         public PaintFlags Flags { get; set; }
@@ -69,9 +70,7 @@ namespace Android.Graphics
 
         public bool AntiAlias { get; set; }
 
-        public Style CurrentStyle { get; private set; }
-
-        public void SetStyle(Style style) => CurrentStyle = style;
+        public void SetStyle(Style style) { }
 
         public partial class Style : Java.Lang.Object
         {
@@ -81,6 +80,7 @@ namespace Android.Graphics
 
     public partial class RectF : Java.Lang.Object
     {
+
         public RectF(float left, float top, float right, float bottom) { Set(left, top, right, bottom); }
 
         public float Left, Top, Right, Bottom;
@@ -146,14 +146,13 @@ namespace Android.Graphics.Drawables.Shapes
 
     public partial class RoundRectShape : Shape
     {
-        public RoundRectShape(float[] outerRadii, RectF inset, float[] innerRadii) { OuterRadii = outerRadii; }
-
-        public float[] OuterRadii { get; }
+        public RoundRectShape(float[] outerRadii, RectF inset, float[] innerRadii) { }
     }
 }
 
 namespace Android.Util
 {
+
     public enum ComplexUnitType { Px = 0, Dip = 1, Sp = 2, Pt = 3 }
 
     public partial class DisplayMetrics : Java.Lang.Object
@@ -291,8 +290,6 @@ namespace Android.Views.Animations
         public int ResourceId { get; set; }
 
         public long Duration { get; set; }
-
-        public IInterpolator Interpolator { get; set; }
     }
 
     public static partial class AnimationUtils
@@ -318,15 +315,13 @@ namespace Android.Animation
     {
         public long Duration { get; protected set; } = 300;
 
-        public ITimeInterpolator Interpolator { get; protected set; }
-
         public virtual ValueAnimator SetDuration(long duration)
         {
             Duration = duration;
             return this;
         }
 
-        public void SetInterpolator(ITimeInterpolator value) => Interpolator = value;
+        public void SetInterpolator(ITimeInterpolator value) { }
     }
 
     /// <summary>Sets the target's property to the first value at once and to the last when the duration is over.</summary>

@@ -266,14 +266,11 @@ namespace Android.Support.V7.Widget
         public LinearLayoutManager(Context context, int orientation, bool reverseLayout)
         {
             Orientation = orientation;
-            ReverseLayout = reverseLayout;
         }
 
         protected LinearLayoutManager(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public int Orientation { get; set; }
-
-        public bool ReverseLayout { get; set; }
 
         public override bool CanScrollVertically() => Orientation == Vertical;
 

@@ -59,8 +59,6 @@ namespace Android.Views
 
         public virtual bool Enabled { get; set; } = true;
 
-        public bool Clickable { get; set; }
-
         public bool Selected { get; set; }
 
         public Java.Lang.Object Tag { get; set; }
@@ -75,8 +73,6 @@ namespace Android.Views
 
         public ViewOutlineProvider OutlineProvider { get; set; }
 
-        public bool ClipToOutline { get; set; }
-
         public virtual ColorStateList BackgroundTintList { get; set; }
 
         public Drawable Background { get; set; }
@@ -86,10 +82,6 @@ namespace Android.Views
         public int Width => LayoutParameters?.Width > 0 ? LayoutParameters.Width : Resources.DisplayMetrics.WidthPixels;
 
         public int Height => LayoutParameters?.Height > 0 ? LayoutParameters.Height : (int)(48 * Resources.DisplayMetrics.Density);
-
-        public int MeasuredWidth { get; private set; }
-
-        public int MeasuredHeight { get; private set; }
 
         protected int SuggestedMinimumWidth => 0;
 
@@ -104,7 +96,6 @@ namespace Android.Views
         public void SetOnClickListener(IOnClickListener listener)
         {
             _clickListener = listener;
-            Clickable = true;
         }
 
         public virtual bool PerformClick()
@@ -124,7 +115,7 @@ namespace Android.Views
 
         public void SetBackground(Drawable background) => Background = background;
 
-        public void SetClipToOutline(bool clipToOutline) => ClipToOutline = clipToOutline;
+        public void SetClipToOutline(bool clipToOutline) { }
 
         public void SetPadding(int left, int top, int right, int bottom) { }
 
@@ -144,11 +135,7 @@ namespace Android.Views
 
         protected virtual void OnMeasure(int widthMeasureSpec, int heightMeasureSpec) => SetMeasuredDimension(widthMeasureSpec, heightMeasureSpec);
 
-        protected void SetMeasuredDimension(int measuredWidth, int measuredHeight)
-        {
-            MeasuredWidth = measuredWidth;
-            MeasuredHeight = measuredHeight;
-        }
+        protected void SetMeasuredDimension(int measuredWidth, int measuredHeight) { }
 
         public static int GetDefaultSize(int size, int measureSpec) => measureSpec > 0 ? measureSpec : size;
 
@@ -240,6 +227,7 @@ namespace Android.Views
         public ViewGroup(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public ViewGroup(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs, defStyleAttr) { }
+
 
         internal IReadOnlyList<View> Children => _children;
 
@@ -388,8 +376,6 @@ namespace Android.Views
     public partial class WindowManagerLayoutParams : ViewGroup.LayoutParams
     {
         public WindowManagerLayoutParams() : base(-1, -1) { }
-
-        public SoftInput SoftInputMode { get; set; }
     }
 
     public partial class Window : Java.Lang.Object
@@ -402,7 +388,7 @@ namespace Android.Views
 
         public View DecorView => (_owner as Android.App.Activity)?.ContentView() ?? (View)(_owner as Android.App.Dialog)?.ContentView();
 
-        public void SetSoftInputMode(SoftInput mode) => Attributes.SoftInputMode = mode;
+        public void SetSoftInputMode(SoftInput mode) { }
 
         public void SetLayout(int width, int height)
         {

@@ -95,23 +95,11 @@ namespace Android.Widget
 
         public string Hint { get; set; }
 
-        public Color CurrentTextColor { get; private set; }
-
-        public ColorStateList TextColors { get; private set; }
-
         public float TextSize { get; set; } = 14f;
-
-        public int TextAppearance { get; private set; }
 
         public bool LinksClickable { get; set; }
 
         public int LineHeight => (int)(TextSize * Resources.DisplayMetrics.Density * 1.2f);
-
-        public float LineSpacingExtra { get; private set; }
-
-        public float LineSpacingMultiplier { get; private set; } = 1f;
-
-        public Drawable[] CompoundDrawables { get; private set; } = new Drawable[4];
 
         public void SetText(string text, BufferType type) => Text = text;
 
@@ -119,28 +107,19 @@ namespace Android.Widget
 
         public void SetText(int resid) => Text = Context.GetString(resid);
 
-        public void SetTextColor(Color color) => CurrentTextColor = color;
+        public void SetTextColor(Color color) { }
 
-        public void SetTextColor(ColorStateList colors)
-        {
-            TextColors = colors;
-            CurrentTextColor = colors?.DefaultColor ?? CurrentTextColor;
-        }
+        public void SetTextColor(ColorStateList colors) { }
 
         public void SetTextSize(ComplexUnitType unit, float size) => TextSize = size;
 
-        public void SetTextAppearance(int resId) => TextAppearance = resId;
+        public void SetTextAppearance(int resId) { }
 
-        public void SetTextAppearance(Context context, int resId) => TextAppearance = resId;
+        public void SetTextAppearance(Context context, int resId) { }
 
-        public void SetLineSpacing(float add, float mult)
-        {
-            LineSpacingExtra = add;
-            LineSpacingMultiplier = mult;
-        }
+        public void SetLineSpacing(float add, float mult) { }
 
-        public void SetCompoundDrawables(Drawable left, Drawable top, Drawable right, Drawable bottom) =>
-            CompoundDrawables = new[] { left, top, right, bottom };
+        public void SetCompoundDrawables(Drawable left, Drawable top, Drawable right, Drawable bottom) { }
 
         internal override void Describe(StringBuilder line)
         {
