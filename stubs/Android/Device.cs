@@ -659,8 +659,7 @@ namespace Android.StandIn
             var id = IdOf(target);
             return (id != null ? views.FirstOrDefault(v => v.Id == id && v.IsShown) ?? views.FirstOrDefault(v => v.Id == id) : null)
                 ?? views.FirstOrDefault(v => v.IsShown && v.TapText == target)
-                ?? views.FirstOrDefault(v => v.IsShown && string.Equals(v.TapText?.Trim(), target, StringComparison.OrdinalIgnoreCase))
-                ?? views.FirstOrDefault(v => v.IsShown && (v as TextView)?.Hint == target);
+                ?? views.FirstOrDefault(v => v.IsShown && string.Equals(v.TapText?.Trim(), target, StringComparison.OrdinalIgnoreCase));
         }
 
         /// <summary>A view of the top window by id name (or text); null when there is none.</summary>
@@ -734,7 +733,7 @@ namespace Android.StandIn
             return target + " does nothing when tapped";
         }
 
-        /// <summary>Types text into a view by id name (or its text or hint).</summary>
+        /// <summary>Types text into a view by id name (or its text).</summary>
         public static string Type(string target, string text)
         {
             var result = "";

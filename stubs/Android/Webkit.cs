@@ -40,11 +40,7 @@ namespace Android.Webkit
     {
         Android.Net.Uri Url { get; }
 
-        bool IsForMainFrame { get; }
-
         string Method { get; }
-
-        IDictionary<string, string> RequestHeaders { get; }
     }
 
     public partial class WebResourceError : Java.Lang.Object
@@ -404,11 +400,7 @@ namespace Android.Webkit
 
             public Android.Net.Uri Url { get; }
 
-            public bool IsForMainFrame => true;
-
             public string Method => "GET";
-
-            public IDictionary<string, string> RequestHeaders { get; } = new Dictionary<string, string>();
         }
 
         /// <summary>AngleSharp's HTTP: System.Net.Http with the device's host map, network switch and cookies.</summary>

@@ -93,8 +93,6 @@ namespace Android.Widget
             set => Text = value?.ToString();
         }
 
-        public string Hint { get; set; }
-
         public float TextSize { get; set; } = 14f;
 
         public bool LinksClickable { get; set; }
@@ -125,10 +123,6 @@ namespace Android.Widget
         {
             base.Describe(line);
             line.Append(" \"").Append(_text.Replace("\n", "\\n")).Append('"');
-            if (_text.Length == 0 && !string.IsNullOrEmpty(Hint))
-            {
-                line.Append(" hint=\"").Append(Hint).Append('"');
-            }
         }
 
         internal override string TapText => _text;
