@@ -33,10 +33,6 @@ namespace Android.Content
 
         public virtual Java.IO.File FilesDir => Device.Dir("files");
 
-        public virtual Java.IO.File CacheDir => Device.Dir("cache");
-
-        public virtual Java.IO.File GetExternalFilesDir(string type) => Device.Dir("sdcard/Android/data/" + PackageName + "/files");
-
         public Android.Graphics.Color GetColor(int id) => Resources.GetColor(id);
 
         public string GetString(int id) => Resources.GetString(id);
@@ -46,10 +42,6 @@ namespace Android.Content
         public void StartActivity(Type type) => StartActivity(new Intent(this, type));
 
         public virtual ComponentName StartService(Intent service) => Device.StartService(this, service);
-
-        public virtual bool StopService(Intent service) => Device.StopService(service);
-
-        public virtual void SendBroadcast(Intent intent) => Device.Record("broadcast " + intent);
 
         public virtual Java.Lang.Object GetSystemService(string name) => Device.SystemService(name);
 
@@ -146,8 +138,6 @@ namespace Android.Content
 
         public Intent SetData(Android.Net.Uri data) { Data = data; return this; }
 
-        public Intent SetType(string type) { Type = type; return this; }
-
         public Intent SetDataAndType(Android.Net.Uri data, string type) { Data = data; Type = type; return this; }
 
         public Intent SetFlags(ActivityFlags flags) { Flags = flags; return this; }
@@ -222,26 +212,11 @@ namespace Android.Content
         void OnCancel(IDialogInterface dialog);
     }
 
-    public interface IDialogInterfaceOnClickListener
-    {
-        void OnClick(IDialogInterface dialog, int which);
-    }
-
     public interface ISharedPreferences
     {
-        IDictionary<string, object> All { get; }
-
-        bool Contains(string key);
-
         string GetString(string key, string defValue);
 
         bool GetBoolean(string key, bool defValue);
-
-        int GetInt(string key, int defValue);
-
-        long GetLong(string key, long defValue);
-
-        float GetFloat(string key, float defValue);
 
         ISharedPreferencesEditor Edit();
     }
@@ -251,18 +226,6 @@ namespace Android.Content
         ISharedPreferencesEditor PutString(string key, string value);
 
         ISharedPreferencesEditor PutBoolean(string key, bool value);
-
-        ISharedPreferencesEditor PutInt(string key, int value);
-
-        ISharedPreferencesEditor PutLong(string key, long value);
-
-        ISharedPreferencesEditor PutFloat(string key, float value);
-
-        ISharedPreferencesEditor Remove(string key);
-
-        ISharedPreferencesEditor Clear();
-
-        bool Commit();
 
         void Apply();
     }
@@ -316,10 +279,6 @@ namespace Android.Content
             }
         }
 
-        public IDictionary<string, object> All { get { lock (_values) return new Dictionary<string, object>(_values); } }
-
-        public bool Contains(string key) { lock (_values) return _values.ContainsKey(key); }
-
         T Get<T>(string key, T defValue, Func<object, T> convert)
         {
             lock (_values)
@@ -332,22 +291,12 @@ namespace Android.Content
 
         public bool GetBoolean(string key, bool defValue) => Get(key, defValue, v => (bool)v);
 
-        public int GetInt(string key, int defValue) => Get(key, defValue, Convert.ToInt32);
-
-        public long GetLong(string key, long defValue) => Get(key, defValue, Convert.ToInt64);
-
-        public float GetFloat(string key, float defValue) => Get(key, defValue, Convert.ToSingle);
-
         public ISharedPreferencesEditor Edit() => new Editor(this);
 
-        void Save(Dictionary<string, object> changes, bool clear)
+        void Save(Dictionary<string, object> changes)
         {
             lock (_values)
             {
-                if (clear)
-                {
-                    _values.Clear();
-                }
                 foreach (var change in changes)
                 {
                     if (change.Value == null)
@@ -367,7 +316,6 @@ namespace Android.Content
         {
             readonly SharedPreferences _owner;
             readonly Dictionary<string, object> _changes = new Dictionary<string, object>();
-            bool _clear;
 
             public Editor(SharedPreferences owner) { _owner = owner; }
 
@@ -377,19 +325,7 @@ namespace Android.Content
 
             public ISharedPreferencesEditor PutBoolean(string key, bool value) => Put(key, value);
 
-            public ISharedPreferencesEditor PutInt(string key, int value) => Put(key, (long)value);
-
-            public ISharedPreferencesEditor PutLong(string key, long value) => Put(key, value);
-
-            public ISharedPreferencesEditor PutFloat(string key, float value) => Put(key, (double)value);
-
-            public ISharedPreferencesEditor Remove(string key) => Put(key, null);
-
-            public ISharedPreferencesEditor Clear() { _clear = true; return this; }
-
-            public bool Commit() { _owner.Save(_changes, _clear); return true; }
-
-            public void Apply() => Commit();
+            public void Apply() => _owner.Save(_changes);
         }
     }
 }
@@ -418,10 +354,6 @@ namespace Android.Content.PM
         public string PackageName { get; set; }
 
         public string VersionName { get; set; }
-
-        public int VersionCode { get; set; }
-
-        public long LongVersionCode => VersionCode;
     }
 
     public partial class PackageManager : Java.Lang.Object
@@ -437,12 +369,8 @@ namespace Android.Content.PM
             {
                 PackageName = packageName,
                 VersionName = version.Major + "." + version.Minor + "." + Math.Max(0, version.Build),
-                VersionCode = Math.Max(1, version.Major * 10000 + version.Minor * 100 + Math.Max(0, version.Build)),
             };
         }
-
-        public Permission CheckPermission(string permission, string packageName) =>
-            Device.IsGranted(permission) ? Permission.Granted : Permission.Denied;
     }
 }
 
@@ -450,13 +378,10 @@ namespace Android.Content.Res
 {
     public partial class Configuration : Java.Lang.Object
     {
-        public float FontScale { get; set; } = 1f;
-
         public Java.Util.Locale Locale { get; set; } = Java.Util.Locale.Default;
 
         public void SetToDefaults()
         {
-            FontScale = 1f;
             Locale = Java.Util.Locale.Default;
         }
     }
@@ -485,8 +410,6 @@ namespace Android.Content.Res
         }
 
         public float GetDimension(int id) => 16 * DisplayMetrics.Density;
-
-        public int GetDimensionPixelSize(int id) => (int)GetDimension(id);
 
         public Android.Graphics.Drawables.Drawable GetDrawable(int id) => new Android.Graphics.Drawables.Drawable { ResourceId = id };
 

@@ -1,8 +1,8 @@
 // The stand-in Android device: a plain stand-in that plays Android's part for the app. It reads its
 // settings from environment variables, creates the app's Application and activities (the [Activity]
 // and [Application] attributes stand in for the manifest), runs their lifecycle on a back stack and
-// the main thread, keeps dialogs, toasts, notifications and intents to other apps, and renders the
-// screen as text. Tests and stubs/AndroidHost drive it through this class.
+// the main thread, keeps dialogs and notifications, tells of toasts and intents to other apps, and
+// renders the screen as text. Tests and stubs/AndroidHost drive it through this class.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -69,15 +69,6 @@ namespace Android.StandIn
 
         public static IReadOnlyList<Dialog> Dialogs => OpenDialogs.ToList();
 
-        public static List<string> Toasts { get; } = new List<string>();
-
-        /// <summary>Intents that went to other apps (browser, mail, dialer, share, store).</summary>
-        public static List<Intent> OutsideIntents { get; } = new List<Intent>();
-
-        public static IReadOnlyDictionary<int, Notification> Notifications => new Dictionary<int, Notification>(Posted);
-
-        public static List<Exception> Crashes { get; } = new List<Exception>();
-
         /// <summary>
         /// Resets the device and reads its settings: STANDIN_DEVICE_DIR (the device folder; a fresh
         /// temp folder when unset), STANDIN_DEVICE_NETWORK ("None" turns the network off, as for
@@ -101,9 +92,6 @@ namespace Android.StandIn
             OpenDialogs.Clear();
             Services.Clear();
             Posted.Clear();
-            Toasts.Clear();
-            OutsideIntents.Clear();
-            Crashes.Clear();
             Unseen.Clear();
             Names.Clear();
             SharedPreferences.Forget();
@@ -209,7 +197,6 @@ namespace Android.StandIn
             {
                 e = wrapped.InnerException;
             }
-            Crashes.Add(e);
             Unseen.Add("crash: " + e.GetType().Name + ": " + e.Message);
             Log("E/AndroidRuntime: " + e);
         }
@@ -223,7 +210,6 @@ namespace Android.StandIn
                 Loop.Post(() => ShowToast(text));
                 return;
             }
-            Toasts.Add(text);
             Unseen.Add("toast: " + text);
         }
 
@@ -398,7 +384,6 @@ namespace Android.StandIn
             var type = Target(intent);
             if (type == null)
             {
-                OutsideIntents.Add(intent);
                 Unseen.Add("opened outside: " + intent);
                 Record("outside intent " + intent);
                 return;
@@ -593,18 +578,6 @@ namespace Android.StandIn
             return new ComponentName(PackageName, type.FullName) { Type = type };
         }
 
-        internal static bool StopService(Intent intent)
-        {
-            var type = intent.Component?.Type;
-            if (type == null || !Services.TryGetValue(type, out var service))
-            {
-                return false;
-            }
-            Services.Remove(type);
-            Loop.Post(service.OnDestroy);
-            return true;
-        }
-
         internal static void RequestPermissions(Activity activity, string[] permissions, int requestCode)
         {
             var answers = permissions.Select(p => IsGranted(p) ? Android.Content.PM.Permission.Granted : Android.Content.PM.Permission.Denied).ToArray();
@@ -686,8 +659,7 @@ namespace Android.StandIn
             var id = IdOf(target);
             return (id != null ? views.FirstOrDefault(v => v.Id == id && v.IsShown) ?? views.FirstOrDefault(v => v.Id == id) : null)
                 ?? views.FirstOrDefault(v => v.IsShown && v.TapText == target)
-                ?? views.FirstOrDefault(v => v.IsShown && string.Equals(v.TapText?.Trim(), target, StringComparison.OrdinalIgnoreCase))
-                ?? views.FirstOrDefault(v => v.IsShown && (v as TextView)?.Hint == target);
+                ?? views.FirstOrDefault(v => v.IsShown && string.Equals(v.TapText?.Trim(), target, StringComparison.OrdinalIgnoreCase));
         }
 
         /// <summary>A view of the top window by id name (or text); null when there is none.</summary>
@@ -761,7 +733,7 @@ namespace Android.StandIn
             return target + " does nothing when tapped";
         }
 
-        /// <summary>Types text into a view by id name (or its text or hint).</summary>
+        /// <summary>Types text into a view by id name (or its text).</summary>
         public static string Type(string target, string text)
         {
             var result = "";

@@ -34,7 +34,7 @@ namespace Android.Support.V4.App
 
         protected FragmentActivity(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public FragmentManager SupportFragmentManager => _fragments ?? (_fragments = new FragmentManager(this, null));
+        public FragmentManager SupportFragmentManager => _fragments ?? (_fragments = new FragmentManager(this));
 
         internal override void DispatchFragments(ActivityState state) => _fragments?.Dispatch(state);
 
@@ -51,7 +51,6 @@ namespace Android.Support.V4.App
     /// <summary>A fragment; its manager moves it through the lifecycle with its host.</summary>
     public partial class Fragment : Java.Lang.Object
     {
-        FragmentManager _children;
         internal ActivityState State = ActivityState.None;
         internal int ContainerId;
 
@@ -65,17 +64,11 @@ namespace Android.Support.V4.App
 
         public FragmentManager FragmentManager { get; internal set; }
 
-        public FragmentManager ChildFragmentManager => _children ?? (_children = new FragmentManager(Activity, this));
-
-        public Fragment ParentFragment => FragmentManager?.Parent;
-
         public string Tag { get; internal set; }
 
         public int Id => ContainerId;
 
         public bool IsAdded => State >= ActivityState.Created;
-
-        public bool IsResumed => State == ActivityState.Resumed;
 
         public bool IsHidden { get; internal set; }
 
@@ -83,23 +76,13 @@ namespace Android.Support.V4.App
 
         public bool IsRemoving { get; internal set; }
 
-        public bool IsDetached => State == ActivityState.None;
-
-        public bool RetainInstance { get; set; }
-
-        public bool UserVisibleHint { get; set; } = true;
-
         public Resources Resources => Activity?.Resources ?? Resources.System;
 
         public LayoutInflater LayoutInflater => LayoutInflater.From(Activity);
 
         public FragmentActivity RequireActivity() => Activity ?? throw new InvalidOperationException("Fragment " + this + " not attached to an activity.");
 
-        public Context RequireContext() => RequireActivity();
-
         public string GetString(int resId) => Resources.GetString(resId);
-
-        public void SetHasOptionsMenu(bool hasMenu) { }
 
         public virtual void OnAttach(Context context) { }
 
@@ -126,8 +109,6 @@ namespace Android.Support.V4.App
         public virtual void OnDetach() { }
 
         public virtual void OnHiddenChanged(bool hidden) { }
-
-        public virtual void OnSaveInstanceState(Bundle outState) { }
 
         public virtual void OnActivityResult(int requestCode, int resultCode, Intent data) { }
 
@@ -187,7 +168,6 @@ namespace Android.Support.V4.App
                         State = target;
                         break;
                 }
-                _children?.Dispatch(State);
             }
             while (State > target)
             {
@@ -202,14 +182,12 @@ namespace Android.Support.V4.App
                         State = ActivityState.Created;
                         break;
                     default:
-                        _children?.Dispatch(ActivityState.None);
                         UnmakeView();
                         OnDestroy();
                         OnDetach();
                         State = ActivityState.None;
                         break;
                 }
-                _children?.Dispatch(State);
             }
         }
 
@@ -241,37 +219,27 @@ namespace Android.Support.V4.App
         string Name { get; }
     }
 
-    /// <summary>The fragments of an activity (or of a parent fragment) and their back stack.</summary>
+    /// <summary>The fragments of an activity and their back stack.</summary>
     public partial class FragmentManager : Java.Lang.Object
     {
         public const int PopBackStackInclusive = 1;
 
         internal readonly FragmentActivity Host;
-        internal readonly Fragment Parent;
         readonly List<Fragment> _added = new List<Fragment>();
         readonly List<BackStackRecord> _backStack = new List<BackStackRecord>();
         readonly List<BackStackRecord> _pending = new List<BackStackRecord>();
         int _nextId;
 
-        internal FragmentManager(FragmentActivity host, Fragment parent)
+        internal FragmentManager(FragmentActivity host)
         {
             Host = host;
-            Parent = parent;
         }
 
         public IList<Fragment> Fragments => _added.ToList();
 
-        public int BackStackEntryCount => _backStack.Count;
-
-        public IBackStackEntry GetBackStackEntryAt(int index) => _backStack[index];
-
         public event EventHandler BackStackChanged;
 
         public FragmentTransaction BeginTransaction() => new BackStackRecord(this);
-
-        public Fragment FindFragmentByTag(string tag) => _added.LastOrDefault(f => f.Tag == tag);
-
-        public Fragment FindFragmentById(int id) => _added.LastOrDefault(f => f.ContainerId == id);
 
         public bool ExecutePendingTransactions()
         {
@@ -371,10 +339,10 @@ namespace Android.Support.V4.App
             }
         }
 
-        ActivityState HostState => Parent?.State ?? Host?.State ?? ActivityState.None;
+        ActivityState HostState => Host?.State ?? ActivityState.None;
 
         /// <summary>Past the host's OnCreate (a stopped activity's fragments keep their views).</summary>
-        bool HostViewReady => Parent != null ? Parent.View != null : Host?.Created == true;
+        bool HostViewReady => Host?.Created == true;
 
         internal void Add(Fragment fragment, int containerId, string tag)
         {
@@ -420,7 +388,7 @@ namespace Android.Support.V4.App
             {
                 return null;
             }
-            var root = Parent != null ? Parent.View : Host?.ContentView();
+            var root = Host?.ContentView();
             return root?.FindViewById<ViewGroup>(containerId);
         }
 
@@ -620,8 +588,6 @@ namespace Android.Support.V4.App
 
         public Dialog Dialog { get; private set; }
 
-        public bool ShowsDialog { get; set; } = true;
-
         public virtual bool Cancelable
         {
             get => _cancelable;
@@ -642,8 +608,6 @@ namespace Android.Support.V4.App
 
         public virtual int Show(FragmentTransaction transaction, string tag) => transaction.Add(this, tag).Commit();
 
-        public virtual void ShowNow(FragmentManager manager, string tag) => manager.BeginTransaction().Add(this, tag).CommitNow();
-
         public virtual void Dismiss()
         {
             if (_dismissing)
@@ -662,8 +626,6 @@ namespace Android.Support.V4.App
             }
         }
 
-        public void DismissAllowingStateLoss() => Dismiss();
-
         public virtual void OnCancel(IDialogInterface dialog) { }
 
         public virtual void OnDismiss(IDialogInterface dialog)
@@ -676,11 +638,6 @@ namespace Android.Support.V4.App
 
         internal override void CreateView(ViewGroup container)
         {
-            if (!ShowsDialog)
-            {
-                base.CreateView(container);
-                return;
-            }
             Dialog = OnCreateDialog(null);
             Dialog.Owner = this;
             Dialog.SetCancelable(Cancelable);
@@ -739,10 +696,6 @@ namespace Android.Support.V7.App
 
         public void SetDisplayShowTitleEnabled(bool showTitle) { }
 
-        public void SetHomeButtonEnabled(bool enabled) { }
-
-        public void SetHomeAsUpIndicator(int resId) { }
-
         public void Hide() => Showing = false;
 
         public void Show() => Showing = true;
@@ -766,8 +719,6 @@ namespace Android.Support.V7.App
 
         /// <summary>The toolbar's up arrow; with no parent activity named there is nowhere to go up to.</summary>
         public virtual bool OnSupportNavigateUp() => false;
-
-        public void SupportInvalidateOptionsMenu() { }
     }
 
     public partial class AppCompatDialog : Dialog
@@ -794,8 +745,6 @@ namespace Android.Support.Design.Widget
         public BottomSheetDialog(Context context) : base(context) { }
 
         public BottomSheetDialog(Context context, int theme) : base(context, theme) { }
-
-        public BottomSheetBehavior Behavior => BottomSheetBehavior.From(ContentView());
     }
 
     public partial class BottomSheetDialogFragment : Android.Support.V7.App.AppCompatDialogFragment
@@ -811,11 +760,9 @@ namespace Android.Support.Design.Widget
     public partial class BottomSheetBehavior : Java.Lang.Object
     {
         public const int StateDragging = 1;
-        public const int StateSettling = 2;
         public const int StateExpanded = 3;
         public const int StateCollapsed = 4;
         public const int StateHidden = 5;
-        public const int StateHalfExpanded = 6;
 
         static readonly System.Runtime.CompilerServices.ConditionalWeakTable<View, BottomSheetBehavior> Behaviors =
             new System.Runtime.CompilerServices.ConditionalWeakTable<View, BottomSheetBehavior>();
@@ -844,12 +791,6 @@ namespace Android.Support.Design.Widget
             }
         }
 
-        public int PeekHeight { get; set; }
-
-        public bool Hideable { get; set; }
-
-        public bool SkipCollapsed { get; set; }
-
         public void SetBottomSheetCallback(BottomSheetCallback callback)
         {
             _callbacks.Clear();
@@ -858,8 +799,6 @@ namespace Android.Support.Design.Widget
                 _callbacks.Add(callback);
             }
         }
-
-        public void AddBottomSheetCallback(BottomSheetCallback callback) => _callbacks.Add(callback);
 
         public abstract partial class BottomSheetCallback : Java.Lang.Object
         {

@@ -34,23 +34,17 @@ namespace Android.Graphics
         public byte G => (byte)(_argb >> 8);
         public byte B => (byte)_argb;
 
-        public int ToArgb() => _argb;
-
         public static implicit operator int(Color color) => color._argb;
 
         public static Color Argb(int alpha, int red, int green, int blue) => new Color(red, green, blue, alpha);
 
         public static Color Rgb(int red, int green, int blue) => new Color(red, green, blue);
 
-        public static Color ParseColor(string colorString) =>
-            new Color(unchecked((int)(uint.Parse(colorString.TrimStart('#'), NumberStyles.HexNumber) | (colorString.Length <= 7 ? 0xFF000000 : 0))));
-
         public static Color Transparent => new Color(0);
         public static Color White => new Color(unchecked((int)0xFFFFFFFF));
         public static Color Black => new Color(unchecked((int)0xFF000000));
         public static Color DarkGray => new Color(unchecked((int)0xFF444444));
         public static Color Gray => new Color(unchecked((int)0xFF888888));
-        public static Color LightGray => new Color(unchecked((int)0xFFCCCCCC));
         public static Color Red => new Color(unchecked((int)0xFFFF0000));
         public static Color Green => new Color(unchecked((int)0xFF00FF00));
         public static Color Blue => new Color(unchecked((int)0xFF0000FF));
@@ -76,15 +70,11 @@ namespace Android.Graphics
 
         public bool AntiAlias { get; set; }
 
-        public Style CurrentStyle { get; private set; }
-
-        public void SetStyle(Style style) => CurrentStyle = style;
+        public void SetStyle(Style style) { }
 
         public partial class Style : Java.Lang.Object
         {
-            public static readonly Style Fill = new Style();
             public static readonly Style Stroke = new Style();
-            public static readonly Style FillAndStroke = new Style();
         }
     }
 
@@ -109,15 +99,11 @@ namespace Android.Graphics
         public void DrawOval(RectF oval, Paint paint) { }
 
         public void DrawArc(RectF oval, float startAngle, float sweepAngle, bool useCenter, Paint paint) { }
-
-        public void DrawCircle(float cx, float cy, float radius, Paint paint) { }
     }
 
     public partial class Outline : Java.Lang.Object
     {
         public void SetRoundRect(int left, int top, int right, int bottom, float radius) { }
-
-        public void SetRect(int left, int top, int right, int bottom) { }
     }
 }
 
@@ -126,12 +112,6 @@ namespace Android.Graphics.Drawables
     public partial class Drawable : Java.Lang.Object
     {
         public int ResourceId { get; set; }
-
-        public void SetBounds(int left, int top, int right, int bottom) { }
-
-        public int IntrinsicWidth => 24;
-
-        public int IntrinsicHeight => 24;
     }
 
     public partial class ColorDrawable : Drawable
@@ -150,8 +130,6 @@ namespace Android.Graphics.Drawables
         public void SetCornerRadius(float radius) => CornerRadius = radius;
 
         public void SetColor(int argb) => Color = new Color(argb);
-
-        public void SetStroke(int width, Color color) { }
     }
 
     public partial class ShapeDrawable : Drawable
@@ -168,9 +146,7 @@ namespace Android.Graphics.Drawables.Shapes
 
     public partial class RoundRectShape : Shape
     {
-        public RoundRectShape(float[] outerRadii, RectF inset, float[] innerRadii) { OuterRadii = outerRadii; }
-
-        public float[] OuterRadii { get; }
+        public RoundRectShape(float[] outerRadii, RectF inset, float[] innerRadii) { }
     }
 }
 
@@ -190,10 +166,6 @@ namespace Android.Util
         public int DensityDpi { get; set; }
 
         public float ScaledDensity { get; set; }
-
-        public float Xdpi => DensityDpi;
-
-        public float Ydpi => DensityDpi;
     }
 
     /// <summary>The device's log: lines go to logcat.txt in the device folder.</summary>
@@ -207,16 +179,12 @@ namespace Android.Util
 
         static string Format(string format, object[] args) => args == null || args.Length == 0 ? format : string.Format(format, args);
 
-        public static int Verbose(string tag, string msg) => Write("V", tag, msg);
         public static int Debug(string tag, string msg) => Write("D", tag, msg);
         public static int Debug(string tag, string format, params object[] args) => Write("D", tag, Format(format, args));
         public static int Info(string tag, string msg) => Write("I", tag, msg);
         public static int Info(string tag, string format, params object[] args) => Write("I", tag, Format(format, args));
-        public static int Warn(string tag, string msg) => Write("W", tag, msg);
-        public static int Warn(string tag, string format, params object[] args) => Write("W", tag, Format(format, args));
         public static int Error(string tag, string msg) => Write("E", tag, msg);
         public static int Error(string tag, string format, params object[] args) => Write("E", tag, Format(format, args));
-        public static int Wtf(string tag, string msg) => Write("F", tag, msg);
     }
 }
 
@@ -226,29 +194,6 @@ namespace Android.Text
 
     [Flags]
     public enum FromHtmlOptions { ModeLegacy = 0, ModeCompact = 63, OptionUseCssColors = 256 }
-
-    public partial class TextChangedEventArgs : EventArgs
-    {
-        public TextChangedEventArgs(string text, int start, int before, int after)
-        {
-            Text = text;
-            Start = start;
-            BeforeCount = before;
-            AfterCount = after;
-        }
-
-        public IEnumerable<char> Text { get; }
-        public int Start { get; }
-        public int BeforeCount { get; }
-        public int AfterCount { get; }
-    }
-
-    public partial class AfterTextChangedEventArgs : EventArgs
-    {
-        public AfterTextChangedEventArgs(string editable) { Editable = editable; }
-
-        public string Editable { get; }
-    }
 
     /// <summary>HTML as the text it shows: tags dropped, line breaks kept, entities decoded.</summary>
     public static partial class Html
@@ -271,24 +216,9 @@ namespace Android.Text
     }
 }
 
-namespace Android.Text.Style
-{
-    public partial class URLSpan : Java.Lang.Object
-    {
-        public URLSpan(string url) { URL = url; }
-
-        public string URL { get; }
-    }
-}
-
 namespace Android.Text.Method
 {
     public interface IMovementMethod { }
-
-    public partial class LinkMovementMethod : Java.Lang.Object, IMovementMethod
-    {
-        public static IMovementMethod Instance { get; } = new LinkMovementMethod();
-    }
 }
 
 namespace Android.Net
@@ -305,27 +235,16 @@ namespace Android.Net
 
         System.Uri Parsed => System.Uri.TryCreate(_text, UriKind.Absolute, out var uri) ? uri : null;
 
-        public string Scheme => _text.Contains(':') ? _text.Substring(0, _text.IndexOf(':')) : null;
-
         public string Host => Parsed?.Host;
 
         public string Path => Parsed?.AbsolutePath;
-
-        public string Query => Parsed?.Query.TrimStart('?');
-
-        public string GetQueryParameter(string key) =>
-            System.Web.HttpUtility.ParseQueryString(Parsed?.Query ?? "").Get(key);
 
         public override string ToString() => _text;
     }
 
     public partial class NetworkInfo : Java.Lang.Object
     {
-        public bool IsConnected => Device.NetworkOn;
-
         public bool IsConnectedOrConnecting => Device.NetworkOn;
-
-        public bool IsAvailable => Device.NetworkOn;
     }
 
     public partial class ConnectivityManager : Java.Lang.Object
@@ -371,12 +290,6 @@ namespace Android.Views.Animations
         public int ResourceId { get; set; }
 
         public long Duration { get; set; }
-
-        public long StartOffset { get; set; }
-
-        public bool FillAfter { get; set; }
-
-        public IInterpolator Interpolator { get; set; }
     }
 
     public static partial class AnimationUtils
@@ -402,15 +315,13 @@ namespace Android.Animation
     {
         public long Duration { get; protected set; } = 300;
 
-        public ITimeInterpolator Interpolator { get; protected set; }
-
         public virtual ValueAnimator SetDuration(long duration)
         {
             Duration = duration;
             return this;
         }
 
-        public void SetInterpolator(ITimeInterpolator value) => Interpolator = value;
+        public void SetInterpolator(ITimeInterpolator value) { }
     }
 
     /// <summary>Sets the target's property to the first value at once and to the last when the duration is over.</summary>
@@ -421,9 +332,6 @@ namespace Android.Animation
         object[] _values;
 
         public static ObjectAnimator OfFloat(Java.Lang.Object target, string propertyName, params float[] values) =>
-            new ObjectAnimator { _target = target, _property = propertyName, _values = values.Cast<object>().ToArray() };
-
-        public static ObjectAnimator OfInt(Java.Lang.Object target, string propertyName, params int[] values) =>
             new ObjectAnimator { _target = target, _property = propertyName, _values = values.Cast<object>().ToArray() };
 
         public override ValueAnimator SetDuration(long duration)
@@ -477,8 +385,6 @@ namespace Java.Lang
     public interface ICharSequence
     {
         int Length();
-
-        char CharAt(int index);
     }
 
     public partial class String : Object, ICharSequence
@@ -488,8 +394,6 @@ namespace Java.Lang
         public String(string value) { _value = value ?? ""; }
 
         public int Length() => _value.Length;
-
-        public char CharAt(int index) => _value[index];
 
         public override string ToString() => _value;
     }
@@ -508,13 +412,6 @@ namespace Java.Lang
         public Exception() { }
 
         public Exception(string message) : base(message) { }
-    }
-
-    public partial class RuntimeException : Exception
-    {
-        public RuntimeException() { }
-
-        public RuntimeException(string message) : base(message) { }
     }
 }
 
@@ -540,21 +437,11 @@ namespace Java.IO
 
         public string AbsolutePath => System.IO.Path.GetFullPath(Path);
 
-        public string CanonicalPath => AbsolutePath;
-
         public string Name => System.IO.Path.GetFileName(Path.TrimEnd('/'));
 
         public string Parent => System.IO.Path.GetDirectoryName(AbsolutePath);
 
-        public File ParentFile => Parent == null ? null : new File(Parent);
-
         public bool Exists() => System.IO.File.Exists(Path) || Directory.Exists(Path);
-
-        public bool IsDirectory => Directory.Exists(Path);
-
-        public bool IsFile => System.IO.File.Exists(Path);
-
-        public bool CanRead() => Exists();
 
         public long Length() => System.IO.File.Exists(Path) ? new FileInfo(Path).Length : 0;
 
@@ -582,18 +469,6 @@ namespace Java.IO
             Directory.CreateDirectory(Path);
             return true;
         }
-
-        public bool Mkdirs()
-        {
-            if (Exists())
-            {
-                return false;
-            }
-            Directory.CreateDirectory(Path);
-            return true;
-        }
-
-        public File[] ListFiles() => IsDirectory ? Directory.GetFileSystemEntries(Path).Select(p => new File(p)).ToArray() : null;
 
         public override string ToString() => Path;
     }
@@ -641,8 +516,6 @@ namespace Java.Util
 
         public string Country { get; }
 
-        public string DisplayLanguage => CultureInfo.GetCultureInfo(Language).DisplayName;
-
         public override string ToString() => string.IsNullOrEmpty(Country) ? Language : Language + "_" + Country;
     }
 }
@@ -655,9 +528,7 @@ namespace Java.Util.Concurrent
 
         TimeUnit(long millis) { _millis = millis; }
 
-        public static readonly TimeUnit Milliseconds = new TimeUnit(1);
         public static readonly TimeUnit Seconds = new TimeUnit(1000);
-        public static readonly TimeUnit Minutes = new TimeUnit(60000);
 
         public long ToMillis(long duration) => duration * _millis;
     }
@@ -721,8 +592,6 @@ namespace Org.Json
         public bool Has(string name) => _json.ContainsKey(name);
 
         public string GetString(string name) => Has(name) ? _json[name]?.ToString() : throw new JSONException("No value for " + name);
-
-        public string OptString(string name, string fallback = "") => Has(name) ? _json[name]?.ToString() ?? fallback : fallback;
 
         public int GetInt(string name) => Has(name) ? (int)_json[name] : throw new JSONException("No value for " + name);
 

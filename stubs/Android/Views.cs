@@ -20,9 +20,6 @@ namespace Android.Views
     [Flags]
     public enum SoftInput { StateUnspecified = 0, AdjustResize = 16, AdjustPan = 32, AdjustNothing = 48, StateHidden = 2, StateAlwaysHidden = 3 }
 
-    [Flags]
-    public enum GravityFlags { NoGravity = 0, Top = 48, Bottom = 80, Left = 3, Right = 5, Center = 17, CenterHorizontal = 1, CenterVertical = 16, Start = 8388611, End = 8388613 }
-
     public interface IViewParent { }
 
     public partial class ContextThemeWrapper : ContextWrapper
@@ -52,8 +49,6 @@ namespace Android.Views
 
         public IViewParent Parent { get; internal set; }
 
-        public View RootView => Parent is View parent ? parent.RootView : this;
-
         public virtual ViewStates Visibility
         {
             get => _visibility;
@@ -64,13 +59,7 @@ namespace Android.Views
 
         public virtual bool Enabled { get; set; } = true;
 
-        public bool Clickable { get; set; }
-
-        public bool Focusable { get; set; }
-
         public bool Selected { get; set; }
-
-        public bool Activated { get; set; }
 
         public Java.Lang.Object Tag { get; set; }
 
@@ -82,17 +71,7 @@ namespace Android.Views
 
         public float Alpha { get; set; } = 1f;
 
-        public float TranslationX { get; set; }
-
-        public float TranslationY { get; set; }
-
-        public float ScaleX { get; set; } = 1f;
-
-        public float ScaleY { get; set; } = 1f;
-
         public ViewOutlineProvider OutlineProvider { get; set; }
-
-        public bool ClipToOutline { get; set; }
 
         public virtual ColorStateList BackgroundTintList { get; set; }
 
@@ -103,10 +82,6 @@ namespace Android.Views
         public int Width => LayoutParameters?.Width > 0 ? LayoutParameters.Width : Resources.DisplayMetrics.WidthPixels;
 
         public int Height => LayoutParameters?.Height > 0 ? LayoutParameters.Height : (int)(48 * Resources.DisplayMetrics.Density);
-
-        public int MeasuredWidth { get; private set; }
-
-        public int MeasuredHeight { get; private set; }
 
         protected int SuggestedMinimumWidth => 0;
 
@@ -121,7 +96,6 @@ namespace Android.Views
         public void SetOnClickListener(IOnClickListener listener)
         {
             _clickListener = listener;
-            Clickable = true;
         }
 
         public virtual bool PerformClick()
@@ -141,23 +115,13 @@ namespace Android.Views
 
         public void SetBackground(Drawable background) => Background = background;
 
-        public void SetBackgroundDrawable(Drawable background) => Background = background;
-
-        public void SetClipToOutline(bool clipToOutline) => ClipToOutline = clipToOutline;
+        public void SetClipToOutline(bool clipToOutline) { }
 
         public void SetPadding(int left, int top, int right, int bottom) { }
 
         public void StartAnimation(Android.Views.Animations.Animation animation) => Animation = animation;
 
-        public void ClearAnimation() => Animation = null;
-
         public void Invalidate() { }
-
-        public void PostInvalidate() { }
-
-        public void RequestLayout() { }
-
-        public bool RequestFocus() => true;
 
         public Android.OS.IBinder WindowToken => null;
 
@@ -167,21 +131,11 @@ namespace Android.Views
             return true;
         }
 
-        public bool PostDelayed(Action action, long delayMillis)
-        {
-            Device.Loop.Post(action, delayMillis);
-            return true;
-        }
-
         protected virtual void OnDraw(Canvas canvas) { }
 
         protected virtual void OnMeasure(int widthMeasureSpec, int heightMeasureSpec) => SetMeasuredDimension(widthMeasureSpec, heightMeasureSpec);
 
-        protected void SetMeasuredDimension(int measuredWidth, int measuredHeight)
-        {
-            MeasuredWidth = measuredWidth;
-            MeasuredHeight = measuredHeight;
-        }
+        protected void SetMeasuredDimension(int measuredWidth, int measuredHeight) { }
 
         public static int GetDefaultSize(int size, int measureSpec) => measureSpec > 0 ? measureSpec : size;
 
@@ -281,8 +235,6 @@ namespace Android.Views
 
         public View GetChildAt(int index) => index >= 0 && index < _children.Count ? _children[index] : null;
 
-        public int IndexOfChild(View child) => _children.IndexOf(child);
-
         public virtual void AddView(View child) => AddView(child, -1);
 
         public virtual void AddView(View child, int index)
@@ -318,8 +270,6 @@ namespace Android.Views
                 view.Parent = null;
             }
         }
-
-        public void RemoveViewAt(int index) => RemoveView(GetChildAt(index));
 
         public virtual void RemoveAllViews()
         {
@@ -368,7 +318,6 @@ namespace Android.Views
         public partial class LayoutParams : Java.Lang.Object
         {
             public const int MatchParent = -1;
-            public const int FillParent = -1;
             public const int WrapContent = -2;
 
             public LayoutParams(int width, int height)
@@ -389,19 +338,6 @@ namespace Android.Views
             public MarginLayoutParams(int width, int height) : base(width, height) { }
 
             public MarginLayoutParams(LayoutParams source) : base(source) { }
-
-            public int LeftMargin { get; set; }
-            public int TopMargin { get; set; }
-            public int RightMargin { get; set; }
-            public int BottomMargin { get; set; }
-
-            public void SetMargins(int left, int top, int right, int bottom)
-            {
-                LeftMargin = left;
-                TopMargin = top;
-                RightMargin = right;
-                BottomMargin = bottom;
-            }
         }
     }
 
@@ -440,12 +376,6 @@ namespace Android.Views
     public partial class WindowManagerLayoutParams : ViewGroup.LayoutParams
     {
         public WindowManagerLayoutParams() : base(-1, -1) { }
-
-        public GravityFlags Gravity { get; set; }
-
-        public float DimAmount { get; set; }
-
-        public SoftInput SoftInputMode { get; set; }
     }
 
     public partial class Window : Java.Lang.Object
@@ -458,25 +388,13 @@ namespace Android.Views
 
         public View DecorView => (_owner as Android.App.Activity)?.ContentView() ?? (View)(_owner as Android.App.Dialog)?.ContentView();
 
-        public Color StatusBarColor { get; set; }
-
-        public void SetSoftInputMode(SoftInput mode) => Attributes.SoftInputMode = mode;
-
-        public void SetStatusBarColor(Color color) => StatusBarColor = color;
+        public void SetSoftInputMode(SoftInput mode) { }
 
         public void SetLayout(int width, int height)
         {
             Attributes.Width = width;
             Attributes.Height = height;
         }
-
-        public void SetGravity(GravityFlags gravity) => Attributes.Gravity = gravity;
-
-        public void SetBackgroundDrawable(Drawable drawable) { }
-
-        public void SetBackgroundDrawableResource(int resId) { }
-
-        public void SetDimAmount(float amount) => Attributes.DimAmount = amount;
 
         public View FindViewById(int id) => DecorView?.FindViewById(id);
 
@@ -509,17 +427,9 @@ namespace Android.Views
 
         bool IsChecked { get; }
 
-        bool IsVisible { get; }
-
         IMenuItem SetTitle(string title);
 
         IMenuItem SetChecked(bool @checked);
-
-        IMenuItem SetVisible(bool visible);
-
-        IMenuItem SetEnabled(bool enabled);
-
-        IMenuItem SetIcon(int iconRes);
     }
 
     public interface IMenu
@@ -627,18 +537,8 @@ namespace Android.StandIn
 
         public bool IsChecked { get; private set; }
 
-        public bool IsVisible { get; private set; } = true;
-
-        public bool IsEnabled { get; private set; } = true;
-
         public Android.Views.IMenuItem SetTitle(string title) { Title = title; return this; }
 
         public Android.Views.IMenuItem SetChecked(bool @checked) { IsChecked = @checked; return this; }
-
-        public Android.Views.IMenuItem SetVisible(bool visible) { IsVisible = visible; return this; }
-
-        public Android.Views.IMenuItem SetEnabled(bool enabled) { IsEnabled = enabled; return this; }
-
-        public Android.Views.IMenuItem SetIcon(int iconRes) => this;
     }
 }

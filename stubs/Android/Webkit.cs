@@ -1,4 +1,4 @@
-// Stand-in for Android.Webkit (WebView, WebViewClient, WebChromeClient, WebSettings, CookieManager):
+// Stand-in for Android.Webkit (WebView, WebViewClient, WebSettings, CookieManager):
 // a plain stand-in of the device's browser. A page is fetched through System.Net.Http (the device's
 // host map, network switch and cookies) and handed on to AngleSharp, whose AngleSharp.Js runs its
 // scripts; interfaces added with AddJavascriptInterface are globals of the page's script engine.
@@ -30,40 +30,17 @@ namespace Android.Graphics
 
 namespace Android.Webkit
 {
-    public enum CacheModes { Default = -1, NoCache = 2, CacheElseNetwork = 1, CacheOnly = 3 }
-
-    public enum MixedContentHandling { AlwaysAllow = 0, NeverAllow = 1, CompatibilityMode = 2 }
-
     public partial class WebSettings : Java.Lang.Object
     {
         public bool JavaScriptEnabled { get; set; }
         public bool DomStorageEnabled { get; set; }
-        public bool JavaScriptCanOpenWindowsAutomatically { get; set; }
-        public bool LoadWithOverviewMode { get; set; }
-        public bool UseWideViewPort { get; set; }
-        public bool BuiltInZoomControls { get; set; }
-        public bool DisplayZoomControls { get; set; }
-        public bool AllowFileAccess { get; set; }
-        public bool SavePassword { get; set; }
-        public bool SaveFormData { get; set; }
-        public string UserAgentString { get; set; } = "Mozilla/5.0 (Linux; Android 11; Stand-in device) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/90.0 Mobile Safari/537.36";
-        public CacheModes CacheMode { get; set; } = CacheModes.Default;
-        public MixedContentHandling MixedContentMode { get; set; }
-
-        public void SetSupportZoom(bool support) { }
-
-        public void SetSupportMultipleWindows(bool support) { }
     }
 
     public interface IWebResourceRequest
     {
         Android.Net.Uri Url { get; }
 
-        bool IsForMainFrame { get; }
-
         string Method { get; }
-
-        IDictionary<string, string> RequestHeaders { get; }
     }
 
     public partial class WebResourceError : Java.Lang.Object
@@ -86,26 +63,12 @@ namespace Android.Webkit
         public virtual void OnReceivedError(WebView view, IWebResourceRequest request, WebResourceError error) { }
     }
 
-    public partial class WebChromeClient : Java.Lang.Object
-    {
-        public virtual void OnProgressChanged(WebView view, int newProgress) { }
-
-        public virtual void OnReceivedTitle(WebView view, string title) { }
-    }
-
     /// <summary>The browser's cookies, shared by every WebView of the app.</summary>
     public partial class CookieManager : Java.Lang.Object
     {
         internal CookieContainer Cookies = new CookieContainer();
-        bool _accept = true;
 
         public static CookieManager Instance { get; } = new CookieManager();
-
-        public void SetAcceptCookie(bool accept) => _accept = accept;
-
-        public bool AcceptCookie() => _accept;
-
-        public void SetAcceptThirdPartyCookies(WebView webview, bool accept) { }
 
         public string GetCookie(string url)
         {
@@ -115,10 +78,7 @@ namespace Android.Webkit
 
         public void SetCookie(string url, string value)
         {
-            if (_accept)
-            {
-                Cookies.SetCookies(new System.Uri(url), value);
-            }
+            Cookies.SetCookies(new System.Uri(url), value);
         }
 
         public void RemoveAllCookies(IValueCallback callback)
@@ -134,10 +94,6 @@ namespace Android.Webkit
             }
         }
 
-        public void RemoveAllCookie() => RemoveAllCookies(null);
-
-        public void RemoveSessionCookies(IValueCallback callback) => RemoveAllCookies(callback);
-
         public void Flush() { }
     }
 
@@ -148,7 +104,6 @@ namespace Android.Webkit
         readonly List<string> _history = new List<string>();
         readonly object _scriptLock = new object();
         WebViewClient _client = new WebViewClient();
-        WebChromeClient _chrome = new WebChromeClient();
         IBrowsingContext _browser;
         IDocument _document;
         int _load;
@@ -170,8 +125,6 @@ namespace Android.Webkit
 
         public void SetWebViewClient(WebViewClient client) => _client = client ?? new WebViewClient();
 
-        public void SetWebChromeClient(WebChromeClient client) => _chrome = client ?? new WebChromeClient();
-
         public void AddJavascriptInterface(Java.Lang.Object obj, string interfaceName) => _interfaces[interfaceName] = obj;
 
         public void RemoveJavascriptInterface(string name) => _interfaces.Remove(name);
@@ -189,20 +142,7 @@ namespace Android.Webkit
             }
         }
 
-        public void Reload()
-        {
-            if (Url != null)
-            {
-                _history.RemoveAt(_history.Count - 1);
-                LoadUrl(Url);
-            }
-        }
-
         public void StopLoading() => _load++;
-
-        public void ClearCache(bool includeDiskFiles) { }
-
-        public void ClearHistory() => _history.Clear();
 
         public void LoadUrl(string url) => LoadUrl(url, null);
 
@@ -254,10 +194,8 @@ namespace Android.Webkit
                     else
                     {
                         Url = _document?.Url ?? url;
-                        _chrome.OnReceivedTitle(this, Title);
                     }
                     Progress = 100;
-                    _chrome.OnProgressChanged(this, 100);
                     _client.OnPageFinished(this, Url);
                 });
             });
@@ -462,11 +400,7 @@ namespace Android.Webkit
 
             public Android.Net.Uri Url { get; }
 
-            public bool IsForMainFrame => true;
-
             public string Method => "GET";
-
-            public IDictionary<string, string> RequestHeaders { get; } = new Dictionary<string, string>();
         }
 
         /// <summary>AngleSharp's HTTP: System.Net.Http with the device's host map, network switch and cookies.</summary>

@@ -25,8 +25,6 @@ namespace Android.Widget
         public new partial class LayoutParams : MarginLayoutParams
         {
             public LayoutParams(int width, int height) : base(width, height) { }
-
-            public GravityFlags Gravity { get; set; }
         }
     }
 
@@ -54,8 +52,6 @@ namespace Android.Widget
             public LayoutParams(int width, int height, float weight) : base(width, height) { Weight = weight; }
 
             public float Weight { get; set; }
-
-            public GravityFlags Gravity { get; set; }
         }
     }
 
@@ -82,22 +78,12 @@ namespace Android.Widget
 
         public enum BufferType { Normal = 0, Spannable = 1, Editable = 2 }
 
-        public event EventHandler<Android.Text.TextChangedEventArgs> TextChanged;
-
-        public event EventHandler<Android.Text.AfterTextChangedEventArgs> AfterTextChanged;
-
         public virtual string Text
         {
             get => _text;
             set
             {
-                var old = _text;
                 _text = value ?? "";
-                if (old != _text)
-                {
-                    TextChanged?.Invoke(this, new Android.Text.TextChangedEventArgs(_text, 0, old.Length, _text.Length));
-                    AfterTextChanged?.Invoke(this, new Android.Text.AfterTextChangedEventArgs(_text));
-                }
             }
         }
 
@@ -107,31 +93,11 @@ namespace Android.Widget
             set => Text = value?.ToString();
         }
 
-        public string Hint { get; set; }
-
-        public Color CurrentTextColor { get; private set; }
-
-        public ColorStateList TextColors { get; private set; }
-
         public float TextSize { get; set; } = 14f;
-
-        public int TextAppearance { get; private set; }
-
-        public GravityFlags Gravity { get; set; }
 
         public bool LinksClickable { get; set; }
 
-        public Android.Text.Method.IMovementMethod MovementMethod { get; set; }
-
         public int LineHeight => (int)(TextSize * Resources.DisplayMetrics.Density * 1.2f);
-
-        public float LineSpacingExtra { get; private set; }
-
-        public float LineSpacingMultiplier { get; private set; } = 1f;
-
-        public int MaxLines { get; set; } = int.MaxValue;
-
-        public Drawable[] CompoundDrawables { get; private set; } = new Drawable[4];
 
         public void SetText(string text, BufferType type) => Text = text;
 
@@ -139,63 +105,27 @@ namespace Android.Widget
 
         public void SetText(int resid) => Text = Context.GetString(resid);
 
-        public void SetTextColor(Color color) => CurrentTextColor = color;
+        public void SetTextColor(Color color) { }
 
-        public void SetTextColor(ColorStateList colors)
-        {
-            TextColors = colors;
-            CurrentTextColor = colors?.DefaultColor ?? CurrentTextColor;
-        }
+        public void SetTextColor(ColorStateList colors) { }
 
         public void SetTextSize(ComplexUnitType unit, float size) => TextSize = size;
 
-        public void SetTextAppearance(int resId) => TextAppearance = resId;
+        public void SetTextAppearance(int resId) { }
 
-        public void SetTextAppearance(Context context, int resId) => TextAppearance = resId;
+        public void SetTextAppearance(Context context, int resId) { }
 
-        public void SetLineSpacing(float add, float mult)
-        {
-            LineSpacingExtra = add;
-            LineSpacingMultiplier = mult;
-        }
+        public void SetLineSpacing(float add, float mult) { }
 
-        public void SetMaxLines(int maxLines) => MaxLines = maxLines;
-
-        public void SetCompoundDrawables(Drawable left, Drawable top, Drawable right, Drawable bottom) =>
-            CompoundDrawables = new[] { left, top, right, bottom };
-
-        public void SetCompoundDrawablesWithIntrinsicBounds(Drawable left, Drawable top, Drawable right, Drawable bottom) =>
-            SetCompoundDrawables(left, top, right, bottom);
-
-        public void SetCompoundDrawablesWithIntrinsicBounds(int left, int top, int right, int bottom) =>
-            SetCompoundDrawables(Icon(left), Icon(top), Icon(right), Icon(bottom));
-
-        static Drawable Icon(int resId) => resId == 0 ? null : new Drawable { ResourceId = resId };
+        public void SetCompoundDrawables(Drawable left, Drawable top, Drawable right, Drawable bottom) { }
 
         internal override void Describe(StringBuilder line)
         {
             base.Describe(line);
             line.Append(" \"").Append(_text.Replace("\n", "\\n")).Append('"');
-            if (_text.Length == 0 && !string.IsNullOrEmpty(Hint))
-            {
-                line.Append(" hint=\"").Append(Hint).Append('"');
-            }
         }
 
         internal override string TapText => _text;
-    }
-
-    public partial class EditText : TextView
-    {
-        public EditText(Context context) : base(context) { }
-
-        public EditText(Context context, IAttributeSet attrs) : base(context, attrs) { }
-
-        public EditText(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs, defStyleAttr) { }
-
-        protected EditText(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
-
-        public void SetSelection(int index) { }
     }
 
     public partial class Button : TextView
@@ -218,26 +148,10 @@ namespace Android.Widget
 
         public CompoundButton(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs, defStyleAttr) { }
 
-        public partial class CheckedChangeEventArgs : EventArgs
-        {
-            public CheckedChangeEventArgs(bool isChecked) { IsChecked = isChecked; }
-
-            public bool IsChecked { get; }
-        }
-
-        public event EventHandler<CheckedChangeEventArgs> CheckedChange;
-
         public virtual bool Checked
         {
             get => _checked;
-            set
-            {
-                if (_checked != value)
-                {
-                    _checked = value;
-                    CheckedChange?.Invoke(this, new CheckedChangeEventArgs(value));
-                }
-            }
+            set => _checked = value;
         }
 
         public virtual void Toggle() => Checked = !Checked;
@@ -296,14 +210,6 @@ namespace Android.Widget
             Drawable = new Drawable { ResourceId = resId };
         }
 
-        public void SetImageDrawable(Drawable drawable)
-        {
-            Drawable = drawable;
-            ImageResource = drawable?.ResourceId ?? 0;
-        }
-
-        public void SetColorFilter(Color color) { }
-
         internal override void Describe(StringBuilder line)
         {
             base.Describe(line);
@@ -339,10 +245,6 @@ namespace Android.Widget
 
         public int Max { get; set; } = 100;
 
-        public bool Indeterminate { get; set; }
-
-        public ColorStateList ProgressTintList { get; set; }
-
         public void SetProgress(int progress, bool animate) => Progress = progress;
 
         internal override void Describe(StringBuilder line)
@@ -368,8 +270,6 @@ namespace Android.Widget
         public static Toast MakeText(Context context, int resId, ToastLength duration) => new Toast(context.GetString(resId));
 
         public void SetText(string text) => Text = text;
-
-        public void SetGravity(GravityFlags gravity, int xOffset, int yOffset) { }
 
         public void Show() => Device.ShowToast(Text);
 
