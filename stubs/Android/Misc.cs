@@ -604,6 +604,13 @@ namespace Xamarin.Android.Net
     /// <summary>HTTP on the device: the host map points named hosts at this machine; no network, no answer.</summary>
     public partial class AndroidClientHandler : HttpClientHandler
     {
+        // As Mono's handler did: the process-wide ServicePointManager callback judges a TLS server's certificate.
+        public AndroidClientHandler()
+        {
+            ServerCertificateCustomValidationCallback = (request, certificate, chain, errors) =>
+                System.Net.ServicePointManager.ServerCertificateValidationCallback?.Invoke(request, certificate, chain, errors) ?? errors == System.Net.Security.SslPolicyErrors.None;
+        }
+
         protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
         {
             if (!Device.NetworkOn)
