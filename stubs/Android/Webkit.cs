@@ -1,7 +1,8 @@
 // Stand-in for Android.Webkit (WebView, WebViewClient, WebSettings, CookieManager):
 // a plain stand-in of the device's browser. A page is fetched through System.Net.Http (the device's
 // host map, network switch and cookies) and handed on to AngleSharp, whose AngleSharp.Js runs its
-// scripts; interfaces added with AddJavascriptInterface are globals of the page's script engine.
+// scripts; interfaces added with AddJavascriptInterface are globals of the page's script engine, and
+// a navigation the page's script starts (location, a form's submit(), a link's click()) is loaded as a tapped link is.
 using System;
 using System.Collections.Generic;
 using System.Dynamic;
@@ -15,6 +16,7 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using AngleSharp;
+using AngleSharp.Browser;
 using AngleSharp.Dom;
 using AngleSharp.Io;
 using AngleSharp.Scripting;
@@ -146,7 +148,7 @@ namespace Android.Webkit
 
         public void LoadUrl(string url) => LoadUrl(url, null);
 
-        public void LoadUrl(string url, IDictionary<string, string> additionalHttpHeaders) => Load(url, () => Browser().OpenAsync(new Url(url)));
+        public void LoadUrl(string url, IDictionary<string, string> additionalHttpHeaders) => Load(url, () => Open(DocumentRequest.Get(new Url(url))));
 
         /// <summary>A navigation the page starts (a link, a form): the client may take it over, else it is loaded.</summary>
         void Navigate(DocumentRequest request)
@@ -154,7 +156,27 @@ namespace Android.Webkit
             var url = request.Target.Href;
             if (!_client.ShouldOverrideUrlLoading(this, new Request(url)))
             {
-                Load(url, () => Browser().OpenAsync(request, CancellationToken.None));
+                Load(url, () => Open(request));
+            }
+        }
+
+        /// <summary>Fetches and runs a page with AngleSharp's own navigation, past the page's.</summary>
+        Task<IDocument> Open(DocumentRequest request) =>
+            Browser().GetServices<INavigationHandler>().First(h => !(h is PageNavigation) && h.SupportsProtocol(request.Target.Scheme)).NavigateAsync(request, CancellationToken.None);
+
+        /// <summary>A navigation the page's script starts: on the main thread, as a tapped link.</summary>
+        sealed class PageNavigation : INavigationHandler
+        {
+            readonly WebView _view;
+
+            public PageNavigation(WebView view) { _view = view; }
+
+            public bool SupportsProtocol(string protocol) => protocol == "http" || protocol == "https";
+
+            public Task<IDocument> NavigateAsync(DocumentRequest request, CancellationToken cancel)
+            {
+                Device.Loop.Post(() => _view.Navigate(request));
+                return Task.FromResult<IDocument>(null);
             }
         }
 
@@ -253,7 +275,8 @@ namespace Android.Webkit
                     .WithDefaultLoader(new LoaderOptions { IsResourceLoadingEnabled = true, IsNavigationDisabled = false })
                     .With(scripting)
                     .WithJs()
-                    .WithEventLoop();
+                    .WithEventLoop()
+                    .With(new PageNavigation(this));
                 _browser = BrowsingContext.New(config);
             }
             var service = _browser.GetService<JsScriptingService>();

@@ -1,7 +1,8 @@
 // The stand-in Android device as a console program (plain stand-in of a device, no Android behind
 // it): it loads the app, launches its MainLauncher activity (or --activity NAME, as "am start"
 // would), prints the screen, then reads commands from standard input, one a line, and prints the
-// screen after each: tap ID|TEXT, type ID TEXT, back, wait SECONDS, screen, quit.
+// screen after each: tap ID|TEXT, type ID TEXT, back, wait SECONDS, sms SENDER TEXT, screen, quit.
+// With --backend it first starts stubs/BackEnd on a free port and points the device's host map at it.
 using System;
 using System.Globalization;
 using System.IO;
@@ -18,8 +19,15 @@ namespace AndroidHost
         static int Main(string[] args)
         {
             string activity = null, appPath = null;
+            BackEnd.Server backEnd = null;
             for (var i = 0; i < args.Length; i++)
             {
+                if (args[i] == "--backend")
+                {
+                    backEnd = new BackEnd.Server();
+                    Environment.SetEnvironmentVariable("STANDIN_DEVICE_HOSTS", backEnd.HostMap);
+                    Console.WriteLine("back end: " + backEnd.Address + "; sign in as " + string.Join(", ", backEnd.People.Select(p => p.Value<string>("UserName") + " / " + p.Value<string>("Password"))));
+                }
                 if (args[i] == "--activity" && i + 1 < args.Length)
                 {
                     activity = args[++i];
@@ -74,6 +82,10 @@ namespace AndroidHost
                     case "wait":
                         Device.Run(double.TryParse(rest, NumberStyles.Float, CultureInfo.InvariantCulture, out var seconds) ? seconds : 1);
                         break;
+                    case "sms":
+                        var sms = rest.Split(' ', 2);
+                        Console.WriteLine("sms taken by " + Device.ReceiveSms(sms[0], sms.Length > 1 ? sms[1] : "") + " receiver(s)");
+                        break;
                     case "screen":
                         Device.RunUntilIdle();
                         break;
@@ -82,7 +94,7 @@ namespace AndroidHost
                         Environment.Exit(0);
                         break;
                     default:
-                        Console.WriteLine("commands: tap ID|TEXT, type ID TEXT, back, wait SECONDS, screen, quit");
+                        Console.WriteLine("commands: tap ID|TEXT, type ID TEXT, back, wait SECONDS, sms SENDER TEXT, screen, quit");
                         continue;
                 }
                 Console.Write(Device.Screen());

@@ -14,13 +14,13 @@ namespace PensioenChecker.Tests
 {
     /// <summary>
     /// The Android app started on the stand-in device through its launcher, on a fresh device
-    /// folder per test. The back end is not here yet: its hosts are in no host map, so they are not reached.
+    /// folder per test. No host is in the host map, so the back end is not reached.
     /// </summary>
     public class DroidTests
     {
         public DroidTests()
         {
-            AndroidDevice.Boot(typeof(SplashActivity).Assembly, Path.Combine(Path.GetTempPath(), "droid-tests-" + Guid.NewGuid().ToString("N")));
+            TestDevice.Boot();
         }
 
         private static string Text(string id) => AndroidDevice.Find<TextView>(id)?.Text;

@@ -106,7 +106,8 @@ namespace PensioenChecker.Tests
             Forms.Init(null, null);
             DependencyService.Register<Obvevan.Interfaces.IApiCallService, Obvevan.Services.ApiCallService>();
             DataModels.Instance.TokenModel = new AccessTokenModel { AccessToken = "token" };
-            var viewModel = new DigiDLoginPageViewModel(null);
+            var native = System.Reflection.DispatchProxy.Create<IObvevanToNativeCallback, NativeSide>();
+            var viewModel = new DigiDLoginPageViewModel(native);
             DataModels.Instance.ObvevanSessionConfig = JsonConvert.DeserializeObject<ObvevanSessionConfig>(@"{ 'sites': [
                 { 'datasource': 'UPO-1', 'availability': '0', 'siteTexts': { 'siteTitle': 'Mijnpensioenoverzicht' } },
                 { 'datasource': 'MOH-1', 'availability': '0', 'siteTexts': { 'siteTitle': 'MijnOverheid' } } ] }");
@@ -118,6 +119,20 @@ namespace PensioenChecker.Tests
                 viewModel.ScrapingResult = new ScrappingResult { Type = Obvevan.Enums.ScrappingType.DigidLoggingSessionExpired };
 
                 Assert.Equal("Log opnieuw in bij " + site.siteTexts.siteTitle, viewModel.Error.Content);
+            }
+            // The Pensioenchecker shows each on its own error screen.
+            Assert.Equal(2, ((NativeSide)(object)native).Calls.Count(c => c == "ShowErrorPopup(" + (int)Obvevan.Enums.ErrorType.DigidLoginSessionExpired + ")"));
+        }
+
+        /// <summary>The native side as 012 calls it: each call is kept.</summary>
+        public class NativeSide : System.Reflection.DispatchProxy
+        {
+            public readonly System.Collections.Generic.List<string> Calls = new System.Collections.Generic.List<string>();
+
+            protected override object Invoke(System.Reflection.MethodInfo targetMethod, object[] args)
+            {
+                Calls.Add(targetMethod.Name + "(" + string.Join(",", args) + ")");
+                return null;
             }
         }
 

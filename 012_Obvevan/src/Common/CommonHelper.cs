@@ -135,6 +135,11 @@ namespace Obvevan.Common
             {
                 CheckForUpdatesService checkForUpdatesService = new CheckForUpdatesService();
                 checkForUpdatesService.GetConfigFileData();
+                if (DataModels.Instance.ErrorType == ErrorType.UpdateAvailable)
+                {
+                    // The update notice is shown instead of going on.
+                    return false;
+                }
             }
 
             if (DataModels.Instance.QRCode != null)

@@ -337,6 +337,8 @@ namespace Obvevan.Pensioen
                 ErrorMsgPopup = true;
                 DataModels.Instance.ErrorType = errorType;
             }
+            // The page has no pop-up of its own: the native side shows the error.
+            _obvevanToNativeCallback.ShowErrorPopup((int)errorType);
             // This call is not awaited, so a failure is not observed here. It assumes TokenModel
             // is set, unlike the load-stop path, which checks for null first.
             apiCallServ.SaveErrorLogForMobileApp(DataModels.Instance.TokenModel.AccessToken, ProgressUrl, errorType.ToString(), ScrapingResult.Data, ScrapingLogic.datasource, "", "", "", "", "");

@@ -107,10 +107,7 @@ namespace Obvevan.Pensioen
                 // of that type.
                 MohActionRequiredMessage = Constant.ErrorList.Where(x => x.ErrorType == ErrorType.UserActionRequiredInMOH).FirstOrDefault()?.Content;
                 LinkeNotSupportedMessage = Constant.ErrorList.Where(x => x.ErrorType == ErrorType.LinkNotSupported).FirstOrDefault()?.Content;
-                MessagingCenter.Subscribe<string, string>("App", "StopFetchingAge", (sender, arg) =>
-                {
-                    _obvevanToNativeCallback.ShowErrorPopup(56);
-                });
+                MessagingCenter.Subscribe<string, string>("App", "StopFetchingAge", ScrappingFailed);
                 MessagingCenter.Subscribe<string, string>("App", "StopFetching", (sender, arg) =>
                 {
                     StopFetching();
