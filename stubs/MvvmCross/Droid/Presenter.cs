@@ -1,10 +1,11 @@
 // Stands in for MvvmCross' Android view presenter, its presentation attributes and the AppCompat
 // setup. Working replacement: a view model's view is found by its base type among the app's
 // classes and shown by its attribute: an activity is started, a fragment goes into its host
-// activity's container, a dialog fragment is shown over the top activity; closing finishes,
-// removes or dismisses it again. The setup posts main-thread work to the device's main looper
-// and follows the activities' lifecycle for the top activity; an activity created before any
-// setup ran (a cold start from a notification) runs the app's setup first.
+// activity's container (the host is started first when another activity is on top), a dialog
+// fragment is shown over the top activity; closing finishes, removes or dismisses it again. The
+// setup posts main-thread work to the device's main looper and follows the activities' lifecycle
+// for the top activity; an activity created before any setup ran (a cold start from a
+// notification) runs the app's setup first.
 using System;
 using System.Linq;
 using System.Reflection;
@@ -80,6 +81,19 @@ namespace MvvmCross.Platforms.Android.Presenters
         /// <summary>The activity last created or resumed, kept by the setup's lifecycle callbacks.</summary>
         public static Activity CurrentActivity { get; internal set; }
 
+        static (Type hostViewModelType, Action show) _pending;
+
+        /// <summary>Shows the fragment that waited for this activity as its host.</summary>
+        internal static void HostResumed(Activity activity)
+        {
+            var pending = _pending;
+            if (pending.show != null && (activity as IMvxView)?.ViewModel?.GetType() == pending.hostViewModelType)
+            {
+                _pending = default;
+                pending.show();
+            }
+        }
+
         /// <summary>The view class whose base type is made for the view model's type.</summary>
         protected virtual Type ViewTypeFor(Type viewModelType)
         {
@@ -120,7 +134,8 @@ namespace MvvmCross.Platforms.Android.Presenters
         {
             var context = (Context)CurrentActivity ?? Application.Context;
             var intent = new Intent(context, viewType);
-            intent.PutExtra(MvxViewModelHolder.ExtraKey, MvxViewModelHolder.Keep(viewModel));
+            if (viewModel != null)
+                intent.PutExtra(MvxViewModelHolder.ExtraKey, MvxViewModelHolder.Keep(viewModel));
             if (CurrentActivity == null)
                 intent.AddFlags(ActivityFlags.NewTask);
             context.StartActivity(intent);
@@ -141,7 +156,13 @@ namespace MvvmCross.Platforms.Android.Presenters
             var host = (FragmentActivity)CurrentActivity;
             if (attribute?.ActivityHostViewModelType != null
                 && (host as IMvxView)?.ViewModel?.GetType() != attribute.ActivityHostViewModelType)
-                throw new InvalidOperationException(viewType.Name + " needs its host " + attribute.ActivityHostViewModelType.Name + " on top");
+            {
+                // As MvvmCross does: the host activity is shown first, with a view model of its
+                // own, and the fragment once the host is resumed.
+                _pending = (attribute.ActivityHostViewModelType, () => ShowFragment(viewType, viewModel));
+                ShowActivity(ViewTypeFor(attribute.ActivityHostViewModelType), null);
+                return;
+            }
             var fragment = (Fragment)Activator.CreateInstance(viewType);
             ((IMvxView)fragment).ViewModel = viewModel;
             var manager = host.SupportFragmentManager;
@@ -219,7 +240,11 @@ namespace MvvmCross.Droid.Support.V7.AppCompat
     {
         public void OnActivityCreated(Activity activity, Bundle savedInstanceState) => MvxAndroidViewPresenter.CurrentActivity = activity;
         public void OnActivityStarted(Activity activity) { }
-        public void OnActivityResumed(Activity activity) => MvxAndroidViewPresenter.CurrentActivity = activity;
+        public void OnActivityResumed(Activity activity)
+        {
+            MvxAndroidViewPresenter.CurrentActivity = activity;
+            MvxAndroidViewPresenter.HostResumed(activity);
+        }
         public void OnActivityPaused(Activity activity) { }
         public void OnActivityStopped(Activity activity) { }
         public void OnActivitySaveInstanceState(Activity activity, Bundle outState) { }

@@ -96,6 +96,9 @@ namespace MvvmCross.Droid.Support.V7.AppCompat
         {
             base.OnCreate(bundle);
             MvxAndroidSetupSingleton.EnsureInitialized(GetType().Assembly);
+            // MvvmCross' lifetime monitor takes the activity as the top one as it is created, so
+            // what its OnCreate shows (a tab fragment) finds its host.
+            MvvmCross.Platforms.Android.Presenters.MvxAndroidViewPresenter.CurrentActivity = this;
             ViewModel = ViewModel ?? MvxViewModelHolder.Take(Intent?.GetStringExtra(MvxViewModelHolder.ExtraKey), ViewModelType);
             MvxViewModelHolder.Created(this);
         }
