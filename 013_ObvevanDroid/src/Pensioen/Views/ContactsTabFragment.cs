@@ -24,7 +24,7 @@ namespace Obvevan.Droid.Pensioen.Views
     /// refer to the class by this name rather than by its C# type.
     /// </summary>
     [Register("obvevan.droid.pensioen.views.tabs.ContactsTabFragment")]
-    [MvxFragmentPresentationAttribute(typeof(MainViewModel), Resource.Id.LayoutMain, addToBackStack: false, popBackStack: MvxPopBackStack.PopRoot)]
+    [MvxFragmentPresentationAttribute(typeof(MainViewModel), Resource.Id.content_frame, addToBackStack: false, popBackStack: MvxPopBackStack.PopRoot)]
     public class ContactsTabFragment : BaseListFragment<ContactsScreenViewModel>, IEmailOrCallCellListener, ICellClickListener, IWebButtonCellListener, ILinkListener
     {
         AppCompatTextView _lblToolbarTitle;

@@ -17,10 +17,10 @@ using PensioenChecker.Core.ViewModels.Tabs;
 namespace Obvevan.Droid.Pensioen.Views.Tabs
 {
     /// <summary>
-    /// Shown inside MainViewModel's content_view and not added to the back stack, so back does not
-    /// return to a previous tab.
+    /// Shown inside MainViewModel's content_frame, as the other tabs, and not added to the back
+    /// stack, so back does not return to a previous tab.
     /// </summary>
-    [MvxFragmentPresentation(typeof(MainViewModel), Resource.Id.content_view, addToBackStack: false)]
+    [MvxFragmentPresentation(typeof(MainViewModel), Resource.Id.content_frame, addToBackStack: false)]
     [global::Android.Runtime.Register("obvevan.droid.pensioen.views.tabs.EerderStoppenTabFragment")]
     public class EerderStoppenTabFragment : BaseTabFragment<EerderStoppenTabViewModel>
     {
