@@ -760,6 +760,39 @@ namespace Android.StandIn
             return result;
         }
 
+        /// <summary>The home key: the app goes to the background, its top activity is paused and stopped.</summary>
+        public static void Background()
+        {
+            Loop.Invoke(() =>
+            {
+                var top = TopActivity;
+                if (top?.State == ActivityState.Resumed)
+                {
+                    Pause(top);
+                }
+                if (top?.State == ActivityState.Started)
+                {
+                    Move(top, ActivityState.Created, top.OnStop);
+                }
+            });
+            RunUntilIdle();
+        }
+
+        /// <summary>The app brought back from the recent apps: its top activity is restarted and resumed.</summary>
+        public static void Foreground()
+        {
+            Loop.Invoke(() =>
+            {
+                var top = TopActivity;
+                if (top?.State == ActivityState.Created)
+                {
+                    top.OnRestart();
+                    Resume(top);
+                }
+            });
+            RunUntilIdle();
+        }
+
         /// <summary>The back key: the open dialog first, else the top activity.</summary>
         public static void Back()
         {

@@ -1,7 +1,8 @@
 // The stand-in Android device as a console program (plain stand-in of a device, no Android behind
 // it): it loads the app, launches its MainLauncher activity (or --activity NAME, as "am start"
 // would), prints the screen, then reads commands from standard input, one a line, and prints the
-// screen after each: tap ID|TEXT, type ID TEXT, back, wait SECONDS, screen, quit.
+// screen after each: tap ID|TEXT, type ID TEXT, back, background, foreground (the app sent to the
+// background and brought back), wait SECONDS, screen, quit.
 using System;
 using System.Globalization;
 using System.IO;
@@ -71,6 +72,12 @@ namespace AndroidHost
                     case "back":
                         Device.Back();
                         break;
+                    case "background":
+                        Device.Background();
+                        break;
+                    case "foreground":
+                        Device.Foreground();
+                        break;
                     case "wait":
                         Device.Run(double.TryParse(rest, NumberStyles.Float, CultureInfo.InvariantCulture, out var seconds) ? seconds : 1);
                         break;
@@ -82,7 +89,7 @@ namespace AndroidHost
                         Environment.Exit(0);
                         break;
                     default:
-                        Console.WriteLine("commands: tap ID|TEXT, type ID TEXT, back, wait SECONDS, screen, quit");
+                        Console.WriteLine("commands: tap ID|TEXT, type ID TEXT, back, background, foreground, wait SECONDS, screen, quit");
                         continue;
                 }
                 Console.Write(Device.Screen());
