@@ -1,7 +1,8 @@
 // The stand-in Android device as a console program (plain stand-in of a device, no Android behind
 // it): it loads the app, launches its MainLauncher activity (or --activity NAME, as "am start"
 // would), prints the screen, then reads commands from standard input, one a line, and prints the
-// screen after each: tap ID|TEXT, type ID TEXT, back, wait SECONDS, sms SENDER TEXT, screen, quit.
+// screen after each: tap ID|TEXT, type ID TEXT, back, background, foreground (the app sent to the
+// background and brought back), wait SECONDS, sms SENDER TEXT, screen, quit.
 // With --backend it first starts stubs/BackEnd on a free port and points the device's host map at it.
 using System;
 using System.Globalization;
@@ -79,6 +80,12 @@ namespace AndroidHost
                     case "back":
                         Device.Back();
                         break;
+                    case "background":
+                        Device.Background();
+                        break;
+                    case "foreground":
+                        Device.Foreground();
+                        break;
                     case "wait":
                         Device.Run(double.TryParse(rest, NumberStyles.Float, CultureInfo.InvariantCulture, out var seconds) ? seconds : 1);
                         break;
@@ -94,7 +101,7 @@ namespace AndroidHost
                         Environment.Exit(0);
                         break;
                     default:
-                        Console.WriteLine("commands: tap ID|TEXT, type ID TEXT, back, wait SECONDS, sms SENDER TEXT, screen, quit");
+                        Console.WriteLine("commands: tap ID|TEXT, type ID TEXT, back, background, foreground, wait SECONDS, sms SENDER TEXT, screen, quit");
                         continue;
                 }
                 Console.Write(Device.Screen());

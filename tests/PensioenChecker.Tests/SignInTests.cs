@@ -24,10 +24,10 @@ namespace PensioenChecker.Tests
     /// <summary>The app on a fresh device, as a new install in a new process.</summary>
     public static class TestDevice
     {
-        /// <summary>Boots a fresh device; with a server, its host map points the app's host names at it.</summary>
-        public static void Boot(BackEnd.Server server = null)
+        /// <summary>Boots a fresh device (or the one of the folder); with a server, its host map points the app's host names at it.</summary>
+        public static void Boot(BackEnd.Server server = null, string folder = null)
         {
-            AndroidDevice.Boot(typeof(SplashActivity).Assembly, Path.Combine(Path.GetTempPath(), "device-tests-" + Guid.NewGuid().ToString("N")));
+            AndroidDevice.Boot(typeof(SplashActivity).Assembly, folder ?? Path.Combine(Path.GetTempPath(), "device-tests-" + Guid.NewGuid().ToString("N")));
             // A new process: no configuration fetched yet, and no page of an earlier run listening.
             Obvevan.Model.DataModels.Instance.AppConfiguration = null;
             typeof(Xamarin.Forms.MessagingCenter).GetMethod("ClearSubscribers", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
@@ -41,9 +41,9 @@ namespace PensioenChecker.Tests
         /// From the launcher through the tour, consent and partner question to DigiD; signs in with
         /// the SMS code DigiD sent and ends where the app goes after the loader.
         /// </summary>
-        public static void SignIn(BackEnd.Server server, string user, string password)
+        public static void SignIn(BackEnd.Server server, string user, string password, string folder = null)
         {
-            Boot(server);
+            Boot(server, folder);
             AndroidDevice.Launch();
             Assert.True(AndroidDevice.RunUntil(() => AndroidDevice.Find<Button>("btnLaunch")?.Enabled == true));
             AndroidDevice.Tap("btnLaunch");
