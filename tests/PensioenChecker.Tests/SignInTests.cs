@@ -82,7 +82,6 @@ namespace PensioenChecker.Tests
             TestDevice.SignIn(_server, "adevries", "Pensioen-A1");
 
             Assert.IsType<MainActivity>(AndroidDevice.TopActivity);
-            AndroidDevice.Tap("Pensioen");
             Assert.Contains("A. de Vries", Text("lblGreeting"));
             // AOW 1.425,00 + 812,40 + 210,75 from the overview, and the AOW age of 67 years and 3 months.
             Assert.Equal("€ 2.450", Text("card1_value"));
