@@ -103,7 +103,8 @@ namespace Android.StandIn
             Directory.CreateDirectory(Folder);
             var files = Dir("files").AbsolutePath;
             System.Environment.SetEnvironmentVariable("HOME", files);
-            System.Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(files, ".local", "share"));
+            // The app's data folder exists, as on a device (.NET names no folder that is missing).
+            System.Environment.SetEnvironmentVariable("XDG_DATA_HOME", Directory.CreateDirectory(Path.Combine(files, ".local", "share")).FullName);
             System.Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(files, ".config"));
 
             HostMap.Clear();

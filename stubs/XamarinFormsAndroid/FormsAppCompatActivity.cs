@@ -1,7 +1,8 @@
 // Stand-in for Xamarin.Forms.Platform.Android's FormsAppCompatActivity: a plain stand-in of the
 // renderer. LoadApplication shows the Forms app's MainPage (or its top modal page) on the stand-in
-// device: the screen is the page's element tree, taps go to buttons and tap gestures, typing to
-// entries; exported renderers and effects are attached to the elements; alerts show as dialogs.
+// device: the screen is the page's element tree, taps go to buttons and tap gestures (found by
+// name, text, image file or, failing those, type), typing to entries; exported
+// renderers and effects are attached to the elements; alerts show as dialogs.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -20,6 +21,7 @@ namespace Xamarin.Forms.Platform.Android
         readonly ConditionalWeakTable<Element, object> _rendered = new ConditionalWeakTable<Element, object>();
         Xamarin.Forms.Application _application;
         Page _shown;
+        Page _visible;
         bool _started;
 
         public FormsAppCompatActivity() { }
@@ -97,6 +99,25 @@ namespace Xamarin.Forms.Platform.Android
                 root.IsPlatformEnabled = true;
                 Attach(root);
                 root.SendAppearing();
+                _visible = Visible(root);
+                if (root is NavigationPage navigation)
+                {
+                    navigation.Pushed += (s, e) => ShowPushedOrPopped();
+                    navigation.Popped += (s, e) => ShowPushedOrPopped();
+                    navigation.PoppedToRoot += (s, e) => ShowPushedOrPopped();
+                }
+            }
+        }
+
+        /// <summary>A page pushed on or popped off the shown navigation page appears, and the one it covered or uncovered disappears.</summary>
+        void ShowPushedOrPopped()
+        {
+            var visible = _shown == null ? null : Visible(_shown);
+            if (visible != _visible)
+            {
+                _visible?.SendDisappearing();
+                _visible = visible;
+                visible?.SendAppearing();
             }
         }
 
@@ -108,7 +129,10 @@ namespace Xamarin.Forms.Platform.Android
             _ => page,
         };
 
-        static IEnumerable<Element> Children(Element element) => ((IElementController)element).LogicalChildren;
+        /// <summary>An element's children; a list view's are its rows, made from its items and template.</summary>
+        static IEnumerable<Element> Children(Element element) => element is ListView list
+            ? ((ITemplatedItemsView<Cell>)list).TemplatedItems
+            : ((IElementController)element).LogicalChildren;
 
         /// <summary>Gives each element its exported renderer (or a plain one when it has effects), once.</summary>
         void Attach(Element element)
@@ -281,7 +305,9 @@ namespace Xamarin.Forms.Platform.Android
             return elements.FirstOrDefault(e => NameOf(e, page) == target)
                 ?? elements.FirstOrDefault(e => Text(e) == target)
                 ?? elements.FirstOrDefault(e => string.Equals(Text(e)?.Trim(), target, StringComparison.OrdinalIgnoreCase))
-                ?? elements.FirstOrDefault(e => (e as Entry)?.Placeholder == target);
+                ?? elements.FirstOrDefault(e => (e as Entry)?.Placeholder == target)
+                ?? elements.FirstOrDefault(e => ((e as Image)?.Source as FileImageSource)?.File == target)
+                ?? elements.FirstOrDefault(e => e.GetType().Name == target);
         }
 
         bool IScreenContent.Tap(string target)
@@ -316,6 +342,11 @@ namespace Xamarin.Forms.Platform.Android
                 if (tap != null)
                 {
                     tap.SendTapped((View)e);
+                    return true;
+                }
+                if (e is Cell cell && cell.Parent is ListView list)
+                {
+                    list.NotifyRowTapped(((ITemplatedItemsView<Cell>)list).TemplatedItems.IndexOf(cell), cell);
                     return true;
                 }
             }
