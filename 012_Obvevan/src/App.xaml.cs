@@ -80,6 +80,7 @@ namespace Obvevan
             containerRegistry.RegisterForNavigation<TACCodeScreen>();
             containerRegistry.RegisterForNavigation<CardViewDetail>();
             containerRegistry.RegisterForNavigation<Consent>();
+            containerRegistry.RegisterForNavigation<SelectionScreen>(Constant.SELECTION_SCREEN);
             containerRegistry.Register<IApiCallService, Services.ApiCallService>();
             containerRegistry.Register<IDisplayMessageService, Services.DisplayMessageService>();
             // The view models that are not built by the container ask Forms for these two.

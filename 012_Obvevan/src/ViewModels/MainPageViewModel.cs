@@ -1,13 +1,22 @@
+using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.IO;
 using System.Threading.Tasks;
+using Obvevan.Common;
+using Obvevan.Constants;
+using Obvevan.Interfaces;
 using Obvevan.Model;
 using Obvevan.Themes;
+using Prism.Commands;
 using Prism.Navigation;
+using Xamarin.Forms;
 
 namespace Obvevan.ViewModels
 {
     /// <summary>
-    /// Home page of the QR app: the rating pop-up with its overlay, and the way to a card's detail.
+    /// Home page of the QR app: the consent cards kept on the device, the rating pop-up with its
+    /// overlay, the way to a card's detail and the way into a new collection.
     /// </summary>
     public class MainPageViewModel : BaseViewModel
     {
@@ -18,7 +27,11 @@ namespace Obvevan.ViewModels
         public MainPageViewModel(INavigationService navigationService)
         {
             this.navigationService = navigationService;
+            StartCommand = new DelegateCommand(async () => await navigationService.NavigateAsync(Constant.SELECTION_SCREEN));
+            LoadSessionCards();
         }
+
+        public DelegateCommand StartCommand { get; }
 
         public ProviderProperties ProviderProperties
         {
@@ -47,6 +60,29 @@ namespace Obvevan.ViewModels
         /// </summary>
         public void handleDataForiOS()
         {
+        }
+
+        /// <summary>
+        /// The cards stored when data was sent (IObsData), newest first; the detail and consent
+        /// pages read them and today's date from DataModels.ObsData.
+        /// </summary>
+        private void LoadSessionCards()
+        {
+            var cards = DependencyService.Get<IObsData>().GetObsData_LiteDB() ?? new List<CardInformation>();
+            DataModels.Instance.ObsData = new ObsResultData { CardInfoResultData = cards, CurrentDateTime = DateTime.Now };
+            CommonHelper commonHelper = new CommonHelper();
+            foreach (var card in cards)
+            {
+                SessionCards.Add(new SeesionCardView
+                {
+                    CardInformation = card,
+                    BackgroundColor = Color.FromHex(Constant.NAVIGATION_BAR_BG_COLOR),
+                    IsShowActiveButton = !card.ConsentRevoked,
+                    SendDataText = card.IsOBS ? "Opslaan en verzenden" : "Eenmalig verzenden",
+                    ProviderLogoImageSource = ImageSource.FromStream(() => new MemoryStream(card.ProviderLogo)),
+                    CardStartDate = commonHelper.ConvertDateToDutchFormat(card.StartDate)
+                });
+            }
         }
 
         public async Task NavigateToCardDetail()

@@ -1,6 +1,8 @@
 using Android.App;
 using MvvmCross;
+using Obvevan.Droid.Plugins;
 using Obvevan.Pensioen;
+using Obvevan.Services.Interface;
 using Prism;
 using Prism.Ioc;
 
@@ -8,7 +10,7 @@ namespace Obvevan.Droid.Pensioen.ObvevanIntegration
 {
     /// <summary>
     /// Gives the Forms app the native side: the one ObvevanToNativeCallback that MvvmCross holds
-    /// too, and the hosting activity to close.
+    /// too, the hosting activity to close, and the services the QR app's selection screen is handed.
     /// </summary>
     public class AndroidInitializer : IPlatformInitializer
     {
@@ -23,6 +25,9 @@ namespace Obvevan.Droid.Pensioen.ObvevanIntegration
         {
             containerRegistry.RegisterInstance(Mvx.IoCProvider.Resolve<IObvevanToNativeCallback>());
             containerRegistry.RegisterInstance((ICloseObvevan) _activity);
+            containerRegistry.Register<IWebviewCookieManager, WebviewCookieManager>();
+            containerRegistry.Register<IFileHelper, FileHelper>();
+            containerRegistry.Register<IWebsiteService, WebsiteService>();
         }
     }
 }
