@@ -133,6 +133,11 @@ namespace Obvevan.ViewModels
 
 			#endregion End
 
+			// While the credential popup is open the next step waits for the choice.
+			if (!DisplayCredentialPopUp)
+			{
+				StartNextDataSourceOrDisplayResult();
+			}
 
 			//call ScrappingCompleted method in case datasource got scrapped successfully
 			if (!InterpretResponse.HasError)

@@ -43,7 +43,7 @@ namespace Obvevan.ViewModels
 
                         if (scrappedDataSource.ClientContext != null &&
                             scrappedDataSource.ClientContext.Input != null &&
-                            scrappedDataSource.ClientContext.Input.Application.Input != null)
+                            scrappedDataSource.ClientContext.Input.Application != null)
                         {
 
                             DataDisplayHelper test = new DataDisplayHelper();
