@@ -159,6 +159,7 @@ namespace BackEnd
                             ["Persons"] = new JArray(new JObject
                             {
                                 ["ID"] = "P1",
+                                ["User"] = "1",
                                 ["Initials"] = Text(person, ".voorletters"),
                                 ["SurName"] = Text(person, ".achternaam"),
                                 ["DateOfBirth"] = Date(Text(person, ".geboortedatum")),

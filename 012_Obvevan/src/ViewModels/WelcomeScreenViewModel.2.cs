@@ -133,10 +133,10 @@ namespace Obvevan.ViewModels
                                                                                          .Where(x => x.ScrappingStatus == ScrappingStatus.Done)
                                                                                          .LastOrDefault()
                                                                                          .ClientContext
-                                                                                         .Persons
-                                                                                         .Inventory
+                                                                                         .Input
                                                                                          .Application
-                                                                                         .Input)
+                                                                                         .Inventory
+                                                                                         .Persons)
                                                                                          .Where(x => x.User == Constant.User1)
                                                                                          .FirstOrDefault();
 
@@ -148,10 +148,10 @@ namespace Obvevan.ViewModels
                                                                                          .Where(x => x.ScrappingStatus == ScrappingStatus.Done)
                                                                                          .LastOrDefault()
                                                                                          .ClientContext
-                                                                                         .Persons
-                                                                                         .Inventory
+                                                                                         .Input
                                                                                          .Application
-                                                                                         .Input)
+                                                                                         .Inventory
+                                                                                         .Persons)
                                                                                          .Where(x => x.Type == ScrappingOption.Client)
                                                                                          .FirstOrDefault();
                 }
@@ -185,10 +185,10 @@ namespace Obvevan.ViewModels
                                                                                          .Where(x => x.ScrappingStatus == ScrappingStatus.Done)
                                                                                          .LastOrDefault()
                                                                                          .ClientContext
-                                                                                         .Persons
-                                                                                         .Inventory
+                                                                                         .Input
                                                                                          .Application
-                                                                                         .Input)
+                                                                                         .Inventory
+                                                                                         .Persons)
                                                                                          .Where(x => x.User == Constant.User2)
                                                                                          .FirstOrDefault();
 
@@ -200,10 +200,10 @@ namespace Obvevan.ViewModels
                                                                                          .Where(x => x.ScrappingStatus == ScrappingStatus.Done)
                                                                                          .LastOrDefault()
                                                                                          .ClientContext
-                                                                                         .Persons
-                                                                                         .Inventory
+                                                                                         .Input
                                                                                          .Application
-                                                                                         .Input)
+                                                                                         .Inventory
+                                                                                         .Persons)
                                                                                          .Where(x => x.Type == ScrappingOption.Partner)
                                                                                          .FirstOrDefault();
                 }
