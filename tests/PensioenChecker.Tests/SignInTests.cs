@@ -24,10 +24,10 @@ namespace PensioenChecker.Tests
     /// <summary>The app on a fresh device, as a new install in a new process.</summary>
     public static class TestDevice
     {
-        /// <summary>Boots a fresh device; with a server, its host map points the app's host names at it.</summary>
-        public static void Boot(BackEnd.Server server = null)
+        /// <summary>Boots a fresh device with the app (013's, unless given); with a server, its host map points the app's host names at it.</summary>
+        public static void Boot(BackEnd.Server server = null, Assembly app = null)
         {
-            AndroidDevice.Boot(typeof(SplashActivity).Assembly, Path.Combine(Path.GetTempPath(), "device-tests-" + Guid.NewGuid().ToString("N")));
+            AndroidDevice.Boot(app ?? typeof(SplashActivity).Assembly, Path.Combine(Path.GetTempPath(), "device-tests-" + Guid.NewGuid().ToString("N")));
             // A new process: no configuration fetched yet, and no page of an earlier run listening.
             Obvevan.Model.DataModels.Instance.AppConfiguration = null;
             typeof(Xamarin.Forms.MessagingCenter).GetMethod("ClearSubscribers", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
