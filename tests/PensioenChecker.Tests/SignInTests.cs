@@ -24,10 +24,13 @@ namespace PensioenChecker.Tests
     /// <summary>The app on a fresh device, as a new install in a new process.</summary>
     public static class TestDevice
     {
-        /// <summary>Boots a fresh device (or the one of the folder); with a server, its host map points the app's host names at it.</summary>
-        public static void Boot(BackEnd.Server server = null, string folder = null)
+        /// <summary>
+        /// Boots a fresh device (or the one of the folder) with the app (013's, unless given); with
+        /// a server, its host map points the app's host names at it.
+        /// </summary>
+        public static void Boot(BackEnd.Server server = null, string folder = null, Assembly app = null)
         {
-            AndroidDevice.Boot(typeof(SplashActivity).Assembly, folder ?? Path.Combine(Path.GetTempPath(), "device-tests-" + Guid.NewGuid().ToString("N")));
+            AndroidDevice.Boot(app ?? typeof(SplashActivity).Assembly, folder ?? Path.Combine(Path.GetTempPath(), "device-tests-" + Guid.NewGuid().ToString("N")));
             // A new process: no configuration fetched yet, and no page of an earlier run listening.
             Obvevan.Model.DataModels.Instance.AppConfiguration = null;
             typeof(Xamarin.Forms.MessagingCenter).GetMethod("ClearSubscribers", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
