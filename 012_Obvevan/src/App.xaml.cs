@@ -81,6 +81,7 @@ namespace Obvevan
             containerRegistry.RegisterForNavigation<CardViewDetail>();
             containerRegistry.RegisterForNavigation<Consent>();
             containerRegistry.RegisterForNavigation<SelectionScreen>(Constant.SELECTION_SCREEN);
+            containerRegistry.RegisterForNavigation<PDFPage>(Constant.PDF_SCREEN);
             containerRegistry.Register<IApiCallService, Services.ApiCallService>();
             containerRegistry.Register<IDisplayMessageService, Services.DisplayMessageService>();
             // The view models that are not built by the container ask Forms for these two.

@@ -1,14 +1,18 @@
 // Working replacement of the back end's sharing calls of the QR app (the host of app_config.json's
 // BaseUri), written from their callers in ApiCallService: the permission to share that each person
 // gives, the application that is sent to the provider, kept with the date its stored consent ends,
-// and that date asked for again by the consent's session id. What it keeps is held in memory.
+// and that date asked for again by the consent's session id; by that session id also the log of
+// what was done with it, the consent revoked (the kept application dropped) and the app's rating
+// answered. What it keeps is held in memory.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Routing;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 namespace BackEnd
@@ -31,6 +35,12 @@ namespace BackEnd
 
         /// <summary>Consent session id → the day its consent ends.</summary>
         readonly ConcurrentDictionary<string, DateTime> _consentEnds = new ConcurrentDictionary<string, DateTime>();
+
+        /// <summary>Consent session id → the application kept with it.</summary>
+        readonly ConcurrentDictionary<string, string> _sessionApplications = new ConcurrentDictionary<string, string>();
+
+        /// <summary>Consent session id → what was logged for it (TransactionLogData entries).</summary>
+        readonly ConcurrentDictionary<string, List<JObject>> _transactions = new ConcurrentDictionary<string, List<JObject>>();
 
         void MapObs(RouteGroupBuilder api)
         {
@@ -75,6 +85,8 @@ namespace BackEnd
                 if (sessionId != null)
                 {
                     _consentEnds[sessionId] = now.Date.AddDays(ConsentDays);
+                    _sessionApplications[sessionId] = id;
+                    Transaction(sessionId, "GetObvevanData", body, token, now);
                 }
                 Write("SaveAndSendApplicationHttpPostJson: " + id + " for " + body.Value<string>("provider") + ", " + (body["consents"] as JArray)?.Count + " consent(s)");
                 return Json(new { HasError = false, ResultMessage = "OK" });
@@ -87,6 +99,56 @@ namespace BackEnd
                     ? Json(new { Result = end.ToString("yyyy-MM-dd"), HasError = false, ResultMessage = (string)null })
                     : Json(new { Result = (string)null, HasError = true, ResultMessage = "Unknown session" });
             });
+
+            api.MapPost("/GetTransactionLogData/", async (HttpRequest request) =>
+            {
+                var sessionId = await new StreamReader(request.Body).ReadToEndAsync();
+                var log = _transactions.TryGetValue(sessionId, out var entries) ? entries : new List<JObject>();
+                Write("GetTransactionLogData: " + sessionId + ", " + log.Count + " entr" + (log.Count == 1 ? "y" : "ies"));
+                return Json(new { Result = new { TransactionLogData = log }, HasError = false, ResultMessage = (string)null });
+            });
+
+            api.MapPost("/DeleteBronData/", async (HttpRequest request) =>
+            {
+                var sessionId = (await Body(request)).Value<string>("value") ?? "";
+                if (!_sessionApplications.TryRemove(sessionId, out var id))
+                {
+                    return Json(new { Result = (string)null, HasError = true, ResultMessage = "Unknown session" });
+                }
+                _applications.TryRemove(id, out _);
+                _consentEnds.TryRemove(sessionId, out _);
+                Write("DeleteBronData: " + sessionId + ", application " + id + " dropped");
+                return Json(new { Result = "OK", HasError = false, ResultMessage = (string)null });
+            });
+
+            api.MapPost("/UpdateRateAppStatus/", async (HttpRequest request) =>
+            {
+                Write("UpdateRateAppStatus: " + await new StreamReader(request.Body).ReadToEndAsync());
+                return Json(new { HasError = false, ResultMessage = "OK" });
+            });
+        }
+
+        /// <summary>
+        /// Logs for the consent's session what the provider was given: the data of the persons in the
+        /// client context (as the app lists them: initials, birth date and surname), by provider name.
+        /// </summary>
+        void Transaction(string sessionId, string type, JObject application, string token, DateTime time)
+        {
+            var persons = application.SelectToken("clientcontext.Input.Application.Inventory.Persons") as JArray ?? new JArray();
+            var provider = JObject.Parse(File.ReadAllText(_tokens[token])).SelectToken("session.providerConfig.providerData.providerName");
+            var entry = new JObject
+            {
+                ["DataRequestPersons"] = new JArray(persons.Select(p => new JObject { ["Initials"] = p["Initials"], ["BirthDate"] = p["DateOfBirth"], ["Surname"] = p["SurName"] })).ToString(Formatting.None),
+                ["Type"] = type,
+                ["DataSourceName"] = null,
+                ["ObsProvider"] = provider,
+                ["TimeStamp"] = time.ToString("yyyy-MM-ddTHH:mm:ss"),
+            };
+            var log = _transactions.GetOrAdd(sessionId, _ => new List<JObject>());
+            lock (log)
+            {
+                log.Add(entry);
+            }
         }
     }
 }

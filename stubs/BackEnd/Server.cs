@@ -1,6 +1,7 @@
 // Stand-in for the hosts the app talks to, as one ASP.NET Core server on loopback, each host under
 // a path prefix of its own that the device's host map points its name at:
-//   /api     the app's back end (working replacement, Api.cs; the QR app's sharing calls, Obs.cs)
+//   /api     the app's back end (working replacement, Api.cs; the QR app's sharing calls, Obs.cs;
+//            the client context as a PDF, Pdf.cs)
 //   /config  the host of app_config.json (a data file)
 //   /digid   DigiD (plain stand-in, Sites.cs)
 //   /upo     the pension overview site (plain stand-in, Sites.cs)
@@ -47,6 +48,7 @@ namespace BackEnd
             _app = builder.Build();
             MapApi(_app.MapGroup(Hosts["mobile-api.obvevan.nl"]));
             MapObs(_app.MapGroup(Hosts["mobile-api.obvevan.nl"]));
+            MapPdf(_app.MapGroup(Hosts["mobile-api.obvevan.nl"]));
             _app.MapGet(Hosts["mobile.pensionapp.example"] + "/PensionChecker/{version}/app_config.json",
                 (string version) => Results.Text(File.ReadAllText(Path.Combine(DataFolder, "app_config.json")), "application/json"));
             MapDigid(_app.MapGroup(Hosts[DigidHost]));

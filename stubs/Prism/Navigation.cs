@@ -78,15 +78,18 @@ namespace Prism.Navigation
         public async Task GoBackAsync()
         {
             var navigation = Page.Navigation;
+            // The page shown again is taken before the pop, which leaves this page no navigation.
+            Page previous;
             if (navigation.ModalStack.Contains(Page))
             {
+                previous = navigation.ModalStack.Reverse().Skip(1).FirstOrDefault() ?? navigation.NavigationStack.LastOrDefault();
                 await navigation.PopModalAsync();
             }
             else
             {
+                previous = navigation.NavigationStack.Reverse().Skip(1).FirstOrDefault();
                 await navigation.PopAsync();
             }
-            var previous = navigation.NavigationStack.LastOrDefault();
             (Page.BindingContext as INavigatedAware)?.OnNavigatedFrom(new NavigationParameters());
             (previous?.BindingContext as INavigatedAware)?.OnNavigatedTo(new NavigationParameters());
         }

@@ -9,6 +9,8 @@ namespace Obvevan.Common
     /// </summary>
     public class CardInformation
     {
+        /// <summary>The store's key of the card, given when it is kept; UpdateCard_LiteDB finds the card by it.</summary>
+        public int Id { get; set; }
         public string SessionId { get; set; }
         public string ProviderName { get; set; }
         public string ConsentDescription { get; set; }

@@ -113,6 +113,14 @@ namespace Obvevan.ViewModels
         }
 
         /// <summary>
+        /// Page Navigation to the PDF of a collection started without an invite
+        /// </summary>
+        public void GoToPdfPage()
+        {
+            navigationService.NavigateAsync(Constant.PDF_SCREEN);
+        }
+
+        /// <summary>
         /// On Pressing Close Button
         /// </summary>
         private void ShowPopUpCommand()

@@ -50,9 +50,12 @@ namespace Obvevan.ViewModels
             saveAndSendRequset.consents.Add(consent);
 
         }
+        /// <summary>
+        /// The collection screen opens the PDF page, as it goes home on "MainPage".
+        /// </summary>
         private void GoToPdfPage()
         {
-
+            DataModels.Instance.TriggerNavigationEvent = Constant.PDF_SCREEN;
         }
 
         public void LoadData()

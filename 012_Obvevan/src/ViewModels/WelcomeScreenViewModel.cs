@@ -523,9 +523,11 @@ namespace Obvevan.ViewModels
                 SetSaveAndSendPopUpContent();
 
                 // Each link of the config chain is null-checked. A missing link counts as an
-                // invited session and shows the normal send button.
-                if (DataModels.Instance.ObvevanSessionConfig != null && DataModels.Instance.ObvevanSessionConfig.providerConfig != null
+                // invited session and shows the normal send button, unless the collection was
+                // started without an invite (as the button's text and click read it).
+                if ((DataModels.Instance.ObvevanSessionConfig != null && DataModels.Instance.ObvevanSessionConfig.providerConfig != null
                     && DataModels.Instance.ObvevanSessionConfig.providerConfig.providerData != null && DataModels.Instance.ObvevanSessionConfig.providerConfig.providerData.isAppWithoutInvite)
+                    || (DataModels.Instance.FingerprintRequest != null && DataModels.Instance.FingerprintRequest.IsAppWithoutInvite))
                 {
                     PDFButtonDisplay = true;
                     // The PDF button and the normal button are mutually exclusive.

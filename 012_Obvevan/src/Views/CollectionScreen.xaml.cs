@@ -175,6 +175,10 @@ namespace Obvevan.Views
                     viewModel.GoToMainPage();
                 }
             }
+            else if (navigationText == Constant.PDF_SCREEN)
+            {
+                (this.BindingContext as CollectionScreenViewModel)?.GoToPdfPage();
+            }
             else if (navigationText == "HideNavigationBar")
             {
                 // The label, the title row and the step bar are hidden together so the content
