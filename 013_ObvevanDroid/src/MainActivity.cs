@@ -31,7 +31,9 @@ namespace Obvevan.Droid
             EncodedImages.Add(Convert.ToBase64String(data.GetByteArrayExtra(PelveLixWorkflowObvevanActivity_UX2.PictureData)));
             if (DocumentType == LormenixDocumentType.IDCardFront)
             {
-                DependencyService.Get<ILormenixService>().CaptureImage(LormenixDocumentType.IDCardBack);
+                // Asked for once the caller is back on top: a result comes in before it resumes, and
+                // the finishing capture activity, still the current one, would get the back's photo.
+                Device.BeginInvokeOnMainThread(() => DependencyService.Get<ILormenixService>().CaptureImage(LormenixDocumentType.IDCardBack));
                 return;
             }
 

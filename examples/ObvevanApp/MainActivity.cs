@@ -15,7 +15,7 @@ namespace ObvevanApp
     /// <summary>
     /// The QR app's start: the Forms app on its home page, with the platform services and
     /// renderers of Obvevan.Droid and this app's own native callback, which Obvevan.Droid's
-    /// initializer takes from MvvmCross.
+    /// initializer takes from MvvmCross; the capture activity's photos go to Obvevan.Droid.
     /// </summary>
     [Activity(Label = "Obvevan", MainLauncher = true)]
     public class MainActivity : FormsAppCompatActivity, ICloseObvevan
@@ -34,6 +34,16 @@ namespace ObvevanApp
             Mvx.IoCProvider.RegisterSingleton<IObvevanToNativeCallback>(new NativeCallback());
             Forms.Init(this, bundle);
             LoadApplication(new App(ViewToShow.MainPage, new AndroidInitializer(this)));
+        }
+
+        /// <summary>
+        /// The identity-document photos the collection asked for come back here, as in the
+        /// DigiD activity.
+        /// </summary>
+        protected override void OnActivityResult(int requestCode, Result resultCode, Android.Content.Intent data)
+        {
+            base.OnActivityResult(requestCode, resultCode, data);
+            Obvevan.Droid.MainActivity.OnCaptureResult(requestCode, resultCode, data);
         }
 
         public void Close()

@@ -1,7 +1,8 @@
 // Working replacement of the app's back end (the host of Constant.BASE_URI and of app_config.json's
 // BaseUri), written from the app's callers in ApiCallService: tokens, the session config of the
 // provider that asked for one (its sites hashed as the app checks them), the interpretation of the
-// pages the app submits into the client context, and the logging calls, which are kept in its log.
+// pages the app submits into the client context (photos of an identity document it cannot read), and
+// the logging calls, which are kept in its log.
 using System;
 using System.Collections.Concurrent;
 using System.Globalization;
@@ -25,6 +26,9 @@ namespace BackEnd
     {
         const string AuthenticationFailed = "07-Authentication failed";
 
+        /// <summary>What the app takes for photos of an identity document that could not be read.</summary>
+        const string LormenixProcessingFailed = "Lormenix Processing Failed";
+
         /// <summary>The fields the app leaves out of the sites before it checks their hash.</summary>
         static readonly string[] UnhashedFields = { "sharedCode", "onLoadEvent", "entireScrapingTimeout", "pageLoadTimeout", "maxLoadOfSamePage", "scrapingTimeout", "blockedURL", "ScrapingMessage", "globalWatcher", "globalStop", "forInterpretation", "required" };
 
@@ -36,7 +40,7 @@ namespace BackEnd
             api.MapPost("/GetToken2/", async (HttpRequest request) =>
             {
                 var body = await Body(request);
-                var file = Path.Combine(DataFolder, "sessions", body.Value<string>("Provider") + "-" + body.Value<string>("ObvevanType") + ".json");
+                var file = Path.Combine(SessionFolder, body.Value<string>("Provider") + "-" + body.Value<string>("ObvevanType") + ".json");
                 if (!File.Exists(file))
                 {
                     return Json(new { Result = (string)null, HasError = true, ResultMessage = "Invalid provider or type" });
@@ -66,6 +70,13 @@ namespace BackEnd
                 if (!_tokens.ContainsKey(request.Headers["DalvoTor-Auth-Token"].ToString()))
                 {
                     return Json(new { Result = (object)null, HasError = true, ResultMessage = AuthenticationFailed });
+                }
+                // Identity documents are not read here: photos get the answer of a capture service
+                // that could not process them.
+                if (body["data"]?.Any(d => d.Value<string>("type") == "image") == true)
+                {
+                    Write("InterpretDataSource: " + body.Value<string>("source") + ", " + body["data"].Count() + " image(s) not processed");
+                    return Json(new { Result = (object)null, HasError = true, ResultMessage = LormenixProcessingFailed });
                 }
                 var context = body["data"]?.Select(d => Interpret(d.Value<string>("data"))).FirstOrDefault(c => c != null);
                 Write("InterpretDataSource: " + body.Value<string>("source") + (context == null ? ", nothing read" : ", client context made"));

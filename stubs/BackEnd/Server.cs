@@ -5,7 +5,9 @@
 //   /config  the host of app_config.json (a data file)
 //   /digid   DigiD (plain stand-in, Sites.cs)
 //   /upo     the pension overview site (plain stand-in, Sites.cs)
-// Its data (people, sessions, app_config.json) are the files in Data/, or in the folder it is given.
+// Its data (people, sessions, app_config.json) are the files in Data/, or in the folder it is given;
+// the session configs are taken from its sessions/ folder, or from the one BACKEND_SESSIONS names
+// (sessions-id/: the provider's collection starts with an identity document).
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -41,6 +43,7 @@ namespace BackEnd
         public Server(int port = 0, string data = null)
         {
             DataFolder = data ?? Path.Combine(AppContext.BaseDirectory, "Data");
+            SessionFolder = Path.Combine(DataFolder, Environment.GetEnvironmentVariable("BACKEND_SESSIONS") ?? "sessions");
             People = JArray.Parse(File.ReadAllText(Path.Combine(DataFolder, "people.json"))).Children<JObject>().ToList();
             var builder = WebApplication.CreateSlimBuilder();
             builder.Logging.ClearProviders();
@@ -58,6 +61,9 @@ namespace BackEnd
         }
 
         public string DataFolder { get; }
+
+        /// <summary>The session configs served, one per provider and type.</summary>
+        public string SessionFolder { get; }
 
         /// <summary>The people one can sign in as.</summary>
         public List<JObject> People { get; }
