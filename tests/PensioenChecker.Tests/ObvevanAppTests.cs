@@ -23,21 +23,28 @@ namespace PensioenChecker.Tests
         private static bool Shows(string text, double seconds = 10) => AndroidDevice.RunUntil(() => AndroidDevice.Screen().Contains(text), seconds);
 
         /// <summary>A new process of the app on a fresh device, on its home page.</summary>
-        private void Launch()
+        private void Launch(BackEnd.Server server = null)
         {
-            // A new process has its own shared data, with no handlers of an earlier run's pages.
+            // A new process has its own shared data, with no handlers of an earlier run's pages,
             typeof(DataModels).GetField("instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, Activator.CreateInstance(typeof(DataModels), true));
-            TestDevice.Boot(_server, app: typeof(ObvevanApp.MainActivity).Assembly);
+            // and no open consent store of an earlier device.
+            var store = typeof(Obvevan.Droid.Plugins.ObsData).GetField("liteDB", BindingFlags.NonPublic | BindingFlags.Static);
+            (store.GetValue(null) as IDisposable)?.Dispose();
+            store.SetValue(null, null);
+            TestDevice.Boot(server ?? _server, app: typeof(ObvevanApp.MainActivity).Assembly);
             AndroidDevice.Launch();
         }
 
-        /// <summary>From home through the selection and code screens and DigiD to the review of what was collected.</summary>
-        private void Collect()
+        /// <summary>From home through the selection (invited, unless not) and code screens and DigiD to the review of what was collected.</summary>
+        private void Collect(bool invited = true)
         {
             Launch();
             AndroidDevice.Tap("Start");
-            AndroidDevice.Tap("Ja");
-            AndroidDevice.Tap("CustomButton");
+            AndroidDevice.Tap(invited ? "Ja" : "Nee");
+            if (invited)
+            {
+                AndroidDevice.Tap("CustomButton");
+            }
             AndroidDevice.Type("CustomEntry", "pensioen");
             AndroidDevice.Tap("Maak verbinding");
             Assert.True(Shows("input #username"));
@@ -52,7 +59,7 @@ namespace PensioenChecker.Tests
                 AndroidDevice.Type("smscode_smscode_field_" + i, sms.Substring(sms.Length - 6 + i, 1));
             }
             AndroidDevice.Tap("Inloggen");
-            Assert.True(Shows("CustomButton \"Verstuur naar Pensioenchecker\"", 30));
+            Assert.True(Shows(invited ? "CustomButton \"Verstuur naar Pensioenchecker\"" : "CustomButton \"Afsluiten\"", 30));
         }
 
         [Fact]
@@ -181,6 +188,104 @@ namespace PensioenChecker.Tests
             Assert.True(Shows("CustomLabel \"Pensioengegevens delen met Pensioenchecker\""));
             AndroidDevice.Tap("Pensioengegevens delen met Pensioenchecker");
             Assert.True(Shows("Label \"Nog 365 dagen geldig\""));
+        }
+
+
+        [Fact]
+        public void HomeAsksForARatingAndACardListsItsLogAndHasItsConsentRevoked()
+        {
+            Collect();
+            AndroidDevice.Tap("Verstuur naar Pensioenchecker");
+            AndroidDevice.Tap("CustomCheckBox");
+            AndroidDevice.Tap("Versturen");
+            Assert.True(Shows("FinishedScreen"));
+            AndroidDevice.Tap("Naar overzicht");
+            Assert.True(Shows("Label \"Vind je Obvevan handig?\""));
+            AndroidDevice.Tap("Nee");
+            var session = DataModels.Instance.SessionId;
+            Assert.True(AndroidDevice.RunUntil(() => _server.Log.Contains("UpdateRateAppStatus: " + session)));
+
+            AndroidDevice.Tap("Pensioengegevens delen met Pensioenchecker");
+            Assert.True(Shows("Label \"Gebundelde gegevens van A. de Vries\""));
+            AndroidDevice.Tap("Opslaan en verzenden");
+            AndroidDevice.Tap("Toestemming intrekken");
+            AndroidDevice.Tap("Intrekken");
+            Assert.True(Shows("Label \"Je toestemming is ingetrokken.\""));
+            Assert.Contains(_server.Log, l => l.StartsWith("DeleteBronData: " + session));
+            AndroidDevice.Tap("OK");
+            AndroidDevice.Tap("Terug");
+            Assert.True(Shows("Label \"Ingetrokken\""));
+            AndroidDevice.Tap("Terug");
+            // Home reads the cards again: the revoked one has no active marker.
+            Assert.True(AndroidDevice.RunUntil(() => AndroidDevice.Screen().Contains("MainPage") && !AndroidDevice.Screen().Contains("image=active.png")));
+        }
+
+        [Fact]
+        public void ACollectionWithoutInviteEndsInItsPdfSavedOnlyWithStoragePermission()
+        {
+            Collect(invited: false);
+            AndroidDevice.Tap("Afsluiten");
+            Assert.True(Shows("PDFPage"));
+            var pdf = Path.Combine(AndroidDevice.Folder, "sdcard", "Obvevan.pdf");
+            AndroidDevice.DeniedPermissions.Add("STORAGE");
+            AndroidDevice.Tap("pdfimage.png");
+            AndroidDevice.Run(1);
+            Assert.False(File.Exists(pdf));
+
+            AndroidDevice.DeniedPermissions.Clear();
+            AndroidDevice.Tap("pdfimage.png");
+            Assert.True(Shows("ACTION_VIEW content://obvevanapp.provider/sdcard/Obvevan.pdf"));
+            var text = File.ReadAllText(pdf);
+            Assert.StartsWith("%PDF-", text);
+            Assert.Contains("(A. de Vries, geboren 1981-05-14", text);
+
+            AndroidDevice.Tap("Afsluiten");
+            AndroidDevice.Tap("Sluit af");
+            Assert.True(Shows("Button \"Start\""));
+            Assert.False(File.Exists(pdf));
+        }
+
+        [Fact]
+        public void AnIdentityDocumentIsPhotographedFrontAndBackAndItsFailureOffersARetry()
+        {
+            Environment.SetEnvironmentVariable("BACKEND_SESSIONS", "sessions-id");
+            using (var server = new BackEnd.Server())
+            {
+                Environment.SetEnvironmentVariable("BACKEND_SESSIONS", null);
+                Launch(server);
+                AndroidDevice.CameraImage = Path.GetTempFileName();
+                AndroidDevice.Tap("Start");
+                AndroidDevice.Tap("Nee");
+                AndroidDevice.Type("CustomEntry", "pensioen");
+                AndroidDevice.Tap("Maak verbinding");
+                Assert.True(Shows("Label \"Welk Identiteitsbewijs ga je vastleggen?\""));
+                AndroidDevice.Tap("ID-kaart");
+                Assert.True(Shows("CustomButton \"Probeer opnieuw\""));
+                Assert.Contains("InterpretDataSource: ID, 2 image(s) not processed", server.Log);
+                Assert.Equal(Obvevan.Enums.ErrorType.LormenixProcessingFailed, DataModels.Instance.ErrorType);
+                AndroidDevice.Tap("Probeer opnieuw");
+                AndroidDevice.Tap("Paspoort");
+                Assert.True(AndroidDevice.RunUntil(() => server.Log.Contains("InterpretDataSource: ID, 1 image(s) not processed")));
+            }
+        }
+
+        [Fact]
+        public void ACollectionLeftFiveMinutesEndsInTheTimeoutOnAFreshHome()
+        {
+            Launch();
+            AndroidDevice.Tap("Start");
+            AndroidDevice.Tap("Nee");
+            AndroidDevice.Type("CustomEntry", "pensioen");
+            AndroidDevice.Tap("Maak verbinding");
+            Assert.True(Shows("CollectionScreen"));
+            AndroidDevice.Background();
+            DataModels.Instance.SleepTime = DataModels.Instance.SleepTime.Value.AddMinutes(-5);
+            AndroidDevice.Foreground();
+            Assert.True(Shows("Label \"App te lang niet gebruikt\""));
+            Assert.DoesNotContain("CollectionScreen", AndroidDevice.Screen());
+            AndroidDevice.Tap("Ok");
+            Assert.Null(DataModels.Instance.ErrorType);
+            Assert.Contains("Button \"Start\"", AndroidDevice.Screen());
         }
     }
 }
