@@ -1,10 +1,13 @@
 // Stand-in for the hosts the app talks to, as one ASP.NET Core server on loopback, each host under
 // a path prefix of its own that the device's host map points its name at:
-//   /api     the app's back end (working replacement, Api.cs; the QR app's sharing calls, Obs.cs)
+//   /api     the app's back end (working replacement, Api.cs; the QR app's sharing calls, Obs.cs;
+//            the client context as a PDF, Pdf.cs)
 //   /config  the host of app_config.json (a data file)
 //   /digid   DigiD (plain stand-in, Sites.cs)
 //   /upo     the pension overview site (plain stand-in, Sites.cs)
-// Its data (people, sessions, app_config.json) are the files in Data/, or in the folder it is given.
+// Its data (people, sessions, app_config.json) are the files in Data/, or in the folder it is given;
+// the session configs are taken from its sessions/ folder, or from the one BACKEND_SESSIONS names
+// (sessions-id/: the provider's collection starts with an identity document).
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -40,6 +43,7 @@ namespace BackEnd
         public Server(int port = 0, string data = null)
         {
             DataFolder = data ?? Path.Combine(AppContext.BaseDirectory, "Data");
+            SessionFolder = Path.Combine(DataFolder, Environment.GetEnvironmentVariable("BACKEND_SESSIONS") ?? "sessions");
             People = JArray.Parse(File.ReadAllText(Path.Combine(DataFolder, "people.json"))).Children<JObject>().ToList();
             var builder = WebApplication.CreateSlimBuilder();
             builder.Logging.ClearProviders();
@@ -47,6 +51,7 @@ namespace BackEnd
             _app = builder.Build();
             MapApi(_app.MapGroup(Hosts["mobile-api.obvevan.nl"]));
             MapObs(_app.MapGroup(Hosts["mobile-api.obvevan.nl"]));
+            MapPdf(_app.MapGroup(Hosts["mobile-api.obvevan.nl"]));
             _app.MapGet(Hosts["mobile.pensionapp.example"] + "/PensionChecker/{version}/app_config.json",
                 (string version) => Results.Text(File.ReadAllText(Path.Combine(DataFolder, "app_config.json")), "application/json"));
             MapDigid(_app.MapGroup(Hosts[DigidHost]));
@@ -56,6 +61,9 @@ namespace BackEnd
         }
 
         public string DataFolder { get; }
+
+        /// <summary>The session configs served, one per provider and type.</summary>
+        public string SessionFolder { get; }
 
         /// <summary>The people one can sign in as.</summary>
         public List<JObject> People { get; }
