@@ -398,7 +398,6 @@ namespace Android.Content.Res
             WidthPixels = 1080,
             HeightPixels = 2340,
             Density = 2.75f,
-            DensityDpi = 440,
             ScaledDensity = 2.75f,
         };
 

@@ -60,8 +60,6 @@ namespace Android.Support.V4.App
 
         public View View { get; internal set; }
 
-        public Bundle Arguments { get; set; }
-
         public FragmentManager FragmentManager { get; internal set; }
 
         public string Tag { get; internal set; }
@@ -234,8 +232,6 @@ namespace Android.Support.V4.App
         {
             Host = host;
         }
-
-        public IList<Fragment> Fragments => _added.ToList();
 
         public event EventHandler BackStackChanged;
 

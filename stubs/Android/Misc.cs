@@ -163,8 +163,6 @@ namespace Android.Util
 
         public float Density { get; set; }
 
-        public int DensityDpi { get; set; }
-
         public float ScaledDensity { get; set; }
     }
 

@@ -580,12 +580,6 @@ namespace Android.Support.Design.Widget
 
         public ColorStateList ItemIconTintList { get; set; }
 
-        public int SelectedItemId
-        {
-            get => _menu.Items.FirstOrDefault(i => i.IsChecked)?.ItemId ?? 0;
-            set => Select((MenuItem)_menu.FindItem(value));
-        }
-
         public void SetOnNavigationItemSelectedListener(IOnNavigationItemSelectedListener listener) => _listener = listener;
 
         void AddItemView(MenuItem item)

@@ -414,7 +414,6 @@ namespace Android.Views
             outMetrics.WidthPixels = metrics.WidthPixels;
             outMetrics.HeightPixels = metrics.HeightPixels;
             outMetrics.Density = metrics.Density;
-            outMetrics.DensityDpi = metrics.DensityDpi;
             outMetrics.ScaledDensity = metrics.ScaledDensity;
         }
     }

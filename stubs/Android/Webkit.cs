@@ -41,8 +41,6 @@ namespace Android.Webkit
     public interface IWebResourceRequest
     {
         Android.Net.Uri Url { get; }
-
-        string Method { get; }
     }
 
     public partial class WebResourceError : Java.Lang.Object
@@ -119,11 +117,6 @@ namespace Android.Webkit
         public string Url { get; private set; }
 
         public string Title => _document?.Title;
-
-        public int Progress { get; private set; }
-
-        /// <summary>The page's document, for tests that look into it.</summary>
-        public IDocument Document => _document;
 
         public void SetWebViewClient(WebViewClient client) => _client = client ?? new WebViewClient();
 
@@ -217,7 +210,6 @@ namespace Android.Webkit
                     {
                         Url = _document?.Url ?? url;
                     }
-                    Progress = 100;
                     _client.OnPageFinished(this, Url);
                 });
             });
@@ -422,8 +414,6 @@ namespace Android.Webkit
             public Request(string url) { Url = Android.Net.Uri.Parse(url); }
 
             public Android.Net.Uri Url { get; }
-
-            public string Method => "GET";
         }
 
         /// <summary>AngleSharp's HTTP: System.Net.Http with the device's host map, network switch and cookies.</summary>

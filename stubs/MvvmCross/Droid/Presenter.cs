@@ -50,14 +50,12 @@ namespace MvvmCross.Platforms.Android.Presenters.Attributes
             FragmentContentId = fragmentContentId;
             AddToBackStack = addToBackStack;
             PopBackStack = popBackStack;
-            PopBackStackImmediateFlag = popBackStackImmediateFlag;
         }
 
         public Type ActivityHostViewModelType { get; }
         public int FragmentContentId { get; }
         public bool AddToBackStack { get; }
         public MvxPopBackStack PopBackStack { get; }
-        public MvxPopBackStack PopBackStackImmediateFlag { get; }
     }
 
     [AttributeUsage(AttributeTargets.Class)]

@@ -225,13 +225,11 @@ namespace MvvmCross.Droid.Support.V4
         public MvxViewPagerFragmentInfo(string title, string tag, Type fragmentType, MvxViewModelRequest request)
         {
             Title = title;
-            Tag = tag;
             FragmentType = fragmentType;
             Request = request;
         }
 
         public string Title { get; }
-        public string Tag { get; }
         public Type FragmentType { get; }
         public MvxViewModelRequest Request { get; }
     }
