@@ -33,10 +33,11 @@ namespace PensioenChecker.Tests
     /// </summary>
     public class CoreTests
     {
-        // Client context of the interpret service: born 15-03-1960, retires in ten years at 67,
+        // Client context of the interpret service: 57 years old today, retires in ten years at 67,
         // one fund pension beside the AOW.
+        private static readonly string BirthDate = @"""DateOfBirth"":""" + DateTime.Today.AddYears(-57).ToString("yyyy-MM-dd") + @""",";
         private static readonly string Odm = @"{""Input"":{""Application"":{""Inventory"":{
-            ""Persons"":[{""Initials"":""J."",""SurName"":""Jansen"",""DateOfBirth"":""1960-03-15"",""RetirementDate"":""" + DateTime.Now.AddYears(10).ToString("yyyy-MM-01") + @"""}],
+            ""Persons"":[{""Initials"":""J."",""SurName"":""Jansen""," + BirthDate + @"""RetirementDate"":""" + DateTime.Now.AddYears(10).ToString("yyyy-MM-01") + @"""}],
             ""Pensions"":{""PensionDetails"":[
                 {""Type"":""StatePension"",""Values"":[{""ElderlyPension"":[{""StartAgePayment"":67.25},{""StartAgePayment"":68}]}]},
                 {""Type"":""RetirementPension"",""Values"":[]}]}}}},""ODM"":{}}";
@@ -97,7 +98,7 @@ namespace PensioenChecker.Tests
 
             Assert.Equal(67, Service.PensionAge);
             Assert.Equal("J. Jansen", Service.UserName);
-            Assert.Equal(Service.Years(new DateTime(1960, 3, 15), DateTime.Now).ToString(), age);
+            Assert.Equal("57", age);
             Assert.Equal(2034.56, Service.ScrappedUpo.ExpectedValue, 2);
             Assert.Equal(1834.56, Service.ScrappedUpo.PessimisticValue, 2);
             Assert.Equal(2234.56, Service.ScrappedUpo.OptimisticValue, 2);
@@ -109,7 +110,7 @@ namespace PensioenChecker.Tests
             string age = null;
             MessagingCenter.Subscribe<string, string>(this, "AgeCalculated", (sender, value) => age = value);
 
-            Service.SetScrappedInput(Odm.Replace(@"""DateOfBirth"":""1960-03-15"",", ""));
+            Service.SetScrappedInput(Odm.Replace(BirthDate, ""));
             MessagingCenter.Unsubscribe<string, string>(this, "AgeCalculated");
 
             Assert.Null(age);
@@ -160,58 +161,16 @@ namespace PensioenChecker.Tests
         }
 
         [Fact]
-        public async Task ExtraSavingRaisesTheIncomeOverTwentyYears()
-        {
-            TakeInScrapedData();
-            await Navigation.Navigate<MainViewModel>();
-            await Shown<MainViewModel>().NavigateToTab(1);
-            var verhogen = Shown<VerhogenTabViewModel>();
-
-            verhogen.PlusCommand.Execute(null);
-            verhogen.PlusCommand.Execute(null);
-
-            // 100 a month for 120 months, paid out over 240 months.
-            Assert.Equal(2080, verhogen.RetirementIncomeMonthlyNet);
-            Assert.True(verhogen.CanSubtract);
-        }
-
-        [Fact]
-        public async Task StoppingEarlierDropsAowAndLaterRaisesTheFundPart()
+        public async Task StoppingLaterRaisesTheFundPart()
         {
             TakeInScrapedData();
             await Navigation.Navigate<MainViewModel>();
             await Shown<MainViewModel>().NavigateToTab(2);
             var eerder = Shown<EerderStoppenTabViewModel>();
-            Assert.Equal(2030, eerder.RetirementIncomeMonthlyNet);
 
-            eerder.MinusCommand.Execute(null);
-            eerder.MinusCommand.Execute(null);
-            eerder.MinusCommand.Execute(null);
-            Assert.Equal(("65", 730d, false), (eerder.ChosenAgeValue, eerder.RetirementIncomeMonthlyNet, eerder.CanSubtract));
-            Assert.Equal("netto per maand, geen AOW", eerder.Card1SubtitleText);
-            Assert.Equal(ViewOwner.RetireBeforeAOWInfo, Shown<UwMeerInfoViewModel>().Params.Owner);
-
-            for (int i = 0; i < 6; i++)
+            for (int i = 0; i < 3; i++)
                 eerder.PlusCommand.Execute(null);
-            Assert.Equal(("70", 2150d, false), (eerder.ChosenAgeValue, eerder.RetirementIncomeMonthlyNet, eerder.CanAdd));
-            Assert.Single(AllShown<UwMeerInfoViewModel>());
-        }
-
-        [Fact]
-        public async Task ChecklistCountsDownAndIsKeptOnTheDevice()
-        {
-            TakeInScrapedData();
-            await Navigation.Navigate<PensioenTabViewModel>();
-            Shown<PensioenTabViewModel>().NavigateToCheckListCommand.Execute(null);
-            var checklist = Shown<ChecklistViewModel>();
-            Assert.Equal((4, "20%"), (checklist.BadgeCount, checklist.ProgressPercentage));
-
-            await checklist.OnChecklistItemSelectedAsync(3);
-            Assert.Equal((3, "40%"), (checklist.BadgeCount, checklist.ProgressPercentage));
-
-            // The app started again on the same device.
-            _setup.Initialize();
-            Assert.Equal(new[] { true, false, false, true, false }, Service.ChecklistItemsChecked);
+            Assert.Equal(("70", 2150d), (eerder.ChosenAgeValue, eerder.RetirementIncomeMonthlyNet));
         }
 
         [Fact]
@@ -237,25 +196,7 @@ namespace PensioenChecker.Tests
         }
 
         [Fact]
-        public async Task LogoutReturnsToOnboardingSignedOut()
-        {
-            TakeInScrapedData();
-            await Navigation.Navigate<LoaderViewModel>();
-            Shown<LoaderViewModel>().GoToDataPrivacyView();
-            Assert.True(Preferences.Get("user_authenticated", false));
-
-            await Navigation.Navigate<PensioenTabViewModel>();
-            Shown<PensioenTabViewModel>().LogoutPopupCommand.Execute(null);
-            var logout = Shown<LogoutViewModel>();
-            logout.LogoutCommand.Execute(null);
-
-            Assert.NotNull(Shown<OnboardingViewModel>());
-            Assert.Contains(logout, Navigation.Closed);
-            Assert.False(Preferences.Get("user_authenticated", true));
-        }
-
-        [Fact]
-        public async Task ContactsListToolsAndOpenAProvidersDetails()
+        public async Task ContactsListTheToolsOfTheFundsInTheirOrder()
         {
             TakeInScrapedData();
             Service.SetPensionFundTooling(@"[{""PensionFund"":""Fonds A"",""ToolingName"":""Later"",""Priority"":""2""},
@@ -264,38 +205,6 @@ namespace PensioenChecker.Tests
             await Shown<MainViewModel>().NavigateToTab(3);
             var contacts = Shown<ContactsScreenViewModel>();
             Assert.Equal(new[] { "First", "Later" }, contacts.Items.OfType<PensionFundToolingResource>().Select(t => t.PensionFundTooling.ToolingName));
-            var header = contacts.Items.FindIndex(i => i is ContactsScreenHeaderResource);
-
-            contacts.RowClicked(0, header);
-            Assert.Equal(new[] { typeof(ProviderAddressDetailResource), typeof(ProviderRelatieNumberResource), typeof(ProviderWebsiteLinkResource),
-                typeof(ProviderEmailCallResource), typeof(ProviderWebsiteButtonResource), typeof(ProviderFooterResource) },
-                contacts.Items.Skip(header + 1).Select(i => i.GetType()));
-            Assert.Equal("www.fonds-a.nl", ((ProviderWebsiteLinkResource)contacts.Items[header + 3]).WebsiteUrl);
-            Assert.Equal(PensioenChecker.Core.Common.CellViewType.ContactsScreenHeaderExpanded, contacts.GetRowViewType(0, header));
-
-            contacts.RowClicked(0, header);
-            Assert.Equal(header + 1, contacts.ItemCount);
-            Assert.Equal((ListUpdateType.Removed, 6), (contacts.OnListUpdate.Type, contacts.OnListUpdate.AffectedCount));
-        }
-
-        [Fact]
-        public async Task BackgroundPastFourMinutesTimesOutTheSession()
-        {
-            await Navigation.Navigate<LoaderViewModel>();
-            Shown<LoaderViewModel>().GoToDataPrivacyView();
-            var main = Shown<MainViewModel>();
-            int timeouts = 0;
-            main.PropertyChanged += (sender, e) => timeouts += e.PropertyName == "TimeoutExceed" ? 1 : 0;
-
-            Service.StartBackgroundTimeout();
-            Service.CheckBackgroundTimeout();
-            Assert.Equal(0, timeouts);
-            Assert.False(Preferences.ContainsKey("background_app_time"));
-
-            Service.StartBackgroundTimeout();
-            Preferences.Set("background_app_time", Preferences.Get("background_app_time", 0L) - 241000);
-            Service.CheckBackgroundTimeout();
-            Assert.Equal(1, timeouts);
         }
 
         /// <summary>

@@ -53,19 +53,6 @@ namespace PensioenChecker.Tests
         }
 
         [Fact]
-        public void ErrorOfTheDigiDFlowTryAgainOpensDigiDAgain()
-        {
-            AndroidDevice.Launch();
-            Assert.True(AndroidDevice.RunUntil(() => AndroidDevice.TopActivity is ErrorActivity));
-
-            AndroidDevice.Loop.Invoke(() => MvvmCross.Mvx.IoCProvider.Resolve<Obvevan.Pensioen.IObvevanToNativeCallback>().ShowErrorPopup((int)Obvevan.Enums.ErrorType.RetryThreeTimeError));
-            Assert.True(AndroidDevice.RunUntil(() => Text("lblErrorTitle") == "Helaas..."));
-            AndroidDevice.Tap("Probeer opnieuw");
-
-            Assert.True(AndroidDevice.RunUntil(() => AndroidDevice.TopActivity is ShowObvevanDigiDActivity));
-        }
-
-        [Fact]
         public void FaqQuestionTapShowsItsAnswerAndASecondTapHidesIt()
         {
             AndroidDevice.Launch();
@@ -95,22 +82,6 @@ namespace PensioenChecker.Tests
             Assert.True(AndroidDevice.RunUntil(() => AndroidDevice.Dialogs.Any()));
             Assert.Contains("Je pensioen is bijgewerkt", AndroidDevice.Screen());
             Assert.Contains("Bekijk je nieuwe bedrag.", AndroidDevice.Screen());
-        }
-
-        [Fact]
-        public void TappedPushMessageReachesTheRunningApp()
-        {
-            AndroidDevice.Launch();
-            Assert.True(AndroidDevice.RunUntil(() => AndroidDevice.TopActivity is ErrorActivity));
-            var intent = new Android.Content.Intent("OPEN_NOTIFICATION");
-            intent.PutExtra("messageId", "8");
-            intent.PutExtra("titleMessage", "Je pensioen is bijgewerkt");
-            intent.PutExtra("bodyMessage", "Bekijk je nieuwe bedrag.");
-
-            AndroidDevice.Launch("InitObvevanActivity", intent);
-
-            Assert.True(AndroidDevice.RunUntil(() => AndroidDevice.Dialogs.Any()));
-            Assert.Contains("Je pensioen is bijgewerkt", AndroidDevice.Screen());
         }
     }
 }

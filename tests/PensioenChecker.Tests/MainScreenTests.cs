@@ -80,6 +80,7 @@ namespace PensioenChecker.Tests
         {
             SignInAsPersonA();
             Assert.EndsWith(" A. de Vries,", Text("lblGreeting"));
+            // AOW 1.425,00 + 812,40 + 210,75 from the overview, and the AOW age of 67 years and 3 months.
             Assert.Equal(("€ 2.450", "67 jaar", "4"), (Text("card1_value"), Text("card2_value"), Text("badge")));
 
             Tap("btnCard1MeerInfo");
