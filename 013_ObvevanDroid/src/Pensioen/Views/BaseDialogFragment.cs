@@ -40,13 +40,13 @@ namespace Obvevan.Droid.Pensioen.Views
         }
 
         /// <summary>
-        /// Rows containing HTML, and the fund info row when the owner is Obvevan, open the
+        /// Rows containing HTML, and the fund info rows of the pension funds' sheet, open the
         /// contacts screen instead of their normal action.
         /// </summary>
         protected override void OnItemClicked(int section, int row)
         {
             IResource resource = ViewModel.GetRowItem(section, row);
-            if (resource is BulletPointResource bulletPointResource && bulletPointResource.HasHtml || resource is TitleDescriptionResource titleDescriptionResource && titleDescriptionResource.HasHtml || (resource is UwPensioenfondsenInfoResource && ViewModel.Params.Owner == ViewOwner.Obvevan))
+            if (resource is BulletPointResource bulletPointResource && bulletPointResource.HasHtml || resource is TitleDescriptionResource titleDescriptionResource && titleDescriptionResource.HasHtml || (resource is UwPensioenfondsenInfoResource && ViewModel.Params.Owner == ViewOwner.UwPensioenfondsen))
             {
                 ViewModel.GoToContacts.Execute(this);
                 return;
