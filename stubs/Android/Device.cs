@@ -371,6 +371,12 @@ namespace Android.StandIn
 
         public static string IdName(int id) => ResourceName("Id", id) ?? id.ToString();
 
+        // Views of the window being shown whose id is shared: their number among them, from 1.
+        static readonly Dictionary<View, int> Copies = new Dictionary<View, int>();
+
+        /// <summary>A view's id on the screen: its name or number, and "[N]" when other views of its window share it.</summary>
+        internal static string IdLabel(View view) => IdName(view.Id) + (Copies.TryGetValue(view, out var n) ? "[" + n + "]" : "");
+
         static int? IdOf(string name) => NamesOf("Id").Where(p => p.Value == name).Select(p => (int?)p.Key).FirstOrDefault();
 
         // ---- activities, services, permissions
@@ -657,7 +663,14 @@ namespace Android.StandIn
                 return null;
             }
             var views = Tree(window).ToList();
-            var id = IdOf(target);
+            // An id by name or number, with "[N]" for the Nth view of the window sharing it (as the screen shows).
+            var copy = System.Text.RegularExpressions.Regex.Match(target, @"^(.+)\[(\d+)\]$");
+            var name = copy.Success ? copy.Groups[1].Value : target;
+            var id = IdOf(name) ?? (int.TryParse(name, out var number) && views.Any(v => v.Id == number) ? (int?)number : null);
+            if (id != null && copy.Success)
+            {
+                return views.Where(v => v.Id == id).ElementAtOrDefault(int.Parse(copy.Groups[2].Value) - 1);
+            }
             return (id != null ? views.FirstOrDefault(v => v.Id == id && v.IsShown) ?? views.FirstOrDefault(v => v.Id == id) : null)
                 ?? views.FirstOrDefault(v => v.IsShown && v.TapText == target)
                 ?? views.FirstOrDefault(v => v.IsShown && string.Equals(v.TapText?.Trim(), target, StringComparison.OrdinalIgnoreCase));
@@ -831,6 +844,7 @@ namespace Android.StandIn
                         screen.Append("   (back stack: ").Append(string.Join(" > ", Stack.Select(a => a.GetType().Name))).Append(')');
                     }
                     screen.AppendLine();
+                    NumberCopies(top.Content);
                     foreach (var view in top.Content?.Children ?? new List<View>())
                     {
                         Render(screen, view, "  ");
@@ -839,6 +853,7 @@ namespace Android.StandIn
                     foreach (var dialog in OpenDialogs.Where(d => d.OwnerActivity == null || d.OwnerActivity == top))
                     {
                         screen.Append("-- dialog ").AppendLine((dialog.Owner ?? dialog).GetType().Name);
+                        NumberCopies(dialog.Content);
                         foreach (var view in dialog.Content?.Children ?? new List<View>())
                         {
                             Render(screen, view, "  ");
@@ -856,6 +871,20 @@ namespace Android.StandIn
                 Unseen.Clear();
             });
             return screen.ToString();
+        }
+
+        /// <summary>Numbers the views of a window that share an id, in the order taps count them.</summary>
+        static void NumberCopies(View window)
+        {
+            Copies.Clear();
+            foreach (var shared in (window == null ? Enumerable.Empty<View>() : Tree(window)).Where(v => v.Id != -1).GroupBy(v => v.Id).Where(g => g.Count() > 1))
+            {
+                var n = 0;
+                foreach (var view in shared)
+                {
+                    Copies[view] = ++n;
+                }
+            }
         }
 
         static void Render(StringBuilder screen, View view, string indent)

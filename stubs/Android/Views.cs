@@ -194,7 +194,7 @@ namespace Android.Views
             line.Append(GetType().Name);
             if (Id != -1)
             {
-                line.Append(" #").Append(Device.IdName(Id));
+                line.Append(" #").Append(Device.IdLabel(this));
             }
         }
 

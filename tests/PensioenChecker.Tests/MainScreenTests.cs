@@ -48,13 +48,6 @@ namespace PensioenChecker.Tests
                 Assert.StartsWith("tapped", AndroidDevice.Tap(target));
         }
 
-        /// <summary>Taps the "?" of a summary row (the cell names its button by number only).</summary>
-        private static void TapQuestionMarkOfRow(int row)
-        {
-            AndroidDevice.Loop.Invoke(() => ((ViewGroup)AndroidDevice.Find<ViewGroup>("recycler_view").GetChildAt(row)).FindViewById(2131361957).PerformClick());
-            AndroidDevice.RunUntilIdle();
-        }
-
         [Fact]
         public void BottomNavigationShowsOneTabAtATime()
         {
@@ -96,18 +89,19 @@ namespace PensioenChecker.Tests
         public void SummaryRowsExplainStatePensionAndFundsAndTheirLinkLeadsToContacts()
         {
             SignInAsPersonA();
-            Tap("btnCard1MeerInfo");
-
-            TapQuestionMarkOfRow(1);
-            Assert.Equal("Je pensioenuitvoerders", Text("lblTItle"));
-            Assert.Contains("\"Pensioenfonds Zorg\"", AndroidDevice.Screen());
-            Tap("Ik begrijp het");
-            TapQuestionMarkOfRow(2);
+            // The rows' "?" buttons share one id; the screen numbers them.
+            Tap("btnCard1MeerInfo", "2131361957[2]");
             Assert.Equal("Je AOW", Text("lblTItle"));
-            Tap("imgBtnClose", "up");
-            Assert.IsType<MainActivity>(AndroidDevice.TopActivity);
+            Tap("imgBtnClose", "2131361957[1]");
+            Assert.Equal("Je pensioenuitvoerders", Text("lblTItle"));
+            Tap("Bouwpensioen");
+            Assert.Empty(Sheets());
+            var contacts = AndroidDevice.Screen();
+            Assert.Equal("Meer weten?", Text("lblToolbarTitle"));
+            Assert.Contains("\"Pensioenfonds Zorg\"", contacts);
+            Assert.Contains("\"Bouwpensioen\"", contacts);
 
-            Tap("card2_meer_info", "In dat geval kun je het pensioen dat je van je pensioenuitvoer(s) krijgt naar voren halen. Neem hiervoor contact op met jouw pensioenuitvoerder.");
+            Tap("navigationPension", "card2_meer_info", "In dat geval kun je het pensioen dat je van je pensioenuitvoer(s) krijgt naar voren halen. Neem hiervoor contact op met jouw pensioenuitvoerder.");
             Assert.Empty(Sheets());
             Assert.Equal("Meer weten?", Text("lblToolbarTitle"));
         }
