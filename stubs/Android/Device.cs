@@ -563,7 +563,8 @@ namespace Android.StandIn
 
         internal static ComponentName StartService(Context from, Intent intent)
         {
-            var type = Target(intent);
+            var type = Target(intent) ?? AppTypes().FirstOrDefault(t => typeof(Service).IsAssignableFrom(t) && !t.IsAbstract
+                && t.GetCustomAttributes<IntentFilterAttribute>().Any(f => f.Actions?.Contains(intent.Action) == true));
             if (type == null && intent.Component?.Type != null)
             {
                 type = intent.Component.Type;

@@ -2,7 +2,8 @@
 // it): it loads the app, launches its MainLauncher activity (or --activity NAME, as "am start"
 // would), prints the screen, then reads commands from standard input, one a line, and prints the
 // screen after each: tap ID|TEXT, type ID TEXT, back, background, foreground (the app sent to the
-// background and brought back), wait SECONDS, sms SENDER TEXT, screen, quit.
+// background and brought back), wait SECONDS, sms SENDER TEXT, push TITLE|BODY|ID (a push message
+// from Firebase), screen, quit.
 // With --backend it first starts stubs/BackEnd on a free port and points the device's host map at it.
 using System;
 using System.Globalization;
@@ -93,6 +94,12 @@ namespace AndroidHost
                         var sms = rest.Split(' ', 2);
                         Console.WriteLine("sms taken by " + Device.ReceiveSms(sms[0], sms.Length > 1 ? sms[1] : "") + " receiver(s)");
                         break;
+                    case "push":
+                        var push = rest.Split('|', 3);
+                        var data = new System.Collections.Generic.Dictionary<string, string> { ["titleMessage"] = push[0], ["bodyMessage"] = push.Length > 1 ? push[1] : "", ["messageId"] = push.Length > 2 ? push[2] : "" };
+                        Console.WriteLine(Firebase.Messaging.FirebaseMessagingService.Deliver(data) ? "push message delivered" : "the app has no messaging service");
+                        Device.RunUntilIdle();
+                        break;
                     case "screen":
                         Device.RunUntilIdle();
                         break;
@@ -101,7 +108,7 @@ namespace AndroidHost
                         Environment.Exit(0);
                         break;
                     default:
-                        Console.WriteLine("commands: tap ID|TEXT, type ID TEXT, back, background, foreground, wait SECONDS, sms SENDER TEXT, screen, quit");
+                        Console.WriteLine("commands: tap ID|TEXT, type ID TEXT, back, background, foreground, wait SECONDS, sms SENDER TEXT, push TITLE|BODY|ID, screen, quit");
                         continue;
                 }
                 Console.Write(Device.Screen());

@@ -1,9 +1,11 @@
 // Stands in for Firebase (FirebaseApp, Iid.FirebaseInstanceId, Messaging). Plain stand-in: no
 // Google service is reached. The instance id and token are made once per device and kept in its
-// files dir; topics are taken and dropped; no message arrives.
+// files dir; topics are taken and dropped; a message sent to the device (Deliver) starts the app's
+// messaging service with its data, as Firebase does, and reaches its OnMessageReceived.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Android.Content;
 
 namespace Firebase
@@ -51,11 +53,39 @@ namespace Firebase.Messaging
 
     public class RemoteMessage
     {
+        internal RemoteMessage(IDictionary<string, string> data) { Data = data; }
+
         public IDictionary<string, string> Data { get; }
     }
 
     public abstract class FirebaseMessagingService : Android.App.Service
     {
+        const string MessagingEvent = "com.google.firebase.MESSAGING_EVENT";
+
+        /// <summary>
+        /// A message with its data arrives from Firebase: the app's service whose intent filter takes
+        /// MESSAGING_EVENT is started with the data as extras; tells whether the app has one.
+        /// </summary>
+        public static bool Deliver(IDictionary<string, string> data)
+        {
+            var intent = new Intent(MessagingEvent);
+            foreach (var pair in data)
+            {
+                intent.PutExtra(pair.Key, pair.Value);
+            }
+            return Android.App.Application.Context.StartService(intent) != null;
+        }
+
+        public override Android.App.StartCommandResult OnStartCommand(Intent intent, Android.App.StartCommandFlags flags, int startId)
+        {
+            if (intent?.Action == MessagingEvent)
+            {
+                var extras = intent.Extras;
+                OnMessageReceived(new RemoteMessage(extras?.KeySet().ToDictionary(key => key, key => extras.GetString(key)) ?? new Dictionary<string, string>()));
+            }
+            return Android.App.StartCommandResult.NotSticky;
+        }
+
         public virtual void OnMessageReceived(RemoteMessage message) { }
     }
 }

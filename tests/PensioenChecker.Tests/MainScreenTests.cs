@@ -249,11 +249,12 @@ namespace PensioenChecker.Tests
             SignInAsPersonA();
             foreach (var button in new[] { "btnAgree", "btnClose" })
             {
-                var intent = new Android.Content.Intent("OPEN_NOTIFICATION");
-                intent.PutExtra("messageId", "9");
-                intent.PutExtra("titleMessage", "Nieuw bericht");
-                intent.PutExtra("bodyMessage", "Je pensioen is bijgewerkt.");
-                AndroidDevice.Launch("InitObvevanActivity", intent);
+                if (button == "btnClose")
+                    AndroidDevice.Background();
+                Assert.True(Firebase.Messaging.FirebaseMessagingService.Deliver(new System.Collections.Generic.Dictionary<string, string>
+                    { ["messageId"] = "9", ["titleMessage"] = "Nieuw bericht", ["bodyMessage"] = "Je pensioen is bijgewerkt." }));
+                AndroidDevice.RunUntilIdle();
+                Assert.StartsWith("opened notification", AndroidDevice.Tap("Nieuw bericht"));
                 Assert.True(AndroidDevice.RunUntil(() => AndroidDevice.Dialogs.Any(d => d.Owner is NotificationPopupDialog)));
                 Assert.Equal(("Nieuw bericht", "Je pensioen is bijgewerkt."), (Text("lblTitle"), Text("lblSubtitle")));
 
