@@ -48,13 +48,6 @@ namespace PensioenChecker.Tests
                 Assert.StartsWith("tapped", AndroidDevice.Tap(target));
         }
 
-        /// <summary>Taps the "?" of a summary row (the cell names its button by number only).</summary>
-        private static void TapQuestionMarkOfRow(int row)
-        {
-            AndroidDevice.Loop.Invoke(() => ((ViewGroup)AndroidDevice.Find<ViewGroup>("recycler_view").GetChildAt(row)).FindViewById(2131361957).PerformClick());
-            AndroidDevice.RunUntilIdle();
-        }
-
         [Fact]
         public void BottomNavigationShowsOneTabAtATime()
         {
@@ -97,18 +90,19 @@ namespace PensioenChecker.Tests
         public void SummaryRowsExplainStatePensionAndFundsAndTheirLinkLeadsToContacts()
         {
             SignInAsPersonA();
-            Tap("btnCard1MeerInfo");
-
-            TapQuestionMarkOfRow(1);
-            Assert.Equal("Je pensioenuitvoerders", Text("lblTItle"));
-            Assert.Contains("\"Pensioenfonds Zorg\"", AndroidDevice.Screen());
-            Tap("Ik begrijp het");
-            TapQuestionMarkOfRow(2);
+            // The rows' "?" buttons share one id; the screen numbers them.
+            Tap("btnCard1MeerInfo", "2131361957[2]");
             Assert.Equal("Je AOW", Text("lblTItle"));
-            Tap("imgBtnClose", "up");
-            Assert.IsType<MainActivity>(AndroidDevice.TopActivity);
+            Tap("imgBtnClose", "2131361957[1]");
+            Assert.Equal("Je pensioenuitvoerders", Text("lblTItle"));
+            Tap("Bouwpensioen");
+            Assert.Empty(Sheets());
+            var contacts = AndroidDevice.Screen();
+            Assert.Equal("Meer weten?", Text("lblToolbarTitle"));
+            Assert.Contains("\"Pensioenfonds Zorg\"", contacts);
+            Assert.Contains("\"Bouwpensioen\"", contacts);
 
-            Tap("card2_meer_info", "In dat geval kun je het pensioen dat je van je pensioenuitvoer(s) krijgt naar voren halen. Neem hiervoor contact op met jouw pensioenuitvoerder.");
+            Tap("navigationPension", "card2_meer_info", "In dat geval kun je het pensioen dat je van je pensioenuitvoer(s) krijgt naar voren halen. Neem hiervoor contact op met jouw pensioenuitvoerder.");
             Assert.Empty(Sheets());
             Assert.Equal("Meer weten?", Text("lblToolbarTitle"));
         }
@@ -256,11 +250,12 @@ namespace PensioenChecker.Tests
             SignInAsPersonA();
             foreach (var button in new[] { "btnAgree", "btnClose" })
             {
-                var intent = new Android.Content.Intent("OPEN_NOTIFICATION");
-                intent.PutExtra("messageId", "9");
-                intent.PutExtra("titleMessage", "Nieuw bericht");
-                intent.PutExtra("bodyMessage", "Je pensioen is bijgewerkt.");
-                AndroidDevice.Launch("InitObvevanActivity", intent);
+                if (button == "btnClose")
+                    AndroidDevice.Background();
+                Assert.True(Firebase.Messaging.FirebaseMessagingService.Deliver(new System.Collections.Generic.Dictionary<string, string>
+                    { ["messageId"] = "9", ["titleMessage"] = "Nieuw bericht", ["bodyMessage"] = "Je pensioen is bijgewerkt." }));
+                AndroidDevice.RunUntilIdle();
+                Assert.StartsWith("opened notification", AndroidDevice.Tap("Nieuw bericht"));
                 Assert.True(AndroidDevice.RunUntil(() => AndroidDevice.Dialogs.Any(d => d.Owner is NotificationPopupDialog)));
                 Assert.Equal(("Nieuw bericht", "Je pensioen is bijgewerkt."), (Text("lblTitle"), Text("lblSubtitle")));
 
