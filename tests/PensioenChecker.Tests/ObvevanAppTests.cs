@@ -71,6 +71,8 @@ namespace PensioenChecker.Tests
             Assert.Contains("ACTION_VIEW https://www.obvevan.nl/privacy", AndroidDevice.Screen());
             AndroidDevice.Tap("Over de app");
             Assert.Contains("AboutPage title=\"Over Obvevan\"", AndroidDevice.Screen());
+            AndroidDevice.Tap("Over Obvevan");
+            Assert.Contains("ACTION_VIEW https://www.obvevan.nl/over-obvevan", AndroidDevice.Screen());
             AndroidDevice.Tap("Terug");
             AndroidDevice.Tap("Start");
             Assert.Contains("Is je gevraagd om je gegevens met de Obvevan-app te verzamelen?", AndroidDevice.Screen());

@@ -160,6 +160,7 @@ namespace Obvevan.ViewModels
         /// </summary>
         private void ExecuteOpenAboutLink()
         {
+            Device.OpenUri(new Uri(ProviderProperties.AboutLink));
         }
 
         /// <summary>
