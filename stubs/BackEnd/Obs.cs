@@ -135,7 +135,7 @@ namespace BackEnd
         void Transaction(string sessionId, string type, JObject application, string token, DateTime time)
         {
             var persons = application.SelectToken("clientcontext.Input.Application.Inventory.Persons") as JArray ?? new JArray();
-            var provider = JObject.Parse(File.ReadAllText(_tokens[token])).SelectToken("session.providerConfig.providerData.providerName");
+            var provider = Provider(_tokens[token]).SelectToken("session.providerConfig.providerData.providerName");
             var entry = new JObject
             {
                 ["DataRequestPersons"] = new JArray(persons.Select(p => new JObject { ["Initials"] = p["Initials"], ["BirthDate"] = p["DateOfBirth"], ["Surname"] = p["SurName"] })).ToString(Formatting.None),

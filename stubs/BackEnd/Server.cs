@@ -6,8 +6,8 @@
 //   /digid   DigiD (plain stand-in, Sites.cs)
 //   /upo     the pension overview site (plain stand-in, Sites.cs)
 // Its data (people, sessions, app_config.json) are the files in Data/, or in the folder it is given;
-// the session configs are taken from its sessions/ folder, or from the one BACKEND_SESSIONS names
-// (sessions-id/: the provider's collection starts with an identity document).
+// the session configs are taken from its sessions/ folder, with the sites of the one BACKEND_SESSIONS
+// names put in front (sessions-id/: the provider's collection starts with an identity document).
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Net.Http;
 using System.Reflection;
 using System.Text;
+using Newtonsoft.Json.Linq;
 using Obvevan.Model;
 using Xunit;
 using AndroidDevice = Android.StandIn.Device;
@@ -47,19 +48,25 @@ namespace PensioenChecker.Tests
             }
             AndroidDevice.Type("CustomEntry", "pensioen");
             AndroidDevice.Tap("Maak verbinding");
+            SignIn(_server);
+            Assert.True(Shows(invited ? "CustomButton \"Verstuur naar Pensioenchecker\"" : "CustomButton \"Afsluiten\"", 30));
+        }
+
+        /// <summary>Person A signs in on DigiD's page in the collection, with the SMS code the back end sent.</summary>
+        private static void SignIn(BackEnd.Server server)
+        {
             Assert.True(Shows("input #username"));
             AndroidDevice.Type("username", "adevries");
             AndroidDevice.Type("password", "Pensioen-A1");
-            var sent = _server.Log.Count;
+            var sent = server.Log.Count;
             AndroidDevice.Tap("Inloggen");
-            Assert.True(AndroidDevice.RunUntil(() => _server.Log.Skip(sent).Any(l => l.StartsWith("SMS"))));
-            var sms = _server.Log.Skip(sent).First(l => l.StartsWith("SMS"));
+            Assert.True(AndroidDevice.RunUntil(() => server.Log.Skip(sent).Any(l => l.StartsWith("SMS"))));
+            var sms = server.Log.Skip(sent).First(l => l.StartsWith("SMS"));
             for (var i = 0; i < 6; i++)
             {
                 AndroidDevice.Type("smscode_smscode_field_" + i, sms.Substring(sms.Length - 6 + i, 1));
             }
             AndroidDevice.Tap("Inloggen");
-            Assert.True(Shows(invited ? "CustomButton \"Verstuur naar Pensioenchecker\"" : "CustomButton \"Afsluiten\"", 30));
         }
 
         [Fact]
@@ -248,7 +255,7 @@ namespace PensioenChecker.Tests
         }
 
         [Fact]
-        public void AnIdentityDocumentIsPhotographedFrontAndBackAndItsFailureOffersARetry()
+        public void AnIdentityDocumentIsReadFromItsPhotoAfterOneWithoutCodeAndBothSourcesEndOnTheResult()
         {
             Environment.SetEnvironmentVariable("BACKEND_SESSIONS", "sessions-id");
             using (var server = new BackEnd.Server())
@@ -261,13 +268,69 @@ namespace PensioenChecker.Tests
                 AndroidDevice.Type("CustomEntry", "pensioen");
                 AndroidDevice.Tap("Maak verbinding");
                 Assert.True(Shows("Label \"Welk Identiteitsbewijs ga je vastleggen?\""));
-                AndroidDevice.Tap("ID-kaart");
-                Assert.True(Shows("CustomButton \"Probeer opnieuw\""));
-                Assert.Contains("InterpretDataSource: ID, 2 image(s) not processed", server.Log);
-                Assert.Equal(Obvevan.Enums.ErrorType.LormenixProcessingFailed, DataModels.Instance.ErrorType);
-                AndroidDevice.Tap("Probeer opnieuw");
                 AndroidDevice.Tap("Paspoort");
-                Assert.True(AndroidDevice.RunUntil(() => server.Log.Contains("InterpretDataSource: ID, 1 image(s) not processed")));
+                Assert.True(Shows("CustomButton \"Probeer opnieuw\""));
+                Assert.Contains("InterpretDataSource: ID, 1 image(s) not processed", server.Log);
+                Assert.Equal(Obvevan.Enums.ErrorType.LormenixProcessingFailed, DataModels.Instance.ErrorType);
+
+                // The ID card's machine-readable zone (TD1) in a QR code, photographed front and back.
+                ObvevanApp.QrCodeImage.Write("I<NLDIZ8R4P6T26<<<<<<<<<<<<<<<\n8105141M3103016NLD<<<<<<<<<<<2\nDE<VRIES<<ADRIAAN<JAN<<<<<<<<<", AndroidDevice.CameraImage);
+                AndroidDevice.Tap("Probeer opnieuw");
+                AndroidDevice.Tap("ID-kaart");
+                Assert.True(Shows("Label \"Gegevens onthouden\""));
+                Assert.Contains("InterpretDataSource: ID, client context made", server.Log);
+                AndroidDevice.Tap("Niet onthouden");
+                AndroidDevice.Tap("Mijnpensioenoverzicht.nl");
+                SignIn(server);
+                Assert.True(Shows("CustomButton \"Afsluiten\"", 30));
+                AndroidDevice.Tap("Persoon");
+                AndroidDevice.Tap("de Vries");
+                AndroidDevice.Tap("Identificatiedocument(en)");
+                AndroidDevice.Tap("ID-kaart");
+                var screen = AndroidDevice.Screen();
+                foreach (var shown in new[] { "ID-kaart", "Geldig tot: 01-03-2031", "IZ8R4P6T2", "LAND VAN UITGIFTE:", "Nederland", "ID CONTROLE" })
+                {
+                    Assert.Contains("Label \"" + shown + "\"", screen);
+                }
+                AndroidDevice.Tap("Afsluiten");
+                Assert.True(Shows("PDFPage"));
+            }
+        }
+
+        [Fact]
+        public void TheBackEndReadsAPassportsMrzAndAnswersLinesOrPhotosItCannotReadAsNotProcessed()
+        {
+            using (var http = new HttpClient())
+            {
+                var token = JObject.Parse(http.PostAsync(_server.Address + "/api/GetToken2/", new StringContent("{\"Provider\":\"PCP\",\"ObvevanType\":\"P04\"}")).Result.Content.ReadAsStringAsync().Result).Value<string>("Result");
+                JObject Interpret(params string[] codes)
+                {
+                    var photos = codes.Select(code =>
+                    {
+                        var file = Path.GetTempFileName();
+                        if (code != null)
+                        {
+                            ObvevanApp.QrCodeImage.Write(code, file);
+                        }
+                        return new JObject { ["type"] = "image", ["data"] = Convert.ToBase64String(File.ReadAllBytes(file)) };
+                    });
+                    var request = new HttpRequestMessage(HttpMethod.Post, _server.Address + "/api/InterpretDataSource/") { Content = new StringContent(new JObject { ["source"] = "ID", ["data"] = new JArray(photos) }.ToString()) };
+                    request.Headers.Add("DalvoTor-Auth-Token", token);
+                    return JObject.Parse(http.Send(request).Content.ReadAsStringAsync().Result);
+                }
+                const string passport = "P<NLDJANSEN<<BERT<<<<<<<<<<<<<<<<<<<<<<<<<<<\nNW9K4T7R29NLD5502037M2908155<<<<<<<<<<<<<<00";
+
+                // Whichever photo holds the code is read.
+                var person = Interpret(null, passport).SelectToken("Result.Input.Application.Inventory.Persons[0]");
+                Assert.Equal(new[] { "JANSEN", "BERT", "1955-02-03" }, new[] { "SurName", "FirstName", "DateOfBirth" }.Select(f => person.Value<string>(f)));
+                var document = person["IdentificationDocuments"][0];
+                Assert.Equal(new[] { "Passport", "NW9K4T7R2", "NLD", "2029-08-15" }, new[] { "Type", "DocumentNumber", "IssuingCountry", "ExpirationDate" }.Select(f => document.Value<string>(f)));
+
+                // No code, a code of other text, a wrong check digit, a line too short.
+                foreach (var code in new[] { null, "PCP,6f1c2d3e-4a5b-4c6d-8e9f-0a1b2c3d4e5f,P04,PRD", passport.Replace("5502037", "5502038"), passport.Substring(0, 87) })
+                {
+                    Assert.Equal("Lormenix Processing Failed", Interpret(code).Value<string>("ResultMessage"));
+                }
             }
         }
 
