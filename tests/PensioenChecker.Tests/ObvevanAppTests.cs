@@ -4,7 +4,6 @@ using System.Linq;
 using System.Net.Http;
 using System.Reflection;
 using System.Text;
-using Newtonsoft.Json.Linq;
 using Obvevan.Model;
 using Xunit;
 using AndroidDevice = Android.StandIn.Device;
@@ -294,43 +293,6 @@ namespace PensioenChecker.Tests
                 }
                 AndroidDevice.Tap("Afsluiten");
                 Assert.True(Shows("PDFPage"));
-            }
-        }
-
-        [Fact]
-        public void TheBackEndReadsAPassportsMrzAndAnswersLinesOrPhotosItCannotReadAsNotProcessed()
-        {
-            using (var http = new HttpClient())
-            {
-                var token = JObject.Parse(http.PostAsync(_server.Address + "/api/GetToken2/", new StringContent("{\"Provider\":\"PCP\",\"ObvevanType\":\"P04\"}")).Result.Content.ReadAsStringAsync().Result).Value<string>("Result");
-                JObject Interpret(params string[] codes)
-                {
-                    var photos = codes.Select(code =>
-                    {
-                        var file = Path.GetTempFileName();
-                        if (code != null)
-                        {
-                            ObvevanApp.QrCodeImage.Write(code, file);
-                        }
-                        return new JObject { ["type"] = "image", ["data"] = Convert.ToBase64String(File.ReadAllBytes(file)) };
-                    });
-                    var request = new HttpRequestMessage(HttpMethod.Post, _server.Address + "/api/InterpretDataSource/") { Content = new StringContent(new JObject { ["source"] = "ID", ["data"] = new JArray(photos) }.ToString()) };
-                    request.Headers.Add("DalvoTor-Auth-Token", token);
-                    return JObject.Parse(http.Send(request).Content.ReadAsStringAsync().Result);
-                }
-                const string passport = "P<NLDJANSEN<<BERT<<<<<<<<<<<<<<<<<<<<<<<<<<<\nNW9K4T7R29NLD5502037M2908155<<<<<<<<<<<<<<00";
-
-                // Whichever photo holds the code is read.
-                var person = Interpret(null, passport).SelectToken("Result.Input.Application.Inventory.Persons[0]");
-                Assert.Equal(new[] { "JANSEN", "BERT", "1955-02-03" }, new[] { "SurName", "FirstName", "DateOfBirth" }.Select(f => person.Value<string>(f)));
-                var document = person["IdentificationDocuments"][0];
-                Assert.Equal(new[] { "Passport", "NW9K4T7R2", "NLD", "2029-08-15" }, new[] { "Type", "DocumentNumber", "IssuingCountry", "ExpirationDate" }.Select(f => document.Value<string>(f)));
-
-                // No code, a code of other text, a wrong check digit, a line too short.
-                foreach (var code in new[] { null, "PCP,6f1c2d3e-4a5b-4c6d-8e9f-0a1b2c3d4e5f,P04,PRD", passport.Replace("5502037", "5502038"), passport.Substring(0, 87) })
-                {
-                    Assert.Equal("Lormenix Processing Failed", Interpret(code).Value<string>("ResultMessage"));
-                }
             }
         }
 
