@@ -182,29 +182,24 @@ namespace BackEnd
                     }),
                 });
             }
-            return new JObject
+            return ClientContext(new JObject
             {
-                ["Input"] = new JObject
+                ["Persons"] = new JArray(new JObject
                 {
-                    ["Application"] = new JObject
-                    {
-                        ["Inventory"] = new JObject
-                        {
-                            ["Persons"] = new JArray(new JObject
-                            {
-                                ["ID"] = "P1",
-                                ["User"] = "1",
-                                ["Initials"] = Text(person, ".voorletters"),
-                                ["SurName"] = Text(person, ".achternaam"),
-                                ["DateOfBirth"] = Date(Text(person, ".geboortedatum")),
-                                ["RetirementDate"] = Date(Text(person, ".aow-datum")),
-                            }),
-                            ["Pensions"] = new JObject { ["PensionDetails"] = details },
-                        },
-                    },
-                },
-            };
+                    ["ID"] = "P1",
+                    ["User"] = "1",
+                    ["Initials"] = Text(person, ".voorletters"),
+                    ["SurName"] = Text(person, ".achternaam"),
+                    ["DateOfBirth"] = Date(Text(person, ".geboortedatum")),
+                    ["RetirementDate"] = Date(Text(person, ".aow-datum")),
+                }),
+                ["Pensions"] = new JObject { ["PensionDetails"] = details },
+            });
         }
+
+        /// <summary>A client context holding the inventory: Input.Application.Inventory, where the app reads it.</summary>
+        static JObject ClientContext(JObject inventory) =>
+            new JObject { ["Input"] = new JObject { ["Application"] = new JObject { ["Inventory"] = inventory } } };
 
         /// <summary>The text of the QR code in a photo (base64 of a binary PGM or PPM, as the device's camera gives it), or null.</summary>
         static string QrText(string photo)
@@ -258,35 +253,26 @@ namespace BackEnd
             // "DE<VRIES<<ADRIAAN<JAN<<<": the surname, then the given names.
             var name = names.Split("<<", 2);
             var givenNames = name.Length > 1 ? name[1].Replace('<', ' ').Trim() : "";
-            return new JObject
+            return ClientContext(new JObject
             {
-                ["Input"] = new JObject
+                ["Persons"] = new JArray(new JObject
                 {
-                    ["Application"] = new JObject
+                    ["ID"] = "P1",
+                    ["User"] = "1",
+                    ["Initials"] = string.Concat(givenNames.Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(n => n[0] + ".")),
+                    ["FirstName"] = givenNames,
+                    ["SurName"] = name[0].Replace('<', ' ').Trim(),
+                    ["DateOfBirth"] = (dateOfBirth > DateTime.Today ? dateOfBirth.Value.AddYears(-100) : dateOfBirth.Value).ToString("yyyy-MM-dd"),
+                    ["IdentificationDocuments"] = new JArray(new JObject
                     {
-                        ["Inventory"] = new JObject
-                        {
-                            ["Persons"] = new JArray(new JObject
-                            {
-                                ["ID"] = "P1",
-                                ["User"] = "1",
-                                ["Initials"] = string.Concat(givenNames.Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(n => n[0] + ".")),
-                                ["FirstName"] = givenNames,
-                                ["SurName"] = name[0].Replace('<', ' ').Trim(),
-                                ["DateOfBirth"] = (dateOfBirth > DateTime.Today ? dateOfBirth.Value.AddYears(-100) : dateOfBirth.Value).ToString("yyyy-MM-dd"),
-                                ["IdentificationDocuments"] = new JArray(new JObject
-                                {
-                                    ["Type"] = type,
-                                    ["DocumentNumber"] = number.Substring(0, 9).TrimEnd('<'),
-                                    ["IssuingCountry"] = lines[0].Substring(2, 3).TrimEnd('<'),
-                                    ["ExpirationDate"] = expirationDate.Value.ToString("yyyy-MM-dd"),
-                                    ["Authenticated"] = "Niet geverifieerd",
-                                }),
-                            }),
-                        },
-                    },
-                },
-            };
+                        ["Type"] = type,
+                        ["DocumentNumber"] = number.Substring(0, 9).TrimEnd('<'),
+                        ["IssuingCountry"] = lines[0].Substring(2, 3).TrimEnd('<'),
+                        ["ExpirationDate"] = expirationDate.Value.ToString("yyyy-MM-dd"),
+                        ["Authenticated"] = "Niet geverifieerd",
+                    }),
+                }),
+            });
         }
 
         /// <summary>"810514" and its check digit → 14-05-1981 (two-digit years as .NET reads them: 1950–2049), or null.</summary>
