@@ -58,13 +58,13 @@ namespace Org.Apache.Sanselan.Formats.Jpeg {
 
                 // A managed subclass is built through its own Java type, so that Java-side calls
                 // to overridden methods come back to the managed overrides. The constructor is
-                // chosen by the "()V" signature passed to StartCreateInstance, so
-                // FinishCreateInstance gets no method ID.
+                // chosen by the "()V" signature passed to StartCreateInstance and
+                // FinishCreateInstance, so neither gets a method ID.
                 if (GetType () != typeof (JpegUtils)) {
                     SetHandle (
                             JNIEnv.StartCreateInstance (GetType (), "()V"),
                             JniHandleOwnership.TransferLocalRef);
-                    JNIEnv.FinishCreateInstance (Handle, null);
+                    JNIEnv.FinishCreateInstance (Handle, "()V");
                     return;
                 }
 
