@@ -193,11 +193,12 @@ namespace Obvevan.Common
                     // "Invalid URL" and "Invalid URI" are tested before the broader "Invalid"
                     // check. Connection-type failures therefore map to WebServiceFailed rather
                     // than to an invalid TAC code.
-                    if (response.ResultMessage.Contains("Invalid URL") || response.ResultMessage.Contains("Invalid URI") || response.ResultMessage.Contains("failed to connect") || response.ResultMessage.Contains("404"))
+                    string resultMessage = response.ResultMessage ?? string.Empty;
+                    if (resultMessage.Contains("Invalid URL") || resultMessage.Contains("Invalid URI") || resultMessage.Contains("failed to connect") || resultMessage.Contains("404"))
                     {
                         DataModels.Instance.ErrorType = ErrorType.WebServiceFailed;
                     }
-                    else if (response.ResultMessage.Contains("Invalid") || response.ResultMessage.Contains("Expired"))
+                    else if (resultMessage.Contains("Invalid") || resultMessage.Contains("Expired"))
                     {
                         DataModels.Instance.ErrorType = ErrorType.InvalidTACCode;
                     }
@@ -421,7 +422,7 @@ namespace Obvevan.Common
                     // The navigation steps are rebuilt from scratch for each session, so steps
                     // from an earlier session do not remain.
                     DataModels.Instance.NavigationProgress.ClearNavigationData();
-                    for (int i = 0; i < sessionResponseModel.Result.sites.Count; i++)
+                    for (int i = 0; sessionResponseModel.Result.sites != null && i < sessionResponseModel.Result.sites.Count; i++)
                     {
                         NavigationModel model = new NavigationModel();
                         model.DataSource = sessionResponseModel.Result.sites[i].datasource;
