@@ -18,6 +18,7 @@ namespace Obvevan.Common
             Obvevan.Model.InterpretDataSourceModel.Accordian educationAcc = new Obvevan.Model.InterpretDataSourceModel.Accordian();
             foreach (var education in educationlist)
             {
+                educationAcc = new Obvevan.Model.InterpretDataSourceModel.Accordian();
                 if (education.Study != null)
                 {
                     var value = education.Study ?? string.Empty;
