@@ -34,14 +34,18 @@ namespace Obvevan.Common
                     // The date text is parsed with the device culture, so the same value may read
                     // differently on other locales.
                     var enddate = DateTime.Parse(item.Date.ToString(), System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.RoundtripKind);
-                    // A parsed value at or below DateTime.MinValue adds no date detail and creates
-                    // no new section, so accord still holds the previous loan's section.
+                    // A parsed value at or below DateTime.MinValue adds no date detail; its section
+                    // is titled by the amount alone.
                     if (enddate > DateTime.MinValue)
                     {
                         // Title is the end date plus the euro amount with its internal spaces
                         // removed, trimmed so an empty amount leaves just the date.
                         accord = SetAccordianObject((enddate.ToString(fmtschulddetail) + " " + str.Replace(" ", "")).Trim(), AccordianType.Values);
                         accord.ListData.Add(SetAccordianDetail("Datum", enddate.ToString(fmtschulddetail)));
+                    }
+                    else
+                    {
+                        accord = SetAccordianObject(str, AccordianType.Values);
                     }
                 }
                 else
