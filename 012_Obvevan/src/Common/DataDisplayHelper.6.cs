@@ -28,7 +28,7 @@ namespace Obvevan.Common
                 // missing start gives "Van  - 70".
                 if (lst.AgeFrom != null && lst.AgeFrom > 0)
                 {
-                    pensionObjFrom = lst.AgeFrom.ToString();
+                    pensionObjFrom = lst.AgeFrom.ToString(CultureInfo.InvariantCulture);
                     // A fractional age is shown as years and months, e.g. AgeFrom 67.3 prints "67
                     // en 3 maanden". The digits after the point are used as the month count, so
                     // 67.10 and 67.1 both print "1 maanden".
@@ -39,7 +39,7 @@ namespace Obvevan.Common
 
                 if (lst.AgeUntil != null && lst.AgeUntil > 0)
                 {
-                    pensionObjUntill = lst.AgeUntil.ToString();
+                    pensionObjUntill = lst.AgeUntil.ToString(CultureInfo.InvariantCulture);
                     if (pensionObjUntill.Contains("."))
                         pensionObjUntill = (pensionObjUntill + " maanden").Replace(".", " en ");
                 }
