@@ -55,8 +55,8 @@ namespace Obvevan.Common
                     }
                     else
                     {
-                        // With only one age known, that age is always shown as "tot ...", even
-                        // when it is the from-age.
+                        // With only one age known, the from-age is shown as "vanaf ..." and the
+                        // until-age as "tot ...".
                         if (fromAge != string.Empty)
                         {
                             displayValue = fromAge;
@@ -72,7 +72,7 @@ namespace Obvevan.Common
                         {
                             displayValue = (displayValue + " maanden").Replace(".", " en ");
                         }
-                        displayValue = "tot " + displayValue;
+                        displayValue = (fromAge != string.Empty ? "vanaf " : "tot ") + displayValue;
                         tempValue = displayValue;
                         displayValue += " vast";
                         tempValue += " verwacht";
@@ -119,7 +119,7 @@ namespace Obvevan.Common
                                 tempValue = displayValue;
                                 displayValue += " maanden";
                             }
-                            displayValue = "tot " + displayValue + " jaar - vast";
+                            displayValue = (fromAge != string.Empty ? "Van " : "tot ") + displayValue + " jaar - vast";
                             tempValue = displayValue.Replace(" vast", " verwacht");
                         }
                     }
