@@ -120,6 +120,7 @@ namespace Obvevan.Controls
 	        // The detail area's ClassId is the Index with an "S-" prefix, for example "S-2" for
 	        // Index 2, so it does not match the header's ClassId.
 	        detail.SetBinding(ClassIdProperty, new Binding("Index", stringFormat: "S-{0}"));
+	        detail.SetBinding(IsVisibleProperty, new Binding("Isvisible"));
 
 	        var detailLine = new BoxView
 	        {
