@@ -55,7 +55,9 @@ namespace Obvevan.Controls
                 Style = GetStyle("EmptyText")
             };
             emptyLabel.SetBinding(Label.TextProperty, "EmptyText");
-            emptyLabel.SetBinding(VisualElement.IsVisibleProperty, "HasRecords");
+            var emptyTrigger = new DataTrigger(typeof(Label)) { Binding = new Binding("HasRecords"), Value = true };
+            emptyTrigger.Setters.Add(new Setter { Property = VisualElement.IsVisibleProperty, Value = false });
+            emptyLabel.Triggers.Add(emptyTrigger);
             container.Children.Add(emptyLabel);
 
             var header = new StackLayout
