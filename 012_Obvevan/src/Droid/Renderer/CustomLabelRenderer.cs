@@ -22,6 +22,9 @@ namespace Obvevan.Droid.Renderer
         {
             base.OnElementChanged(e);
 
+            if (e.NewElement == null)
+                return;
+
             if (!e.NewElement.Id.Equals("0"))
                 Control.LayoutParameters.Width = LayoutParams.MatchParent;
 
