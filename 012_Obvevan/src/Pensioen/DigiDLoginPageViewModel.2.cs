@@ -315,6 +315,11 @@ namespace Obvevan.Pensioen
             // sources at the start of the list are passed over.
             this.CurrentDataSource = scrappedPerson.ScrappedDataSourceList.Where(x => x.availability != "0")?.FirstOrDefault();
 
+            if (this.CurrentDataSource == null)
+            {
+                return;
+            }
+
             // The client context and minimized result of the previous source are carried over, so
             // the partner's first source continues from the client's last state.
             if (prevDatasource != null && prevDatasource.ClientContext != null)
