@@ -282,9 +282,9 @@ namespace Obvevan.Pensioen
 
             // The site is found by the current data source, not by the tapped item. The block
             // below runs only when the tapped item is that same source.
-            ScrapingLogic itemTappedScrappingLogic = DataModels/*DataModels*/.Instance.ObvevanSessionConfig.sites.FirstOrDefault(x => x.datasource.Contains(CurrentDataSource.DataSource));
+            ScrapingLogic itemTappedScrappingLogic = CurrentDataSource == null ? null : DataModels/*DataModels*/.Instance.ObvevanSessionConfig.sites.FirstOrDefault(x => x.datasource.Contains(CurrentDataSource.DataSource));
 
-            if(itemTappedScrappingLogic.datasource.Equals(itemTappedScrappedDatasource.DataSource))
+            if(itemTappedScrappingLogic != null && itemTappedScrappingLogic.datasource.Equals(itemTappedScrappedDatasource.DataSource))
             {
                 // Availability "0" marks the source as unavailable, and it is then skipped without
                 // the S5B6 event.
