@@ -443,11 +443,9 @@ namespace Obvevan.ViewModels
 				if (InterpretResponse != null && InterpretResponse.ResultMessage != null &&
 					InterpretResponse.ResultMessage.Contains("Software caused connection abort"))
 				{
-					// A response whose message carries this socket-abort text is posted again with
-					// the same DownloadData. There is no attempt limit here, so a server that
-					// keeps returning this text keeps the loop going.
-					await InterpretDataSourceAsync();
-					return;
+					// A response whose message carries this socket-abort text is posted once more
+					// with the same DownloadData, and that second response is handled below.
+					InterpretResponse = await PostInterpretDataSource(DownloadData);
 				}
 
 				// The message may pack two parts split by "##@@##". The part before is the text
