@@ -49,7 +49,7 @@ namespace Obvevan.ViewModels
                         // Picks the consent whose code equals the scanned QR code's ConsentCode.
                         // With duplicate codes the first match wins, and with no match the plain
                         // finished text is used.
-                        var consentData = DataModels.Instance.ObvevanSessionConfig.providerConfig.providerData.consents.Where(x => x.code == DataModels.Instance.QRCode.ConsentCode).FirstOrDefault();
+                        var consentData = DataModels.Instance.ObvevanSessionConfig.providerConfig.providerData.consents.Where(x => DataModels.Instance.QRCode != null && x.code == DataModels.Instance.QRCode.ConsentCode).FirstOrDefault();
 
                         if (consentData != null)
                         {
