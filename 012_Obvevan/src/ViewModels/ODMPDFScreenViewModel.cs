@@ -66,16 +66,23 @@ namespace Obvevan.ViewModels
             SharePDFCommand = new DelegateCommand(SharePDF);
         }
 
-        public void DisplayPDF()
+        public async void DisplayPDF()
         {
 
             IPDFService pdfService = DependencyService.Get<IPDFService>();
 
             string value = "https://file-examples.com/wp-content/uploads/2017/10/file-sample_150kB.pdf";
             byte[] test = null;
-            // Blocks the calling thread until the download finishes; if it throws, Wait surfaces
-            // an AggregateException and test stays null.
-            Task.Run(async () => { var result = await apiCallServ.GetByteArrayAsync(value); test = result; }).Wait();
+            // Awaits the download without blocking the calling thread; if it throws, nothing
+            // further is done.
+            try
+            {
+                test = await apiCallServ.GetByteArrayAsync(value);
+            }
+            catch (Exception)
+            {
+                return;
+            }
 
             // iOS saves the bytes to a file and opens that path; every other platform only writes
             // the bytes under a fixed name.
