@@ -127,10 +127,9 @@ namespace Obvevan.ViewModels
 
             var welcomeVm = new WelcomeScreenViewModel();
             saveAndSendRequset = welcomeVm.SetSaveAndSendRequest();
-            // Runs synchronously in the constructor, so the page is not created until the PDF
-            // request returns; the request is built from the session data gathered on the welcome
-            // screen.
-            Task.Run(async () => { var result = await apiCallServ.GetPdfByteArray(saveAndSendRequset, DataModels.Instance.TokenModel.AccessToken); response = result; }).Wait();
+            // Runs in the background, so the page is created without waiting for the PDF request;
+            // the request is built from the session data gathered on the welcome screen.
+            Task.Run(async () => { try { var result = await apiCallServ.GetPdfByteArray(saveAndSendRequset, DataModels.Instance.TokenModel.AccessToken); response = result; } catch (Exception) { } });
 
         }
 
