@@ -276,9 +276,9 @@ namespace Obvevan.ViewModels
             {
                 ShowOverlay = false;
                 TACPopup = false;
-                // DataModels.Instance.QRCode must be set here; on the code word path it comes from
+                // DataModels.Instance.QRCode may be null here; on the code word path it comes from
                 // a scan done earlier, if any.
-                if (!DataModels.Instance.QRCode.AuthenticateFromAppUrl)
+                if (DataModels.Instance.QRCode == null || !DataModels.Instance.QRCode.AuthenticateFromAppUrl)
                 {
                     await navigationServ.NavigateAsync("CollectionScreen");
                 }
@@ -360,14 +360,18 @@ namespace Obvevan.ViewModels
                     try
                     {
                         QRCodeModel qrCode = new QRCodeModel();
-                        // When SetQRCode returns false, no exception is thrown and no error type
-                        // is set, so the caller continues with any QRCode stored earlier.
+                        // When SetQRCode returns false, no exception is thrown; the code is
+                        // treated as invalid.
                         if (qrCode.SetQRCode(result.Text))
                         {
                             DataModels.Instance.QRCode = qrCode;
                             // Guid.Parse throws FormatException on a malformed value, and that
                             // exception is not caught by the ObvevanException handler.
                             DataModels.Instance.FingerprintRequest.ObvevanSessionId = Guid.Parse(qrCode.Guid);
+                        }
+                        else
+                        {
+                            valiDationResult = false;
                         }
                     }
                     catch (Exceptions.ObvevanException ex)
