@@ -140,16 +140,16 @@ namespace Obvevan.ViewModels
                     // The session is saved only when the send succeeds.
                     ratingDetailService.SaveSessionDetail();
 
-                    new System.Globalization.CultureInfo("nl-NL");
+                    var nlCulture = new System.Globalization.CultureInfo("nl-NL");
                     ServiceResponse<string> ssSessionExpirty = await apiCallServ.GetObsSessionExpiryDate(DataModels.Instance.SessionId, DataModels.Instance.FirebaseTokenId);
                     // DateTime.MinValue means no expiry was received. It covers a null result, an
                     // error result and an empty or blank result.
                     DateTime dtSessionExpiry = DateTime.MinValue;
                     if (ssSessionExpirty != null && !ssSessionExpirty.HasError && !String.IsNullOrWhiteSpace(ssSessionExpirty.Result))
                     {
-                        // Convert.ToDateTime uses the current culture, and it throws on text it
-                        // cannot parse.
-                        dtSessionExpiry = Convert.ToDateTime(ssSessionExpirty.Result);
+                        // The expiry is parsed with the nl-NL culture. Text it cannot parse leaves
+                        // DateTime.MinValue.
+                        DateTime.TryParse(ssSessionExpirty.Result, nlCulture, System.Globalization.DateTimeStyles.None, out dtSessionExpiry);
                     }
                     // A failure while storing the card is logged and does not stop the
                     // notification step below.
