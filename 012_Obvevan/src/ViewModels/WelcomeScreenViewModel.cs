@@ -588,15 +588,18 @@ namespace Obvevan.ViewModels
                             WelcomescreenTitle = DataModels.Instance.ObvevanSessionConfig.providerConfig.screens.welcomeScreen.title;
                             // This assignment is overwritten by the empty string set after this
                             // block.
-                            WelcomescreenText = DataModels.Instance.ObvevanSessionConfig.providerConfig.global.globalTexts.readyText;
+                            WelcomescreenText = DataModels.Instance.ObvevanSessionConfig.providerConfig.global?.globalTexts?.readyText;
                         }
                     }
 
                     // The "{providerName}" placeholder is replaced with the provider name from the
                     // session config. For example, "Send to {providerName}" with provider "X"
                     // becomes "Send to X".
-                    NextButtonText = DataModels.Instance.ObvevanSessionConfig.providerConfig.global.globalTexts.sendToProviderName
-                                             .Replace("{providerName}", DataModels.Instance.ObvevanSessionConfig.providerConfig.providerData.providerName);
+                    if (DataModels.Instance.ObvevanSessionConfig.providerConfig.global != null && DataModels.Instance.ObvevanSessionConfig.providerConfig.global.globalTexts != null)
+                    {
+                        NextButtonText = DataModels.Instance.ObvevanSessionConfig.providerConfig.global.globalTexts.sendToProviderName
+                                                 .Replace("{providerName}", DataModels.Instance.ObvevanSessionConfig.providerConfig.providerData.providerName);
+                    }
                     WelcomescreenText = string.Empty;
                 }
                 else if (DataModels.Instance.AllDataSourceScrapped &&
