@@ -133,7 +133,12 @@ namespace Obvevan.Views
 				HorizontalOptions = LayoutOptions.FillAndExpand,
 				Padding = new Thickness(0, 0, 15, 0)
 			};
-			subtitleGrid.SetBinding(VisualElement.IsVisibleProperty, "DisplaySubtitleInline");
+			subtitleGrid.Triggers.Add(new DataTrigger(typeof(Grid))
+			{
+				Binding = new Binding("DisplaySubtitleInline"),
+				Value = true,
+				Setters = { new Setter { Property = VisualElement.IsVisibleProperty, Value = false } }
+			});
 			// The star weights add up to 100 (65 + 33 + 1 + 1), so the two text columns take about
 			// 65% and 33% of the width and the two spacer columns about 1% each.
 			subtitleGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(65, GridUnitType.Star) });
