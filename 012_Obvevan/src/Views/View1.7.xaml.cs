@@ -30,9 +30,14 @@ namespace Obvevan.Views
 
 			var emptyLabel = new Label { LineBreakMode = LineBreakMode.WordWrap, Style = FindStyle("EmptyText") };
 			emptyLabel.SetBinding(Label.TextProperty, "EmptyText");
-			// The empty label and the header both bind to HasRecords, so they show and hide
-			// together.
-			emptyLabel.SetBinding(VisualElement.IsVisibleProperty, "HasRecords");
+			// The empty label and the header both depend on HasRecords, so exactly one of them
+			// shows.
+			emptyLabel.Triggers.Add(new DataTrigger(typeof(Label))
+			{
+				Binding = new Binding("HasRecords"),
+				Value = true,
+				Setters = { new Setter { Property = VisualElement.IsVisibleProperty, Value = false } }
+			});
 			container.Children.Add(emptyLabel);
 
 			var header = new StackLayout
