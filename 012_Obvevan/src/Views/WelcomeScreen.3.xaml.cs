@@ -56,9 +56,14 @@ namespace Obvevan.Views
                 Style = FindStyle("EmptyText")
             };
             emptyLabel.SetBinding(Label.TextProperty, "EmptyText");
-            // The empty label binds IsVisible to "HasRecords", the same property the header binds
-            // to. So the two show and hide together rather than as opposites.
-            emptyLabel.SetBinding(VisualElement.IsVisibleProperty, "HasRecords");
+            // The empty label is hidden when "HasRecords" is true, the property the header binds
+            // to. So the two show and hide as opposites.
+            emptyLabel.Triggers.Add(new DataTrigger(typeof(Label))
+            {
+                Binding = new Binding("HasRecords"),
+                Value = true,
+                Setters = { new Setter { Property = VisualElement.IsVisibleProperty, Value = false } }
+            });
             container.Children.Add(emptyLabel);
 
             var header = new StackLayout
