@@ -54,8 +54,14 @@ namespace Obvevan.Views
 				HorizontalOptions = LayoutOptions.FillAndExpand,
 				Padding = new Thickness(0d, 0d, 15d, 0d)
 			};
-			// This grid and the inline subtitle labels share one visibility flag.
-			subtitleGrid.SetBinding(VisualElement.IsVisibleProperty, "DisplaySubtitleInline");
+			// This grid and the inline subtitle labels share one visibility flag, with this grid
+			// shown only when the inline labels are hidden.
+			subtitleGrid.Triggers.Add(new DataTrigger(typeof(Grid))
+			{
+				Binding = new Binding("DisplaySubtitleInline"),
+				Value = true,
+				Setters = { new Setter { Property = VisualElement.IsVisibleProperty, Value = false } }
+			});
 			// These are star weights, so the grid splits its width 65:33:1:1. Out of 100 units,
 			// column 0 gets 65 and column 1 gets 33.
 			subtitleGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(65d, GridUnitType.Star) });
