@@ -80,7 +80,7 @@ namespace Obvevan.Views
             }
 
             // get image from the selected block
-            var imageView = (Image)((StackLayout)sender).Children.Where(x => x.GetType() == typeof(Image)).FirstOrDefault();
+            var imageView = (Image)(sender as StackLayout)?.Children.Where(x => x.GetType() == typeof(Image)).FirstOrDefault();
 
             if (collapseBlock.IsVisible)
             {
