@@ -45,10 +45,13 @@ namespace Obvevan.iOS.Renderer
                 var attributes = new UIStringAttributes();
                 attributes.ParagraphStyle = paragraphStyle;
 
-                NSMutableAttributedString mutableAttributeString = ((NSMutableAttributedString)Control.AttributedText);
-                // The range covers the whole text, so every line gets the paragraph style.
-                mutableAttributeString.AddAttributes(attributes, new NSRange(0, Element.Text.Length));
-                Control.AttributedText = mutableAttributeString;
+                if (Control.AttributedText != null)
+                {
+                    NSMutableAttributedString mutableAttributeString = new NSMutableAttributedString(Control.AttributedText);
+                    // The range covers the whole text, so every line gets the paragraph style.
+                    mutableAttributeString.AddAttributes(attributes, new NSRange(0, mutableAttributeString.Length));
+                    Control.AttributedText = mutableAttributeString;
+                }
             }
 
             // Each side keeps its current inset unless its padding differs from -1.
