@@ -33,9 +33,12 @@ namespace Obvevan.Droid.Pensioen.CustomWidget
         protected CircleProgressBar(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         /// <summary>
-        /// This constructor skips Init, so paints and _rectF stay null and drawing would fail.
+        /// This constructor runs Init without attributes, so the default values are used.
         /// </summary>
-        public CircleProgressBar(Context context) : base(context) { }
+        public CircleProgressBar(Context context) : base(context)
+        {
+            Init(context, null);
+        }
 
         public CircleProgressBar(Context context, IAttributeSet attrs) : base(context, attrs)
         {
