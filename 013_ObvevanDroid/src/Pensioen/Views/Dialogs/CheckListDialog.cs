@@ -126,10 +126,13 @@ namespace Obvevan.Droid.Pensioen.Views.Dialogs
         private void OpenDenkMetOnsMeeLink()
         {
             Analytics.TrackEvent("NavigationFromChecklist", new Dictionary<string, string> {{"NAVIGATE", "Denk met ons mee"}});
-            // Uri.Parse does not check the link; an unresolvable link makes StartActivity throw.
+            // Uri.Parse does not check the link; a link that no app opens is not started.
             var uri = Android.Net.Uri.Parse(ViewModel.DenkMetOnsMeeLink);
             var intent = new Intent(Intent.ActionView, uri);
-            StartActivity(intent);
+            if (intent.ResolveActivity(Activity.PackageManager) != null)
+            {
+                StartActivity(intent);
+            }
         }
 
         /// <summary>
