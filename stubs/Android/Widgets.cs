@@ -119,6 +119,8 @@ namespace Android.Widget
 
         public void SetCompoundDrawables(Drawable left, Drawable top, Drawable right, Drawable bottom) { }
 
+        public void SetCompoundDrawablesWithIntrinsicBounds(Drawable left, Drawable top, Drawable right, Drawable bottom) { }
+
         internal override void Describe(StringBuilder line)
         {
             base.Describe(line);

@@ -66,15 +66,15 @@ namespace Obvevan.Droid.Pensioen.Views.Dialogs
             _btnLeftDialog.BackgroundTintList = Android.Content.Res.ColorStateList.ValueOf(new Android.Graphics.Color(255, 240, 234));
             _btnLeftDialog.SetTextColor(Android.Content.Res.ColorStateList.ValueOf(new Android.Graphics.Color(255, 79, 6)));
             var drawableLeft = Resources.GetDrawable(Resource.Drawable.feedback_policy_dialog_icon_orange);
-            // SetCompoundDrawables uses the drawable's own bounds and draws nothing if they are
-            // empty, so the icon appears only if the drawable already has bounds set.
-            _btnLeftDialog.SetCompoundDrawables(drawableLeft, null, null, null);
+            // SetCompoundDrawablesWithIntrinsicBounds gives each drawable its intrinsic size, so
+            // the icon is drawn even though a freshly loaded drawable has no bounds set.
+            _btnLeftDialog.SetCompoundDrawablesWithIntrinsicBounds(drawableLeft, null, null, null);
 
             _btnRightDialogContainer.BackgroundTintList = Android.Content.Res.ColorStateList.ValueOf(new Android.Graphics.Color(230, 253, 255));
             _btnRightDialog.BackgroundTintList = Android.Content.Res.ColorStateList.ValueOf(new Android.Graphics.Color(230, 253, 255));
             _btnRightDialog.SetTextColor(Android.Content.Res.ColorStateList.ValueOf(new Android.Graphics.Color(1, 155, 173)));
             var drawableRight = Resources.GetDrawable(Resource.Drawable.feedback_policy_dialog_icon_blue);
-            _btnRightDialog.SetCompoundDrawables(drawableRight, null, null, null);
+            _btnRightDialog.SetCompoundDrawablesWithIntrinsicBounds(drawableRight, null, null, null);
         }
 
         /// <summary>
