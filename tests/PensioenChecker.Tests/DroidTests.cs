@@ -35,7 +35,7 @@ namespace PensioenChecker.Tests
             Assert.True(started.IndexOf(typeof(InitObvevanActivity)) < started.IndexOf(typeof(InitializeObvevanFormsActivity)));
             Assert.True(started.IndexOf(typeof(InitializeObvevanFormsActivity)) < started.IndexOf(typeof(OnboardingTourActivity)));
             Assert.IsType<ObvevanInitPage>(((Xamarin.Forms.NavigationPage)Xamarin.Forms.Application.Current.MainPage).RootPage);
-            Assert.Equal("Er ging iets mis...", Text("lblErrorTitle"));
+            Assert.Equal("Server niet beschikbaar", Text("lblErrorTitle"));
         }
 
         [Fact]

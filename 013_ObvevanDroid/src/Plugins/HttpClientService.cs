@@ -79,6 +79,7 @@ namespace Obvevan.Droid.Plugins
                 catch (Exception err)
                 {
                     err.Message.ToString();
+                    throw;
                 }
 
                 return result;
