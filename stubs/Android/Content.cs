@@ -328,6 +328,11 @@ namespace Android.Content
             public void Apply() => _owner.Save(_changes);
         }
     }
+
+    /// <summary>What StartActivity throws when no app takes the intent; the stand-in device opens every outside intent, so it is never thrown.</summary>
+    public class ActivityNotFoundException : Java.Lang.Exception
+    {
+    }
 }
 
 namespace Android.Content.PM

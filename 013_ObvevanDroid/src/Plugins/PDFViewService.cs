@@ -49,7 +49,14 @@ namespace Obvevan.Droid.Plugins
                 // the read grant is set and ClearWhenTaskReset is lost.
                 pdfIntent.SetFlags(ActivityFlags.GrantReadUriPermission);
                 // Without a grant on the content URI the viewer app could not read the file.
-                context.StartActivity(pdfIntent);
+                try
+                {
+                    context.StartActivity(pdfIntent);
+                }
+                catch (ActivityNotFoundException)
+                {
+                    Toast.MakeText(context, "No Application Available to View PDF", ToastLength.Short).Show();
+                }
             }
             else
             {
