@@ -40,9 +40,9 @@ namespace Obvevan.Droid.Plugins
             // Nothing runs once every table is marked as copied.
             if (!this.GetAppProp("OverAllStatus"))
             {
-                var appInstances = false;
-                var cardInformation = false;
-                var dataSource = false;
+                var appInstances = this.GetAppProp("TabAppIdStatus");
+                var cardInformation = this.GetAppProp("TabCardInfoStatus");
+                var dataSource = this.GetAppProp("TabDataSourceStatus");
 
                 var statusappInstances = GetAppProp("TabAppIdStatus");
                 var statuscardInformation = GetAppProp("TabCardInfoStatus");
@@ -70,8 +70,8 @@ namespace Obvevan.Droid.Plugins
                     dataSource = this.CopyDataSourceData();
                 }
 
-                // A table skipped because it was already copied keeps its local value of false, so
-                // its flag is reset and the table is copied again on the next run.
+                // A table skipped because it was already copied keeps its stored value of true, so
+                // its flag stays set and the table is not copied again on the next run.
                 Xamarin.Forms.Application.Current.Properties["TabAppIdStatus"] = string.Empty + Convert.ToString(appInstances);
                 Xamarin.Forms.Application.Current.Properties["TabCardInfoStatus"] = string.Empty + Convert.ToString(cardInformation);
                 Xamarin.Forms.Application.Current.Properties["TabDataSourceStatus"] = string.Empty + Convert.ToString(dataSource);
@@ -91,9 +91,10 @@ namespace Obvevan.Droid.Plugins
                 Xamarin.Forms.Application.Current.SavePropertiesAsync();
                 if (liteDB != null)
                 {
-                    // The static field keeps pointing at the disposed database, so a later call to
-                    // getDbobject returns that disposed instance.
+                    // The static field is cleared after disposal, so a later call to getDbobject
+                    // opens a new instance.
                     liteDB.Dispose();
+                    liteDB = null;
                 }
             }
         }
