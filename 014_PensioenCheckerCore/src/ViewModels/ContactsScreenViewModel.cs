@@ -197,7 +197,7 @@ namespace PensioenChecker.Core.ViewModels
                         {
                             // The pattern is unanchored at the end, so any string starting with
                             // something like a dotted host name matches.
-                            var urlPattern = @"^(http|http(s)?://)?([\w-]+\.)+[\w-]+[.com|.in|.org]+(\[\?%&=]*)?";
+                            var urlPattern = @"^(http|http(s)?://)?([\w-]+\.)+[\w-]+(\.[\w-]+)*(\[\?%&=]*)?";
                             Regex regex = new Regex(urlPattern);
                             Match match = regex.Match(p);
                             if (match.Success) websiteLink = p;
