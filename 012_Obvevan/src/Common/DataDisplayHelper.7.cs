@@ -1,6 +1,7 @@
 using Obvevan.Enums;
 using Obvevan.Model;
 using System;
+using System.Globalization;
 using System.Linq;
 using Obvevan.Model.InterpretDataSourceModel;
 using Xamarin.Forms;
@@ -31,8 +32,8 @@ namespace Obvevan.Common
                 {
                     // Only an age above zero counts; null or zero becomes an empty string, so the
                     // age is treated as absent.
-                    var fromAge = (totalPartnerOrphanPensionDetaillistItem.AgeFrom != null && totalPartnerOrphanPensionDetaillistItem.AgeFrom > 0) ? totalPartnerOrphanPensionDetaillistItem.AgeFrom.ToString() : "";
-                    var untilAge = (totalPartnerOrphanPensionDetaillistItem.AgeUntil != null && totalPartnerOrphanPensionDetaillistItem.AgeUntil > 0) ? totalPartnerOrphanPensionDetaillistItem.AgeUntil.ToString() : "";
+                    var fromAge = (totalPartnerOrphanPensionDetaillistItem.AgeFrom != null && totalPartnerOrphanPensionDetaillistItem.AgeFrom > 0) ? totalPartnerOrphanPensionDetaillistItem.AgeFrom.ToString(CultureInfo.InvariantCulture) : "";
+                    var untilAge = (totalPartnerOrphanPensionDetaillistItem.AgeUntil != null && totalPartnerOrphanPensionDetaillistItem.AgeUntil > 0) ? totalPartnerOrphanPensionDetaillistItem.AgeUntil.ToString(CultureInfo.InvariantCulture) : "";
                     if (fromAge != string.Empty && untilAge != string.Empty)
                     {
                         // A fractional age such as 6.5 becomes "6 en 5 maanden": the decimal point
@@ -65,8 +66,8 @@ namespace Obvevan.Common
                         {
                             displayValue = untilAge;
                         }
-                        // This value is overwritten below once the "tot " prefix is added, so both
-                        // rows share that prefix.
+                        // This value is overwritten below once the prefix is added, so both rows
+                        // share that prefix.
                         tempValue = displayValue;
                         if (displayValue.Contains("."))
                         {
@@ -81,8 +82,8 @@ namespace Obvevan.Common
                 // Orphan rows add "jaar" after each age and start with "Van" rather than "vanaf".
                 if (type == AccordianType.TotalOrphanPension)
                 {
-                    var fromAge = (totalPartnerOrphanPensionDetaillistItem.AgeFrom != null && totalPartnerOrphanPensionDetaillistItem.AgeFrom > 0) ? totalPartnerOrphanPensionDetaillistItem.AgeFrom.ToString() : "";
-                    var untilAge = (totalPartnerOrphanPensionDetaillistItem.AgeUntil != null && totalPartnerOrphanPensionDetaillistItem.AgeUntil > 0) ? totalPartnerOrphanPensionDetaillistItem.AgeUntil.ToString() : "";
+                    var fromAge = (totalPartnerOrphanPensionDetaillistItem.AgeFrom != null && totalPartnerOrphanPensionDetaillistItem.AgeFrom > 0) ? totalPartnerOrphanPensionDetaillistItem.AgeFrom.ToString(CultureInfo.InvariantCulture) : "";
+                    var untilAge = (totalPartnerOrphanPensionDetaillistItem.AgeUntil != null && totalPartnerOrphanPensionDetaillistItem.AgeUntil > 0) ? totalPartnerOrphanPensionDetaillistItem.AgeUntil.ToString(CultureInfo.InvariantCulture) : "";
                     if (fromAge != string.Empty || untilAge != string.Empty)
                     {
                         if (fromAge != string.Empty && untilAge != string.Empty)
