@@ -31,13 +31,11 @@ namespace Obvevan.Pensioen
                 if (InterpretResponse != null && InterpretResponse.ResultMessage != null &&
                     InterpretResponse.ResultMessage.Contains("Software caused connection abort"))
                 {
-                    // Recursion keeps retrying as long as the backend reports the connection-abort
-                    // message, with no attempt limit, so a persistent abort never returns from
-                    // here.
-                    await InterpretDataSourceAsync();
-                    return;
+                    // A response whose message carries this socket-abort text is posted once more
+                    // with the same DownloadData, and that second response is handled below.
+                    InterpretResponse = await PostInterpretDataSource(DownloadData);
                 }
-                else if (InterpretResponse != null && InterpretResponse.ResultMessage != null &&
+                if (InterpretResponse != null && InterpretResponse.ResultMessage != null &&
                          InterpretResponse.ResultMessage.Contains("##@@##"))
                 {
                     // PW-476, Old logic to get minimized result with ##@@##
