@@ -45,7 +45,7 @@ namespace PensioenChecker.Tests
         // UPO future values as 012 serialises them: amounts as text, numbers left at 0.
         private const string Upo = @"{""Pessimistic"":""€ 1.834,56"",""Optimistic"":""€ 2.234,56"",""Expected"":""€ 2.034,56"",""None"":null,""PessimisticValue"":0.0,""OptimisticValue"":0.0,""ExpectedValue"":0.0}";
         private const string Providers = @"[{""Name"":""Fonds A"",""AddressDetails"":[""Straat 1"",""1234 AB Stad""],""ContactNumber"":""020 - 123 45 67"",
-            ""RelatieNumber"":""12345"",""ProviderLinks"":[""info@fonds-a.nl"",""www.fonds-a.nl""],""InloggenLink"":""mijn.fonds-a.nl""}]";
+            ""RelatieNumber"":""12345"",""ProviderLinks"":[""info@fonds-a.nl"",""fonds-a.nl""],""InloggenLink"":""mijn.fonds-a.nl""}]";
 
         private readonly MvxSetup<App> _setup = new MvxSetup<App>();
 
@@ -196,7 +196,7 @@ namespace PensioenChecker.Tests
         }
 
         [Fact]
-        public async Task ContactsListTheToolsOfTheFundsInTheirOrder()
+        public async Task ContactsListTheToolsOfTheFundsInTheirOrderAndTheirWebsite()
         {
             TakeInScrapedData();
             Service.SetPensionFundTooling(@"[{""PensionFund"":""Fonds A"",""ToolingName"":""Later"",""Priority"":""2""},
@@ -205,6 +205,10 @@ namespace PensioenChecker.Tests
             await Shown<MainViewModel>().NavigateToTab(3);
             var contacts = Shown<ContactsScreenViewModel>();
             Assert.Equal(new[] { "First", "Later" }, contacts.Items.OfType<PensionFundToolingResource>().Select(t => t.PensionFundTooling.ToolingName));
+
+            // A fund's website without "www." has its row as well.
+            contacts.RowClicked(0, contacts.Items.FindIndex(x => x is ContactsScreenHeaderResource));
+            Assert.Equal("fonds-a.nl", contacts.Items.OfType<ProviderWebsiteLinkResource>().Single().WebsiteUrl);
         }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
@@ -80,6 +81,37 @@ namespace PensioenChecker.Tests
 
             Assert.Equal("Bank", DataModels.Instance.AccordianDataList.Single(x => x.ItemType == "Loans").Title);
             Assert.Equal(3, DataModels.Instance.AccordianHeaderList.Count);
+        }
+
+        [Fact]
+        public void ChildListsGiveEachRecordItsOwnRowAndFractionalAgesInYearsAndMonths()
+        {
+            var config = LoadAccordionConfig();
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("nl-NL");
+            try
+            {
+                var pension = @"{ 'Pensions': [ { 'PensionDetails': [ { 'Provider': 'ABP',
+                    'TotalElderlyPensions': [ { 'AgeFrom': 67.3, 'AgeUntil': 70, 'FixedValue': 100 } ],
+                    'TotalPartnerPensions': [ { 'AgeFrom': 67, 'Fixed': { 'ExpectedAfterRetirement': 100 } } ],
+                    'TotalOrphanPensions': [ { 'AgeFrom': 18, 'Fixed': { 'ExpectedAfterRetirement': 100 } } ],
+                    'Educations': [ { 'Study': 'Rechten', 'Level': 'WO' }, { 'Level': 'HBO' } ],
+                    'Loans': [ { 'Value': 1000 }, { 'Value': 500, 'Date': '0001-01-01T00:00:00' } ] } ] } ] }";
+
+                new DataDisplayHelper().SetAccordinDataWithClientContext(JObject.Parse(pension), config, 0, true);
+
+                var children = DataModels.Instance.AccordianDataList.Single(x => x.ItemType == "Pensions.PensionDetails").ChildAccordian;
+                Assert.Equal(new[] { "Van 67 en 3 maanden - 70", "vanaf 67 vast", "Van 18 jaar - vast" },
+                    children.Where(x => x.Title.StartsWith("Totaal")).Select(x => x.AccordianDataList.Single().Title));
+                Assert.Equal(new[] { "STUDIE,NIVEAU", "NIVEAU" }, children.Single(x => x.Title == "Opleidingen").AccordianDataList.Select(x => string.Join(",", x.ListData.Select(d => d.Key))));
+                var loans = children.Single(x => x.Title == "Schuld").AccordianDataList;
+                Assert.Equal(2, loans.Distinct().Count());
+                Assert.All(loans, x => Assert.Single(x.ListData));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]
