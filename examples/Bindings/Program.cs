@@ -15,7 +15,7 @@ namespace Bindings
 	{
 		static void Main ()
 		{
-			// 002: an EXIF output set with a root directory holding one ASCII field.
+			// Org.Apache.Sanselan: an EXIF output set with a root directory holding one ASCII field.
 			var outputSet = new TiffOutputSet (BinaryFileFunctions.InterfaceConsts.ByteOrderMotorola);
 			var root = new TiffOutputDirectory (TiffImageMetadata.InterfaceConsts.DirectoryTypeRoot);
 			var software = Encoding.ASCII.GetBytes ("Pensioenchecker\0");
@@ -24,7 +24,7 @@ namespace Bindings
 			outputSet.AddDirectory (root);
 			outputSet.SetGPSInDegrees (4.8952, 52.3702);
 
-			// 003: the capture parameter manager given a document type. Java would answer the two
+			// Com.Brivomex.Pelvelix: the capture parameter manager given a document type. Java would answer the two
 			// questions; the stand-in answers with the default of their kind.
 			var settings = new Org.Json.JSONObject ();
 			settings.Put (PelveLixApi.PelveLixDocumentType, PelveLixApi.ParameterDoctypePassport);

@@ -118,7 +118,7 @@ namespace AndroidHost
             return 0;
         }
 
-        /// <summary>The app: the given assembly, else the one beside this program, else 013's build output.</summary>
+        /// <summary>The app: the given assembly, else the one beside this program, else Obvevan.Droid's build output.</summary>
         static Assembly LoadApp(string path)
         {
             if (path == null)
@@ -129,8 +129,8 @@ namespace AndroidHost
                 {
                     root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
                 }
-                var built = root == null ? Enumerable.Empty<string>() : Directory.Exists(Path.Combine(root, "013_ObvevanDroid", "bin"))
-                    ? Directory.GetFiles(Path.Combine(root, "013_ObvevanDroid", "bin"), AppName + ".dll", SearchOption.AllDirectories)
+                var built = root == null ? Enumerable.Empty<string>() : Directory.Exists(Path.Combine(root, "Obvevan.Droid", "bin"))
+                    ? Directory.GetFiles(Path.Combine(root, "Obvevan.Droid", "bin"), AppName + ".dll", SearchOption.AllDirectories)
                     : Enumerable.Empty<string>();
                 path = File.Exists(beside) ? beside : built.OrderByDescending(File.GetLastWriteTimeUtc).FirstOrDefault();
             }

@@ -146,7 +146,7 @@ namespace BackEnd
         }
 
         /// <summary>
-        /// The client context that 014 reads, made from a submitted overview page: the person, the
+        /// The client context that PensioenChecker.Core reads, made from a submitted overview page: the person, the
         /// state pension and each fund with its start age and yearly amount. Null for anything else.
         /// </summary>
         static JObject Interpret(string page)

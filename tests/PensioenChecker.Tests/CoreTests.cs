@@ -29,7 +29,7 @@ using Xunit;
 namespace PensioenChecker.Tests
 {
     /// <summary>
-    /// The 014 core as App.Initialize registers it, on a fresh device folder per test.
+    /// PensioenChecker.Core as App.Initialize registers it, on a fresh device folder per test.
     /// </summary>
     public class CoreTests
     {
@@ -42,7 +42,7 @@ namespace PensioenChecker.Tests
                 {""Type"":""StatePension"",""Values"":[{""ElderlyPension"":[{""StartAgePayment"":67.25},{""StartAgePayment"":68}]}]},
                 {""Type"":""RetirementPension"",""Values"":[]}]}}}},""ODM"":{}}";
 
-        // UPO future values as 012 serialises them: amounts as text, numbers left at 0.
+        // UPO future values as Obvevan serialises them: amounts as text, numbers left at 0.
         private const string Upo = @"{""Pessimistic"":""€ 1.834,56"",""Optimistic"":""€ 2.234,56"",""Expected"":""€ 2.034,56"",""None"":null,""PessimisticValue"":0.0,""OptimisticValue"":0.0,""ExpectedValue"":0.0}";
         private const string Providers = @"[{""Name"":""Fonds A"",""AddressDetails"":[""Straat 1"",""1234 AB Stad""],""ContactNumber"":""020 - 123 45 67"",
             ""RelatieNumber"":""12345"",""ProviderLinks"":[""info@fonds-a.nl"",""fonds-a.nl""],""InloggenLink"":""mijn.fonds-a.nl""}]";

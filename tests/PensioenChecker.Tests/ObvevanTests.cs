@@ -156,7 +156,7 @@ namespace PensioenChecker.Tests
             Assert.Equal(2, ((NativeSide)(object)native).Calls.Count(c => c == "ShowErrorPopup(" + (int)Obvevan.Enums.ErrorType.DigidLoginSessionExpired + ")"));
         }
 
-        /// <summary>The native side as 012 calls it: each call is kept.</summary>
+        /// <summary>The native side as Obvevan calls it: each call is kept.</summary>
         public class NativeSide : System.Reflection.DispatchProxy
         {
             public readonly System.Collections.Generic.List<string> Calls = new System.Collections.Generic.List<string>();

@@ -25,7 +25,7 @@ namespace PensioenChecker.Tests
     public static class TestDevice
     {
         /// <summary>
-        /// Boots a fresh device (or the one of the folder) with the app (013's, unless given); with
+        /// Boots a fresh device (or the one of the folder) with the app (Obvevan.Droid's, unless given); with
         /// a server, its host map points the app's host names at it.
         /// </summary>
         public static void Boot(BackEnd.Server server = null, string folder = null, Assembly app = null)

@@ -1,4 +1,4 @@
-// Stand-in for the Mono.Android members that only 013_ObvevanDroid calls (plain stand-in, as the
+// Stand-in for the Mono.Android members that only Obvevan.Droid calls (plain stand-in, as the
 // rest of this folder): byte-array intent extras, an empty JSONObject, Class.FromType and the
 // resource-id update of a Resource.Designer.
 using System;
