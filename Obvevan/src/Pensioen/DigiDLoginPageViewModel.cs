@@ -89,7 +89,7 @@ namespace Obvevan.Pensioen
                     && DataModels/*Obvevan.Model.DataModels*/.Instance.ObvevanSessionConfig.providerConfig != null 
                     && DataModels/*Obvevan.Model.DataModels*/.Instance.ObvevanSessionConfig.providerConfig.providerData != null 
                     && !string.IsNullOrWhiteSpace(DataModels/*Obvevan.Model.DataModels*/.Instance.ObvevanSessionConfig.providerConfig.providerData.hideBackOption) 
-                    && DataModels/*DataModels*/.Instance.ObvevanSessionConfig.providerConfig.providerData.hideBackOption.ToLower() == "true")
+                    && DataModels.Instance.ObvevanSessionConfig.providerConfig.providerData.hideBackOption.ToLower() == "true")
                 {
                     BackOptionVisible = false;
                 }
@@ -97,8 +97,8 @@ namespace Obvevan.Pensioen
                 {
                     BackOptionVisible = true;
                 }
-                NavigationMargin = DataModels/*DataModels*/.Instance.NavigationMargin;
-                ProviderProperties = DataModels/*DataModels*/.Instance.ProviderProperties;
+                NavigationMargin = DataModels.Instance.NavigationMargin;
+                ProviderProperties = DataModels.Instance.ProviderProperties;
                 LormenixTitle = "Welk Identiteitsbewijs ga je vastleggen?";
                 LormenixText = "Ik ga een foto maken van een:";
                 SaveCredentialProgressPopupTitle = AppResources.SaveCredentialProgressPopupTitle;
@@ -118,7 +118,7 @@ namespace Obvevan.Pensioen
                         // "67". Only the first scraped person gets the age, and nothing happens if
                         // there is none.
                         string age = Regex.Replace(arg, @"[^0-9]+", string.Empty);
-                        UpoScrapedPerson clientperson = DataModels/*DataModels*/.Instance.UpoScrapedPerson.FirstOrDefault();
+                        UpoScrapedPerson clientperson = DataModels.Instance.UpoScrapedPerson.FirstOrDefault();
                         if (clientperson != null)
                             clientperson.Age = age;
                 });
@@ -133,12 +133,12 @@ namespace Obvevan.Pensioen
         }
         public void SetCredentialPopUpText()
         {
-            if (DataModels/*DataModels*/.Instance.ObvevanSessionConfig != null 
-                && DataModels/*DataModels*/.Instance.ObvevanSessionConfig.providerConfig != null 
-                && DataModels/*DataModels*/.Instance.ObvevanSessionConfig.providerConfig.global != null 
-                && DataModels/*DataModels*/.Instance.ObvevanSessionConfig.providerConfig.global.globalTexts != null)
+            if (DataModels.Instance.ObvevanSessionConfig != null 
+                && DataModels.Instance.ObvevanSessionConfig.providerConfig != null 
+                && DataModels.Instance.ObvevanSessionConfig.providerConfig.global != null 
+                && DataModels.Instance.ObvevanSessionConfig.providerConfig.global.globalTexts != null)
             {
-                var globalText = DataModels/*DataModels*/.Instance.ObvevanSessionConfig.providerConfig.global.globalTexts;
+                var globalText = DataModels.Instance.ObvevanSessionConfig.providerConfig.global.globalTexts;
                 PopUpTitle = globalText.rememberCredentialsTitle;
                 // The config text carries HTML line breaks; they become platform newlines so the
                 // popup label shows separate lines.
@@ -151,7 +151,7 @@ namespace Obvevan.Pensioen
         {
             // Clearing the error type together with the flags keeps a stale error from being
             // handled after fetching stops.
-            DataModels/*DataModels*/.Instance.ErrorType = null;
+            DataModels.Instance.ErrorType = null;
             StopFetchingFlag = true;
             ExecuteScrappingLogic = false;
         }
@@ -213,7 +213,7 @@ namespace Obvevan.Pensioen
             Device.BeginInvokeOnMainThread(() =>
             {
                 ShowOverlay = false;
-                DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "HideOverlay";
+                DataModels.Instance.TriggerNavigationEvent = "HideOverlay";
             });
 
             // Journey logging runs on a background task and is not awaited, so a slow or failing
@@ -240,10 +240,10 @@ namespace Obvevan.Pensioen
                         Device.BeginInvokeOnMainThread(() =>
                         {
                             ShowOverlay = false;
-                            DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "HideOverlay";
+                            DataModels.Instance.TriggerNavigationEvent = "HideOverlay";
                             DisplayProgress = false;
                             ShowOverlay = true;
-                            DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "ShowOverlay";
+                            DataModels.Instance.TriggerNavigationEvent = "ShowOverlay";
                         });
                     }
                     else if (ScrapingResult.Type != ScrappingType.VIAWithNoData)
@@ -252,7 +252,7 @@ namespace Obvevan.Pensioen
                         {
                             DisplayCredentialProgress = false;
                             ShowOverlay = false;
-                            DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "HideOverlay";
+                            DataModels.Instance.TriggerNavigationEvent = "HideOverlay";
                         });
                         StartNextDataSourceOrDisplayResult();
                     }
@@ -265,7 +265,7 @@ namespace Obvevan.Pensioen
                         {
                             DisplayCredentialProgress = false;
                             ShowOverlay = false;
-                            DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "HideOverlay";
+                            DataModels.Instance.TriggerNavigationEvent = "HideOverlay";
                         });
                         StartNextDataSourceOrDisplayResult();
                     }
@@ -282,7 +282,7 @@ namespace Obvevan.Pensioen
 
             // The site is found by the current data source, not by the tapped item. The block
             // below runs only when the tapped item is that same source.
-            ScrapingLogic itemTappedScrappingLogic = CurrentDataSource == null ? null : DataModels/*DataModels*/.Instance.ObvevanSessionConfig.sites.FirstOrDefault(x => x.datasource.Contains(CurrentDataSource.DataSource));
+            ScrapingLogic itemTappedScrappingLogic = CurrentDataSource == null ? null : DataModels.Instance.ObvevanSessionConfig.sites.FirstOrDefault(x => x.datasource.Contains(CurrentDataSource.DataSource));
 
             if(itemTappedScrappingLogic != null && itemTappedScrappingLogic.datasource.Equals(itemTappedScrappedDatasource.DataSource))
             {
@@ -298,7 +298,7 @@ namespace Obvevan.Pensioen
                         Task.Run(() => apiCallServ.LogEventForUserJourney(MobileJourneyEvents.S5B4));
                         // Pages and cookies are reset so data from a previous login cannot mix
                         // into this source.
-                        DataModels/*DataModels*/.Instance.ScrappedPages = new List<ScrappedPage>();
+                        DataModels.Instance.ScrappedPages = new List<ScrappedPage>();
                         ClearCookie = true;
                         ExecuteScrappingLogic = true;
                         IsLogOutUrl = false;
@@ -306,7 +306,7 @@ namespace Obvevan.Pensioen
                         Device.BeginInvokeOnMainThread(() =>
                         {
                             ShowOverlay = true;
-                            DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "ShowOverlay";
+                            DataModels.Instance.TriggerNavigationEvent = "ShowOverlay";
                         });
                         DisplayProgress = true;
                         ErrorMsgPopup = false;
@@ -314,7 +314,7 @@ namespace Obvevan.Pensioen
                         SetScrappingInitialMessage();
                         // One crawl log is added per attempt; the cancel handler removes this last
                         // entry again.
-                        DataModels/*DataModels*/.Instance.CrawlPathLogs.Add(new CrawlPathLog()
+                        DataModels.Instance.CrawlPathLogs.Add(new CrawlPathLog()
                         {
                             DataSource = CurrentDataSource.DataSource,
                             CrawlUrls = new List<CrawlUrl>(),
@@ -322,7 +322,7 @@ namespace Obvevan.Pensioen
                         });
                         if (ScrapingLogic != null)
                         {
-                            DataModels/*DataModels*/.Instance.CurrentCrawldomains = ScrapingLogic.crawldomains;
+                            DataModels.Instance.CurrentCrawldomains = ScrapingLogic.crawldomains;
                             MessagingCenter.Send(this, "ActiveDataScurce", CurrentDataSource.DataSource);
                             WebViewURISource = ScrapingLogic.crawlLogic.startURL;
                             // The counter is bumped rather than set so the view navigates again
@@ -355,19 +355,19 @@ namespace Obvevan.Pensioen
             // For MOH sources the collected PDFs are discarded before the partner run begins.
             if (ScrapingLogic != null && ScrapingLogic.datasource.Contains("MOH"))
             {
-                if (DataModels/*DataModels*/.Instance.PDFs?.Count > 0)
+                if (DataModels.Instance.PDFs?.Count > 0)
                 {
-                    DataModels/*DataModels*/.Instance.PDFs = new List<PdfFile>();
+                    DataModels.Instance.PDFs = new List<PdfFile>();
                 }
             }
             Task.Run(() => apiCallServ.LogEventForUserJourney(MobileJourneyEvents.S5B5));
-            DataModels/*DataModels*/.Instance.ScrappedPages = new List<ScrappedPage>();
+            DataModels.Instance.ScrappedPages = new List<ScrappedPage>();
             ClearCookie = true;
             SetScrappingInitialMessage();
             Device.BeginInvokeOnMainThread(() =>
             {
                 ShowOverlay = false;
-                DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "HideOverlay";
+                DataModels.Instance.TriggerNavigationEvent = "HideOverlay";
             });
             DisplayPopUp = false;
             ExecuteScrappingLogic = true;
@@ -386,12 +386,12 @@ namespace Obvevan.Pensioen
             DisplayPopUp = false;
             // Cancelling the partner popup marks every source as done so the flow goes on to the
             // result.
-            DataModels/*DataModels*/.Instance.AllDataSourceScrapped = true;
+            DataModels.Instance.AllDataSourceScrapped = true;
 
             Device.BeginInvokeOnMainThread(() =>
             {
                 ShowOverlay = false;
-                DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "HideOverlay";
+                DataModels.Instance.TriggerNavigationEvent = "HideOverlay";
             });
             StartNextDataSourceOrDisplayResult();
         }
@@ -403,11 +403,11 @@ namespace Obvevan.Pensioen
             Task.Run(() => apiCallServ.LogEventForUserJourney(MobileJourneyEvents.S7B1));
             ShowCancel = false;
             ExecuteScrappingLogic = false;
-            if (DataModels/*DataModels*/.Instance.CrawlPathLogs != null && DataModels/*DataModels*/.Instance.CrawlPathLogs.Any())
+            if (DataModels.Instance.CrawlPathLogs != null && DataModels.Instance.CrawlPathLogs.Any())
             {
                 // Drops the log added when scraping started, so a cancelled attempt leaves no
                 // crawl entry.
-                DataModels/*DataModels*/.Instance.CrawlPathLogs?.RemoveAt(DataModels/*DataModels*/.Instance.CrawlPathLogs.Count - 1);
+                DataModels.Instance.CrawlPathLogs?.RemoveAt(DataModels.Instance.CrawlPathLogs.Count - 1);
             }
             // -1 is assigned rather than incremented; the view is expected to treat it as "stop
             // navigating".
@@ -416,7 +416,7 @@ namespace Obvevan.Pensioen
             Device.BeginInvokeOnMainThread(() =>
             {
                 ShowOverlay = false;
-                DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "HideOverlay";
+                DataModels.Instance.TriggerNavigationEvent = "HideOverlay";
             });
         }
         private void SkipDataSourceCommand()
@@ -425,11 +425,11 @@ namespace Obvevan.Pensioen
         }
         private void ShowRestartDataSourceErrorPopup()
         {
-            if (!DataModels/*DataModels*/.Instance.AllDataSourceScrapped)
+            if (!DataModels.Instance.AllDataSourceScrapped)
             {
                 // If no person has any source with status Done, the data-not-retrieved error is
                 // shown instead of the partner popup.
-                if (DataModels/*DataModels*/.Instance.ScrappedPerson.Where(x => x.ScrappedDataSourceList.Where(y => y.ScrappingStatus == ScrappingStatus.Done).Count()> 0).Count() == 0)
+                if (DataModels.Instance.ScrappedPerson.Where(x => x.ScrappedDataSourceList.Where(y => y.ScrappingStatus == ScrappingStatus.Done).Count()> 0).Count() == 0)
                 {
                     Error = Constant.ErrorList.Where(x => x.ErrorType == ErrorType.DataNotRetrieved).FirstOrDefault();
                     AllDSCancelPopup = true;
@@ -462,8 +462,8 @@ namespace Obvevan.Pensioen
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     ShowOverlay = false;
-                    DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "HideOverlay";
-                    DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "ShowNavigationBar";
+                    DataModels.Instance.TriggerNavigationEvent = "HideOverlay";
+                    DataModels.Instance.TriggerNavigationEvent = "ShowNavigationBar";
                 });
                 DisplayDatasourceAvailabilityPopup(ScrapingLogic);
             }
@@ -479,8 +479,8 @@ namespace Obvevan.Pensioen
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     ShowOverlay = false;
-                    DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "HideOverlay";
-                    DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "ShowNavigationBar";
+                    DataModels.Instance.TriggerNavigationEvent = "HideOverlay";
+                    DataModels.Instance.TriggerNavigationEvent = "ShowNavigationBar";
                 });
                 StartLormenixProcess = false;
                 // For VIAWithNoData the user is asked about saving credentials once, only while no
@@ -492,7 +492,7 @@ namespace Obvevan.Pensioen
                         Device.BeginInvokeOnMainThread(() =>
                         {
                             ShowOverlay = true;
-                            DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "ShowOverlay";
+                            DataModels.Instance.TriggerNavigationEvent = "ShowOverlay";
                         });
                         ShowDisplayCredentialPopUp();
                     }
@@ -520,7 +520,7 @@ namespace Obvevan.Pensioen
                         Device.BeginInvokeOnMainThread(() =>
                         {
                             ShowOverlay = true;
-                            DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "ShowOverlay";
+                            DataModels.Instance.TriggerNavigationEvent = "ShowOverlay";
                         });
                         ShowRestartDataSourceErrorPopup();
                     }
@@ -538,8 +538,8 @@ namespace Obvevan.Pensioen
         {
             // Removing the current person lets the retry begin with a new person through the data
             // source info screen.
-            DataModels/*DataModels*/.Instance.ScrappedPerson.Remove(CurrentScrappedPerson);
-            DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "DataSourceInfo";
+            DataModels.Instance.ScrappedPerson.Remove(CurrentScrappedPerson);
+            DataModels.Instance.TriggerNavigationEvent = "DataSourceInfo";
         }
         /// <summary>
         ///this method is trigerred in the case of overslaan button 
@@ -548,14 +548,14 @@ namespace Obvevan.Pensioen
         {
             // The error type is read and cleared at once, so a repeat tap can't act on the same
             // error twice.
-            var errortype = DataModels/*DataModels*/.Instance.ErrorType;
-            DataModels/*DataModels*/.Instance.ErrorType = null;
+            var errortype = DataModels.Instance.ErrorType;
+            DataModels.Instance.ErrorType = null;
             ImagePath = Constant.ADDRESS_BAR_SUCCESS_IMAGE;
             DependencyService.Get<IKeyboardHelper>().HideKeyboard();
             Device.BeginInvokeOnMainThread(() =>
             {
                 ShowOverlay = false;
-                DataModels/*DataModels*/.Instance.TriggerNavigationEvent = "HideOverlay";
+                DataModels.Instance.TriggerNavigationEvent = "HideOverlay";
             });
             ErrorMsgPopup = false;
             DisplayErrorWithLinkPopUp = false;
