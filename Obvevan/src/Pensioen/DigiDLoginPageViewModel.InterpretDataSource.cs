@@ -38,7 +38,7 @@ namespace Obvevan.Pensioen
                 if (InterpretResponse != null && InterpretResponse.ResultMessage != null &&
                          InterpretResponse.ResultMessage.Contains("##@@##"))
                 {
-                    // PW-476, Old logic to get minimized result with ##@@##
+                    // Old logic to get minimized result with ##@@##
 
                     string[] splitResult = InterpretResponse.ResultMessage?.Split(new[] {"##@@##"},
                         StringSplitOptions.None);
@@ -70,7 +70,7 @@ namespace Obvevan.Pensioen
                 }
                 else if (InterpretResponse != null && !InterpretResponse.HasError)
                 {
-                    // PW-476. The backend is now sending the Minimized Node in the Result object not in the ResultMessage object
+                    // The backend is now sending the Minimized Node in the Result object not in the ResultMessage object
                     this.MinimizedResult = InterpretResponse.ResultMessage;
                     this.InterPretMessage = string.Empty;
                 }
@@ -116,7 +116,6 @@ namespace Obvevan.Pensioen
                 // because BeginInvokeOnMainThread returns without waiting.
                 if (DataModels.Instance.QRCode != null && DataModels.Instance.QRCode.LogFailedDataSource)
                 {
-                    // PW-426 Create a Jira stating that the past failure attempted triggers error database event
                     await apiCallServ.SaveErrorLogForMobileApp(DataModels.Instance.TokenModel.AccessToken,
                         ScrapingLogic.datasource, DataModels.Instance.ErrorType.ToString(), "",
                         "API-InterpretDataSource", "", "", "", "", "");
