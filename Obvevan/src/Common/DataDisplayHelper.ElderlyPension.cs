@@ -16,7 +16,7 @@ namespace Obvevan.Common
         {
             dynamic accordianElderlyPensionHeaderObject = SetAccorianHeaderObject(title, type, index, elderlyPensionlist.Count);
             Accordian accordianElderlyPension = new Accordian();
-            string village = "";
+            string rowTitle = "";
             foreach (dynamic item in elderlyPensionlist)
             {
                 // Ages that are null or not above zero become "-", and that marker later decides
@@ -25,8 +25,8 @@ namespace Obvevan.Common
                 dynamic totValue = item.EndAgePayment != null && item.EndAgePayment > 0 ? item.EndAgePayment.ToString() : "-";
                 // Title uses the same "-" rule as the detail rows, e.g. start 67 and no end gives
                 // "Van 67 tot - jaar".
-                village = "Van " + (item.StartAgePayment > 0 ? item.StartAgePayment.ToString() : "-") + " tot " + (item.EndAgePayment > 0 ? item.EndAgePayment.ToString() : "-") + " jaar";
-                accordianElderlyPension = SetAccordianObject(village, type);
+                rowTitle = "Van " + (item.StartAgePayment > 0 ? item.StartAgePayment.ToString() : "-") + " tot " + (item.EndAgePayment > 0 ? item.EndAgePayment.ToString() : "-") + " jaar";
+                accordianElderlyPension = SetAccordianObject(rowTitle, type);
                 if (vanValue != "-")
                     accordianElderlyPension.ListData.Add(new AccordianDetail(typeof(AccordianDetail), "Van".ToUpper(), vanValue, "", "", false));
                 if (totValue != "-")

@@ -72,12 +72,12 @@ namespace Obvevan.ViewModels
             IPDFService pdfService = DependencyService.Get<IPDFService>();
 
             string value = "https://file-examples.com/wp-content/uploads/2017/10/file-sample_150kB.pdf";
-            byte[] test = null;
+            byte[] pdfBytes = null;
             // Awaits the download without blocking the calling thread; if it throws, nothing
             // further is done.
             try
             {
-                test = await apiCallServ.GetByteArrayAsync(value);
+                pdfBytes = await apiCallServ.GetByteArrayAsync(value);
             }
             catch (Exception)
             {
@@ -89,7 +89,7 @@ namespace Obvevan.ViewModels
             if (Device.RuntimePlatform == "iOS")
             {
 
-                string path = pdfService.SavePDFfile(test);
+                string path = pdfService.SavePDFfile(pdfBytes);
 
                 // The saved file path feeds both the web view binding and FileName, so they always
                 // point at the same file.
@@ -103,7 +103,7 @@ namespace Obvevan.ViewModels
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     // The fixed name means each call overwrites the previous download.
-                    pdfService.WriteAllBytes("guide.pdf", test);
+                    pdfService.WriteAllBytes("guide.pdf", pdfBytes);
                 });
             }
 

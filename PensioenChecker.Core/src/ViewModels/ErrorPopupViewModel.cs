@@ -7,7 +7,7 @@ using PensioenChecker.Core.ViewModels.Onboarding;
 using MvvmCross.ViewModels;
 using PensioenChecker.Core.ViewModels.Tabs;
 using Obvevan.Enums;
-using EssentialsStuff = Xamarin.Essentials;
+using Essentials = Xamarin.Essentials;
 
 namespace PensioenChecker.Core.ViewModels
 {
@@ -60,9 +60,9 @@ namespace PensioenChecker.Core.ViewModels
 			// The int from the parameters is cast without checking; unknown values fall to the
 			// default case.
 			ErrorType errorType = (ErrorType)_errorParams.ErrorType;
-			EssentialsStuff.NetworkAccess networkState = EssentialsStuff.Connectivity.NetworkAccess;
+			Essentials.NetworkAccess networkState = Essentials.Connectivity.NetworkAccess;
 			// Having no network overrides every error type and shows the no-internet message.
-			if (networkState == EssentialsStuff.NetworkAccess.None)
+			if (networkState == Essentials.NetworkAccess.None)
 			{
 				ErrorTitle = "Geen internet beschikbaar";
 				ErrorContent = "Check uw wifi verbinding\nof mobiele netwerk.";
@@ -160,7 +160,7 @@ namespace PensioenChecker.Core.ViewModels
 
 							// The launch is not awaited; failures to open the store are not
 							// observed here.
-							EssentialsStuff.Launcher.OpenAsync(Xamarin.Forms.Device.RuntimePlatform == "iOS" ? new Uri(myPensioenKanaalApple) : new Uri(myPensioenKanaalAndroid));
+							Essentials.Launcher.OpenAsync(Xamarin.Forms.Device.RuntimePlatform == "iOS" ? new Uri(myPensioenKanaalApple) : new Uri(myPensioenKanaalAndroid));
 						}
 						else
 						{
