@@ -532,7 +532,7 @@ namespace Obvevan.Common
             }
             catch (Exception e)
             {
-                response = e.Message.ToString();
+                response = e.Message;
             }
 
             return response;

@@ -26,7 +26,7 @@ namespace Obvevan.Common
             {
                 // Amount is formatted as Dutch currency whatever the device culture; a null value
                 // gives an empty string.
-                string str = item.Value == null ? "" : String.Format((new CultureInfo("nl-NL")), "{0:C}", item.Value).ToString();
+                string str = item.Value == null ? "" : String.Format((new CultureInfo("nl-NL")), "{0:C}", item.Value);
                 string fmtschulddetail = "dd-MM-yyyy";
                 if (item.Date != null && item.Date.ToString() != string.Empty)
                 {

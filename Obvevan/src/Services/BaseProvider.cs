@@ -92,7 +92,7 @@ namespace Obvevan.Services
             }
             catch (Exception ex)
             {
-                strError = ex.Message.ToString();
+                strError = ex.Message;
             }
             return responseString;
         }
@@ -111,7 +111,7 @@ namespace Obvevan.Services
             }
             catch (Exception ex)
             {
-                strError = ex.Message.ToString();
+                strError = ex.Message;
             }
             return byteData;
 

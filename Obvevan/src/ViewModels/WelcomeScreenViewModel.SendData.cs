@@ -160,7 +160,7 @@ namespace Obvevan.ViewModels
                             obsDataModel.CardInformations.ProviderLogo = DataModels.Instance.ProviderSmallLogoByteArray;
                             obsDataModel.CardInformations.SessionId = DataModels.Instance.SessionId;
                             obsDataModel.CardInformations.ProviderName = DataModels.Instance?.ObvevanSessionConfig?.providerConfig?.providerData?.providerName;
-                            obsDataModel.CardInformations.StartDate = Convert.ToDateTime(DateTime.Now);
+                            obsDataModel.CardInformations.StartDate = DateTime.Now;
                             // The consent is matched by the QR code's ConsentCode. If nothing
                             // matches, ConsentDescription becomes null and IsOBS becomes false.
                             var consent = DataModels.Instance?.ObvevanSessionConfig?.providerConfig?.providerData?.consents?.Where(x => x.code == DataModels.Instance.QRCode.ConsentCode).FirstOrDefault();
