@@ -72,21 +72,21 @@ namespace Obvevan.Droid.Plugins
 
                 // A table skipped because it was already copied keeps its stored value of true, so
                 // its flag stays set and the table is not copied again on the next run.
-                Xamarin.Forms.Application.Current.Properties["TabAppIdStatus"] = string.Empty + Convert.ToString(appInstances);
-                Xamarin.Forms.Application.Current.Properties["TabCardInfoStatus"] = string.Empty + Convert.ToString(cardInformation);
-                Xamarin.Forms.Application.Current.Properties["TabDataSourceStatus"] = string.Empty + Convert.ToString(dataSource);
+                Xamarin.Forms.Application.Current.Properties["TabAppIdStatus"] = Convert.ToString(appInstances);
+                Xamarin.Forms.Application.Current.Properties["TabCardInfoStatus"] = Convert.ToString(cardInformation);
+                Xamarin.Forms.Application.Current.Properties["TabDataSourceStatus"] = Convert.ToString(dataSource);
 
                 if (appInstances && cardInformation && dataSource)
                 {
-                    Xamarin.Forms.Application.Current.Properties["OverAllStatus"] = string.Empty + "true";
+                    Xamarin.Forms.Application.Current.Properties["OverAllStatus"] = "true";
                 }
                 else
                 {
-                    Xamarin.Forms.Application.Current.Properties["OverAllStatus"] = string.Empty + "false";
+                    Xamarin.Forms.Application.Current.Properties["OverAllStatus"] = "false";
 
                 }
 
-                Xamarin.Forms.Application.Current.Properties["retryCount"] = string.Empty + Convert.ToString(retryCount);
+                Xamarin.Forms.Application.Current.Properties["retryCount"] = Convert.ToString(retryCount);
                 // The save is not awaited.
                 Xamarin.Forms.Application.Current.SavePropertiesAsync();
                 if (liteDB != null)
