@@ -1,4 +1,5 @@
 using Obvevan.ViewModel;
+using Obvevan.Converters;
 using Xamarin.Forms;
 using Obvevan.Model.InterpretDataSourceModel;
 using Obvevan.Services.DataContext;
@@ -55,9 +56,7 @@ namespace Obvevan.Controls
                 Style = GetStyle("EmptyText")
             };
             emptyLabel.SetBinding(Label.TextProperty, "EmptyText");
-            var emptyTrigger = new DataTrigger(typeof(Label)) { Binding = new Binding("HasRecords"), Value = true };
-            emptyTrigger.Setters.Add(new Setter { Property = VisualElement.IsVisibleProperty, Value = false });
-            emptyLabel.Triggers.Add(emptyTrigger);
+            emptyLabel.SetBinding(VisualElement.IsVisibleProperty, new Binding("HasRecords", converter: new InverseBooleanConverter()));
             container.Children.Add(emptyLabel);
 
             var header = new StackLayout

@@ -1,5 +1,6 @@
 using Obvevan.Controls;
 using Obvevan.Model.InterpretDataSourceModel;
+using Obvevan.Converters;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -32,12 +33,7 @@ namespace Obvevan.Views
 			emptyLabel.SetBinding(Label.TextProperty, "EmptyText");
 			// The empty label and the header both depend on HasRecords, so exactly one of them
 			// shows.
-			emptyLabel.Triggers.Add(new DataTrigger(typeof(Label))
-			{
-				Binding = new Binding("HasRecords"),
-				Value = true,
-				Setters = { new Setter { Property = VisualElement.IsVisibleProperty, Value = false } }
-			});
+			emptyLabel.SetBinding(VisualElement.IsVisibleProperty, new Binding("HasRecords", converter: new InverseBooleanConverter()));
 			container.Children.Add(emptyLabel);
 
 			var header = new StackLayout

@@ -1,5 +1,6 @@
 using Obvevan.Controls;
 using Obvevan.Model.InterpretDataSourceModel;
+using Obvevan.Converters;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -133,12 +134,7 @@ namespace Obvevan.Views
 				HorizontalOptions = LayoutOptions.FillAndExpand,
 				Padding = new Thickness(0, 0, 15, 0)
 			};
-			subtitleGrid.Triggers.Add(new DataTrigger(typeof(Grid))
-			{
-				Binding = new Binding("DisplaySubtitleInline"),
-				Value = true,
-				Setters = { new Setter { Property = VisualElement.IsVisibleProperty, Value = false } }
-			});
+			subtitleGrid.SetBinding(VisualElement.IsVisibleProperty, new Binding("DisplaySubtitleInline", converter: new InverseBooleanConverter()));
 			// The star weights add up to 100 (65 + 33 + 1 + 1), so the two text columns take about
 			// 65% and 33% of the width and the two spacer columns about 1% each.
 			subtitleGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(65, GridUnitType.Star) });

@@ -2,6 +2,7 @@ using Obvevan.Controls;
 using Obvevan.Model.InterpretDataSourceModel;
 using Obvevan.ViewModels;
 using Prism.Events;
+using Obvevan.Converters;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -58,12 +59,7 @@ namespace Obvevan.Views
             emptyLabel.SetBinding(Label.TextProperty, "EmptyText");
             // The empty label is hidden when "HasRecords" is true, the property the header binds
             // to. So the two show and hide as opposites.
-            emptyLabel.Triggers.Add(new DataTrigger(typeof(Label))
-            {
-                Binding = new Binding("HasRecords"),
-                Value = true,
-                Setters = { new Setter { Property = VisualElement.IsVisibleProperty, Value = false } }
-            });
+            emptyLabel.SetBinding(VisualElement.IsVisibleProperty, new Binding("HasRecords", converter: new InverseBooleanConverter()));
             container.Children.Add(emptyLabel);
 
             var header = new StackLayout

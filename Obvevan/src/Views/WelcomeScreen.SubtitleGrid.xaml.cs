@@ -1,5 +1,6 @@
 using Obvevan.Controls;
 using Obvevan.Model.InterpretDataSourceModel;
+using Obvevan.Converters;
 using Xamarin.Forms;
 
 namespace Obvevan.Views
@@ -56,12 +57,7 @@ namespace Obvevan.Views
 			};
 			// This grid and the inline subtitle labels share one visibility flag, with this grid
 			// shown only when the inline labels are hidden.
-			subtitleGrid.Triggers.Add(new DataTrigger(typeof(Grid))
-			{
-				Binding = new Binding("DisplaySubtitleInline"),
-				Value = true,
-				Setters = { new Setter { Property = VisualElement.IsVisibleProperty, Value = false } }
-			});
+			subtitleGrid.SetBinding(VisualElement.IsVisibleProperty, new Binding("DisplaySubtitleInline", converter: new InverseBooleanConverter()));
 			// These are star weights, so the grid splits its width 65:33:1:1. Out of 100 units,
 			// column 0 gets 65 and column 1 gets 33.
 			subtitleGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(65d, GridUnitType.Star) });
