@@ -31,8 +31,8 @@ namespace Obvevan.Droid.Pensioen.Views.Base
         }
 
         /// <summary>
-        /// CurrentSection is set only after binding, so the bind methods read the section of the
-        /// previously bound position; CurrentRow is updated only for plain rows.
+        /// CurrentSection and CurrentRow are set from the position before binding, so the bind
+        /// methods read the bound position's own section and row.
         /// </summary>
         public sealed override void OnBindViewHolder(RecyclerView.ViewHolder holder, int position)
         {
@@ -42,6 +42,8 @@ namespace Obvevan.Droid.Pensioen.Views.Base
                 return;
             }
 
+            CurrentSection = SectionForPosition(position);
+            CurrentRow = RowForPosition(position);
             CellViewType cellViewType = ViewModel.ToCellViewType(holder.ItemViewType);
             if (ViewModel.IsHeader(cellViewType))
             {
@@ -53,10 +55,8 @@ namespace Obvevan.Droid.Pensioen.Views.Base
             }
             else
             {
-                CurrentRow = RowForPosition(position);
                 BindViewModelRow(bindCallback, cellViewType);
             }
-            CurrentSection = SectionForPosition(position);
         }
 
         protected virtual bool BindViewModelRow(IBindListCallback cell, CellViewType cellViewType)
