@@ -154,6 +154,12 @@ namespace PensioenChecker.Tests
             }
             // The Pensioenchecker shows each on its own error screen.
             Assert.Equal(2, ((NativeSide)(object)native).Calls.Count(c => c == "ShowErrorPopup(" + (int)Obvevan.Enums.ErrorType.DigidLoginSessionExpired + ")"));
+
+            // Without a token the load-stop path skips its log, and the failure it then finds is
+            // still shown.
+            DataModels.Instance.TokenModel = null;
+            viewModel.ScrappingFailed(true);
+            Assert.Contains("ShowErrorPopup(" + (int)Obvevan.Enums.ErrorType.CrawlPathInvalid + ")", ((NativeSide)(object)native).Calls);
         }
 
         /// <summary>The native side as Obvevan calls it: each call is kept.</summary>

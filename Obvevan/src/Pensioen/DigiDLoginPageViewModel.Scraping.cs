@@ -339,9 +339,12 @@ namespace Obvevan.Pensioen
             }
             // The page has no pop-up of its own: the native side shows the error.
             _obvevanToNativeCallback.ShowErrorPopup((int)errorType);
-            // This call is not awaited, so a failure is not observed here. It assumes TokenModel
-            // is set, unlike the load-stop path, which checks for null first.
-            apiCallServ.SaveErrorLogForMobileApp(DataModels.Instance.TokenModel.AccessToken, ProgressUrl, errorType.ToString(), ScrapingResult.Data, ScrapingLogic.datasource, "", "", "", "", "");
+            // This call is not awaited, so a failure is not observed here. As on the load-stop
+            // path, without a token no error log is sent.
+            if (DataModels.Instance.TokenModel != null)
+            {
+                apiCallServ.SaveErrorLogForMobileApp(DataModels.Instance.TokenModel.AccessToken, ProgressUrl, errorType.ToString(), ScrapingResult.Data, ScrapingLogic.datasource, "", "", "", "", "");
+            }
         }
 
         private void SetDynamicLinkForScrapping()

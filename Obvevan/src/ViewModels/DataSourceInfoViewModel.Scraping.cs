@@ -355,9 +355,10 @@ namespace Obvevan.ViewModels
                 DataModels.Instance.ErrorType = errorType;
             }
 
-            // Runs on both branches without awaiting. TokenModel is not null-checked here, unlike
-            // in ExecuteScrapping.
-            apiCallServ.SaveErrorLogForMobileApp(DataModels.Instance.TokenModel.AccessToken, ProgressUrl, errorType.ToString(), ScrapingResult.Data, ScrapingLogic.datasource, "", "", "", "", "");
+            // Runs on both branches without awaiting. As in ExecuteScrapping, without a token no
+            // error log is sent.
+            if (DataModels.Instance.TokenModel != null)
+                apiCallServ.SaveErrorLogForMobileApp(DataModels.Instance.TokenModel.AccessToken, ProgressUrl, errorType.ToString(), ScrapingResult.Data, ScrapingLogic.datasource, "", "", "", "", "");
         }
 
         private void SetDynamicLinkForScrapping()
