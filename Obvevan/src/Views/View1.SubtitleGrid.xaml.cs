@@ -105,7 +105,9 @@ namespace Obvevan.Views
 			Grid.SetColumn(subTitleEndLabel, 1);
 			subTitleEndLabel.SetBinding(Label.FontAttributesProperty, "FontAttributes");
 			subTitleEndLabel.SetBinding(Label.TextColorProperty, "TextColor");
-			subTitleEndLabel.SetBinding(VisualElement.IsVisibleProperty, "DisplaySubtitleInline");
+			// Shown only when the item sets SubtitleVisible, so the subtitle is not drawn twice in
+			// its column.
+			subTitleEndLabel.SetBinding(VisualElement.IsVisibleProperty, "SubtitleVisible");
 			subTitleEndLabel.HorizontalTextAlignment = TextAlignment.End;
 			inlineGrid.Children.Add(subTitleEndLabel);
 

@@ -40,11 +40,13 @@ namespace Obvevan.Views
 			inlineGrid.ColumnDefinitions.Add(CreateBoundColumn("ListSubtitleRightWidth"));
 			inlineGrid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
 
-			// The title is the only inline label not tied to DisplaySubtitleInline, so it stays
-			// visible either way.
+			// The title is not tied to DisplaySubtitleInline, so it stays visible either way. The
+			// end-aligned copy of the subtitle shows only when the item sets SubtitleVisible, so the
+			// subtitle is not drawn twice in its column.
 			inlineGrid.Children.Add(CreateInlineLabel("Title", "TextColor", 0, false));
 			inlineGrid.Children.Add(CreateInlineLabel("SubTitle", "TextColor", 1, true));
-			var subTitleEndLabel = CreateInlineLabel("SubTitle", "TextColor", 1, true);
+			var subTitleEndLabel = CreateInlineLabel("SubTitle", "TextColor", 1, false);
+			subTitleEndLabel.SetBinding(VisualElement.IsVisibleProperty, "SubtitleVisible");
 			subTitleEndLabel.HorizontalTextAlignment = TextAlignment.End;
 			inlineGrid.Children.Add(subTitleEndLabel);
 			inlineGrid.Children.Add(CreateInlineLabel("SubtitleMiddle", "SubtitleMiddleTextColor", 2, true));
